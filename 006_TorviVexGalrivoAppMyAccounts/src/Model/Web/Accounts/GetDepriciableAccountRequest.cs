@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Accounts;
+
+/// <summary>
+/// Href and Guid pick the depreciable account to fetch.
+/// </summary>
+public class GetDepriciableAccountRequest : RequestBase {
+
+    public string Href { get; set; }
+
+    public string Guid { get; set; }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Cards
+{
+    /// <summary>
+    /// The same Href, Guid and PhoneNumber go into Post3DSUnblockingRequest with the OTP.
+    /// </summary>
+    public class Get3DSUnblockingOTPRequest : RequestBase
+    {
+        public string Href { get; set; }
+
+        public string Guid { get; set; }
+
+        public string PhoneNumber { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea
+{
+	public class GetDashboardNeedMoneyRequest: RequestBase
+	{
+        public GetDashboardNeedMoneyRequest()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea
+{
+	public class LogoutResponse : ResponseBase
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea;
+
+public class SetTrackingConsentResponse : ResponseBase
+{
+}

@@ -1,0 +1,8 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
+
+public class GetCardActivationStep0Response : ResponseBase
+{
+	public List<Card> Cards { get; set; }
+}

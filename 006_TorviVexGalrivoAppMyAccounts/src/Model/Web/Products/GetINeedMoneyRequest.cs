@@ -1,0 +1,9 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products
+{
+    public class GetINeedMoneyRequest : RequestBase
+    {
+        public GetINeedMoneyRequest()
+        {
+        }
+    }
+}

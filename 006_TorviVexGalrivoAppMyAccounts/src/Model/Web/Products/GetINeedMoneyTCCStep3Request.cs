@@ -1,0 +1,13 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products
+{
+    public class GetINeedMoneyTCCStep3Request : RequestBase
+    {
+        public string Guid { get; set; }
+
+        public double Amount { get; set; }
+
+        public int Duration { get; set; }
+
+        public string RateScaleCode { get; set; }
+    }
+}

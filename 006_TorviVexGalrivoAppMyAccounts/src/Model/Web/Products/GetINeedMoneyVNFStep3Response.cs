@@ -1,0 +1,9 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products
+{
+    public class GetINeedMoneyVNFStep3Response : ResponseBase
+    {
+        public SimulationVNF Simulation { get; set; }
+    }
+}

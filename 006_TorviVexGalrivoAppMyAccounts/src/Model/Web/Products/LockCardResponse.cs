@@ -1,0 +1,5 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
+
+public class LockCardResponse : ResponseBase
+{
+}

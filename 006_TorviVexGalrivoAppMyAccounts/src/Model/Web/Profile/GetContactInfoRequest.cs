@@ -1,0 +1,11 @@
+using TorviVex.Galrivo.App.MyAccounts.Model;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile
+{
+    /// <summary>
+    /// Only the common request fields are sent.
+    /// </summary>
+    public class GetContactInfoRequest : RequestBase
+    {
+    }
+}

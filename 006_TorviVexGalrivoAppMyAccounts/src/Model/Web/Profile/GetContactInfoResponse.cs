@@ -1,0 +1,12 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Customers;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile
+{
+    /// <summary>
+    /// Returns the customer's contact details.
+    /// </summary>
+    public class GetContactInfoResponse : ResponseBase
+    {
+        public Customer Customer { get; set; }
+    }
+}

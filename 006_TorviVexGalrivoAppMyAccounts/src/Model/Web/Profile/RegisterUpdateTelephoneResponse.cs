@@ -1,0 +1,11 @@
+using TorviVex.Galrivo.App.MyAccounts.Model;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile
+{
+    /// <summary>
+    /// The outcome is reported only through Header.
+    /// </summary>
+    public class RegisterUpdateTelephoneResponse : ResponseBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
+{
+    /// <summary>
+    /// Sends the device's local clock along with the request.
+    /// </summary>
+    public class GetJWTTokenRequest : RequestBase
+    {
+        public DateTime LocalTime { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
+{
+    /// <summary>
+    /// The outcome is reported only through Header.
+    /// </summary>
+    public class PatchPasswordResponse : ResponseBase
+    {
+    }
+}

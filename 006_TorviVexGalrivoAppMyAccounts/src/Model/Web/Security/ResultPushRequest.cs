@@ -1,0 +1,18 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
+{
+    /// <summary>
+    /// Reports the result for the push with the given TransactionId.
+    /// </summary>
+    public class ResultPushRequest : RequestBase
+    {
+        public ResultPushRequest()
+        {
+        }
+
+        public string TransactionId { get; set; }
+
+        public string Value { get; set; }
+
+        public string StatusPush { get; set; }
+    }
+}

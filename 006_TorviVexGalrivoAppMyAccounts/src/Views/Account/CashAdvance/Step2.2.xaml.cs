@@ -1,0 +1,16 @@
+using TorviVex.Galrivo.App.MyAccounts.Localization;
+using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.CashAdvance;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance;
+
+public partial class Step2
+{
+    /// <summary>
+    /// Layout, bindings and commands all live in Step2.xaml; the page has no code-behind logic.
+    /// </summary>
+    public Step2()
+    {
+        InitializeComponent();
+    }
+}

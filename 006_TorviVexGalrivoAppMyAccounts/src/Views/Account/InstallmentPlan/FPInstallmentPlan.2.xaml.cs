@@ -1,0 +1,26 @@
+using ATInternet.CrossPlatform;
+using TorviVex.Galrivo.App.MyAccounts.Constants;
+using TorviVex.Galrivo.App.MyAccounts.Services;
+using TorviVex.Galrivo.App.MyAccounts.Services.ATi;
+using TorviVex.Galrivo.App.MyAccounts.Services.Navigation;
+using TorviVex.Galrivo.App.MyAccounts.Services.OTP;
+using TorviVex.Galrivo.App.MyAccounts.ViewModel;
+using TorviVex.Galrivo.App.MyAccounts.ViewModel.Account.InstallmentPlan;
+using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
+using Microsoft.Maui.Controls;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.InstallmentPlan
+{
+    public partial class FPInstallmentPlan : ContentPage
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML; the binding context holding Header, Translations,
+        /// UseUpdatedInstallments and DisableInitialInstallment must be set by whoever creates this
+        /// page.
+        /// </summary>
+        public FPInstallmentPlan()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
+using TorviVex.Galrivo.App.MyAccounts.Views.Base;
+using TorviVex.Galrivo.App.MyAccounts.Web.Service;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using TorviVex.Galrivo.App.MyAccounts.Utils;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Advantages : ContentPage
+    {
+        #region Constructors
+
+        public Advantages()
+        {
+            // Must run before the binding context is set so the XAML elements exist to receive it.
+            InitializeComponent();
+
+            // The XAML binds every text, the busy panel and the register tap to this view model,
+            // so the page shows nothing useful without it.
+            this.BindingContext = new AdvantagesVM(WebserviceFacade.Instance.GetCurrentUserFromLocal());
+        }
+
+        #endregion
+    }
+}

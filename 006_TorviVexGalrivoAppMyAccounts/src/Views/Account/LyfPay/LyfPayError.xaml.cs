@@ -1,0 +1,24 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class LyfPayError : ContentPage
+	{
+        public LyfPayError(string errorCode)
+		{
+			InitializeComponent ();
+
+			BindingContext = new VMLyfPayError(Navigation, this, errorCode);
+
+			if (Device.Idiom == TargetIdiom.Tablet)
+			{
+				// Tablet layouts leave the outer grid columns empty, so this blurred background
+				// shows around the centred content.
+				BackgroundImage = DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Step3 : ContentPage
+    {
+        public Step3(string mobile)
+        {
+            // Set before InitializeComponent so the XAML bindings resolve against this view model
+            // from the start.
+            BindingContext = new VMStep3(Navigation, this, mobile);
+
+            InitializeComponent();
+
+            // Only the tablet layout has visible side columns where this background shows.
+            if (Device.Idiom == TargetIdiom.Tablet)
+                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using MesComptes.Model;
+using TorviVex.Galrivo.App.MyAccounts.Helpers;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Option;
+
+using Option = TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared.AccountOptionItem.Option;
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class LyfPay : StackLayout
+    {
+		/// <summary>
+		/// No BindingContext is set here, so the row shows its inherited context's ImagePath,
+		/// Description, IsDisabled and TapCommand.
+		/// </summary>
+		public LyfPay () { 
+			InitializeComponent ();
+		}
+    }
+}

@@ -1,0 +1,24 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Step3 : ContentPage
+    {
+        public Step3(SimulationTransfertComptantCredit simulation, Model.Accounts.AccountOffer accountOffer)
+        {
+            InitializeComponent();
+
+            BindingContext = new VMStep3(Navigation, this, simulation, accountOffer);
+            // Only tablets get the blurred image, because on phones the XAML side columns have
+            // zero width and the white content fills the page.
+            if (Device.Idiom == TargetIdiom.Tablet)
+            {
+                BackgroundImage = Xamarin.Forms.DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
+            }
+        }
+    }
+}

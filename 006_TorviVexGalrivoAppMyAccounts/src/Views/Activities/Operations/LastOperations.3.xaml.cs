@@ -1,0 +1,19 @@
+using TorviVex.Galrivo.App.MyAccounts.Model;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Operations;
+using Microsoft.Maui.Controls;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations
+{
+    public partial class LastOperations : ContentPage
+    {
+        private LastOperationsViewModel viewModel;
+
+        public LastOperations()
+        {
+            InitializeComponent();
+            // Created after InitializeComponent so the view model receives a page whose XAML
+            // elements already exist.
+            viewModel = new LastOperationsViewModel(this);
+        }
+    }
+}

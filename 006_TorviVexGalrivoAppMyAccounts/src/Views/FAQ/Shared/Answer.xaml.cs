@@ -1,0 +1,31 @@
+using System;
+using TorviVex.Galrivo.App.MyAccounts.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ.Shared
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Answer : StackLayout
+    {
+        public Answer()
+        {
+            InitializeComponent();
+            // Intercepts navigation so links inside the answer HTML open in the device browser,
+            // while the initial HTML load still renders in the web view.
+            webview.Navigating += (s, e) => {
+                if (e.Url.StartsWith("http"))
+                {
+                    try
+                    {
+                        Device.OpenUri(new Uri(e.Url));
+                    }
+                    catch (Exception) { }
+                    // Cancelled even when opening fails, so an http(s) page never loads inside the
+                    // app.
+                    e.Cancel = true;
+                }
+            };
+        }
+    }
+}

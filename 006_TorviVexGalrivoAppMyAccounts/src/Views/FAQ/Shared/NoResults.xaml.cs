@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ.Shared {
+    
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class NoResults : StackLayout {
+        
+        public NoResults() {
+            InitializeComponent();
+            // XAML bindings resolve against this control, replacing any inherited page context.
+            BindingContext = this;
+        }
+    }
+}

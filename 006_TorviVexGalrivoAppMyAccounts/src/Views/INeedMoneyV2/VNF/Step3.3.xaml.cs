@@ -1,0 +1,30 @@
+using TorviVex.Galrivo.App.MyAccounts.Associations;
+using TorviVex.Galrivo.App.MyAccounts.Helpers;
+using TorviVex.Galrivo.App.MyAccounts.Resources.I18n;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels;
+using System;
+using Microsoft.Maui.Controls.Shapes;
+using Mopups.Pages;
+using Mopups.Services;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.VNF;
+
+public partial class Step3 {
+	public Step3(INeedMoney iNeedMoneyViewModel) {
+		InitializeComponent();
+		BindingContext = iNeedMoneyViewModel;
+
+		// The same button also binds SendToCaesCommand in XAML, so one tap may run both this
+		// handler and that command.
+		CustomButton.Clicked += (_, _) => this.OnValidateButtonClicked(iNeedMoneyViewModel);
+	}
+
+	private async void OnValidateButtonClicked(INeedMoney? iNeedMoneyViewModel)
+	{
+		// Disabled while awaiting so repeated taps cannot send the request twice.
+		this.CustomButton.IsEnabled = false;
+		_ = await iNeedMoneyViewModel!.SendToCaesByStepAsync();
+		// Skipped if the send throws, leaving the button disabled.
+		this.CustomButton.IsEnabled = true;
+	}
+}

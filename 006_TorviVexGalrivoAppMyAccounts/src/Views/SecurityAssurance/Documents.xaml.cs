@@ -1,0 +1,4 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance;
+
+public partial class Documents : ContentPage
+{ }

@@ -1,0 +1,6 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities
+{
+    public class GetAllBankStatementsRequest : RequestBase
+    {
+    }
+}

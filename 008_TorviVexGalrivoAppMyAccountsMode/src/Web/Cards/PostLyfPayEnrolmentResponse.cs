@@ -1,0 +1,8 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Cards
+{
+    public class PostLyfPayEnrolmentResponse : ResponseBase
+    {
+    }
+}

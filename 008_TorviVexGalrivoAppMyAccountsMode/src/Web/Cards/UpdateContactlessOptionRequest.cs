@@ -1,0 +1,14 @@
+using System;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Cards
+{
+    public class UpdateContactlessOptionRequest : RequestBase
+    {
+        public string Href { get; set; }
+        public string Guid { get; set; }
+        /// <summary>
+        /// New contactless setting for the card.
+        /// </summary>
+        public string Value { get; set; }
+    }
+}

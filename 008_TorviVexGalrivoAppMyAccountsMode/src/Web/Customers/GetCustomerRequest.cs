@@ -1,0 +1,6 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Customers
+{
+    public class GetCustomerRequest : RequestBase
+    {
+    }
+}

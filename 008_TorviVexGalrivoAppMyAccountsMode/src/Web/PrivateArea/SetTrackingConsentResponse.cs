@@ -1,0 +1,9 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea
+{
+    public class SetTrackingConsentResponse : ResponseBase
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using System.Collections.Generic;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products
+{
+    public class GetLyfPayStep1Response : ResponseBase
+    {
+        /// <summary>
+        /// Cards that can use LyfPay.
+        /// </summary>
+        public List<Card> Cards { get; set; }
+    }
+}

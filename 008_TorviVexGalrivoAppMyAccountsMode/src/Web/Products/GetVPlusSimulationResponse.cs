@@ -1,0 +1,12 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Products
+{
+    /// <summary>
+    /// Updated simulation.
+    /// </summary>
+    public class GetVPlusSimulationResponse : ResponseBase
+    {
+        public SimulationVirementPlus Simulation { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Security;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
+{
+    /// <summary>
+    /// Updated flow.
+    /// </summary>
+    public class InitPhoneValidationResponse : ResponseBase
+    {
+        public InitPhoneValidationResponse()
+        {
+
+        }
+
+        public Flow Flow { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Security;
+
+namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
+{
+    /// <summary>
+    /// Only the base header is returned.
+    /// </summary>
+    public class PostAccessCodeReeditionResponse : ResponseBase
+    {
+    }
+
+    
+}
