@@ -1,0 +1,131 @@
+// Stand-in for Java.Interop.JniPeerMembers (Java.Interop.dll): the per-class cache through which a
+// binding calls Java methods and reads Java fields. No JVM runs here: calls return default values,
+// a new instance gets a fresh stand-in handle, and a static object field keeps one handle per field,
+// so the wrapper read from it is the same on every read.
+using System;
+using Android.Runtime;
+
+namespace Java.Interop
+{
+	public class JniPeerMembers
+	{
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
+			: this (jniPeerTypeName, managedPeerType, false)
+		{
+		}
+
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
+		{
+			JniPeerTypeName = jniPeerTypeName;
+			ManagedPeerType = managedPeerType;
+			IsInterface = isInterface;
+			JniPeerType = new JniType (jniPeerTypeName);
+			InstanceMethods = new JniInstanceMethods (this);
+			StaticMethods = new JniStaticMethods (this);
+			InstanceFields = new JniInstanceFields (this);
+			StaticFields = new JniStaticFields (this);
+		}
+
+		public string JniPeerTypeName { get; }
+		public Type ManagedPeerType { get; }
+		public bool IsInterface { get; }
+		public JniType JniPeerType { get; }
+		public JniInstanceMethods InstanceMethods { get; }
+		public JniStaticMethods StaticMethods { get; }
+		public JniInstanceFields InstanceFields { get; }
+		public JniStaticFields StaticFields { get; }
+
+		public sealed unsafe class JniInstanceMethods
+		{
+			readonly JniPeerMembers members;
+
+			internal JniInstanceMethods (JniPeerMembers members)
+			{
+				this.members = members;
+			}
+
+			/// <summary>Allocates the Java object: here a fresh stand-in handle.</summary>
+			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+			{
+				return new JniObjectReference (JNIEnv.NewHandle ());
+			}
+
+			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+			{
+			}
+
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
+			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
+			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+
+			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
+			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		}
+
+		public sealed unsafe class JniStaticMethods
+		{
+			readonly JniPeerMembers members;
+
+			internal JniStaticMethods (JniPeerMembers members)
+			{
+				this.members = members;
+			}
+
+			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
+			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => false;
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
+		}
+
+		public sealed class JniInstanceFields
+		{
+			readonly JniPeerMembers members;
+
+			internal JniInstanceFields (JniPeerMembers members)
+			{
+				this.members = members;
+			}
+
+			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => false;
+			public int GetInt32Value (string encodedMember, IJavaPeerable self) => 0;
+			public long GetInt64Value (string encodedMember, IJavaPeerable self) => 0;
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => default;
+
+			public void SetValue (string encodedMember, IJavaPeerable self, bool value) { }
+			public void SetValue (string encodedMember, IJavaPeerable self, int value) { }
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) { }
+			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { }
+		}
+
+		public sealed class JniStaticFields
+		{
+			readonly JniPeerMembers members;
+
+			internal JniStaticFields (JniPeerMembers members)
+			{
+				this.members = members;
+			}
+
+			public int GetInt32Value (string encodedMember) => 0;
+
+			/// <summary>A Java static field holds one object: the same stand-in handle for every read.</summary>
+			public JniObjectReference GetObjectValue (string encodedMember)
+			{
+				return new JniObjectReference (JNIEnv.HandleFor ("field:" + members.JniPeerTypeName + "." + encodedMember));
+			}
+
+			public void SetValue (string encodedMember, int value) { }
+			public void SetValue (string encodedMember, JniObjectReference value) { }
+		}
+	}
+}

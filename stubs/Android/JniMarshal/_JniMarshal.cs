@@ -1,0 +1,63 @@
+// Stand-in for the _JniMarshal_* delegate shapes that the Xamarin.Android binding generator emits
+// into each binding: the signature of a managed callback Java would call (P: JNIEnv/this pointer,
+// L: object handle, I/J/Z/D/F/C: int/long/bool/double/float/char; after the underscore the
+// return, V for void). Shapes a binding defines itself are left to it.
+using System;
+
+public delegate IntPtr _JniMarshal_PPDDD_L (IntPtr jnienv, IntPtr klass, double p0, double p1, double p2);
+public delegate IntPtr _JniMarshal_PPDDL_L (IntPtr jnienv, IntPtr klass, double p0, double p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPDD_L (IntPtr jnienv, IntPtr klass, double p0, double p1);
+public delegate void _JniMarshal_PPDD_V (IntPtr jnienv, IntPtr klass, double p0, double p1);
+public delegate IntPtr _JniMarshal_PPD_L (IntPtr jnienv, IntPtr klass, double p0);
+public delegate IntPtr _JniMarshal_PPILLLLL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
+public delegate IntPtr _JniMarshal_PPILLLL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+public delegate IntPtr _JniMarshal_PPILLL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, IntPtr p3);
+public delegate IntPtr _JniMarshal_PPILL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2);
+public delegate void _JniMarshal_PPILL_V (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPIL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1);
+public delegate double _JniMarshal_PPI_D (IntPtr jnienv, IntPtr klass, int p0);
+public delegate float _JniMarshal_PPI_F (IntPtr jnienv, IntPtr klass, int p0);
+public delegate int _JniMarshal_PPI_I (IntPtr jnienv, IntPtr klass, int p0);
+public delegate long _JniMarshal_PPI_J (IntPtr jnienv, IntPtr klass, int p0);
+public delegate IntPtr _JniMarshal_PPI_L (IntPtr jnienv, IntPtr klass, int p0);
+public delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+public delegate bool _JniMarshal_PPI_Z (IntPtr jnienv, IntPtr klass, int p0);
+public delegate IntPtr _JniMarshal_PPJI_L (IntPtr jnienv, IntPtr klass, long p0, int p1);
+public delegate IntPtr _JniMarshal_PPJ_L (IntPtr jnienv, IntPtr klass, long p0);
+public delegate IntPtr _JniMarshal_PPLDI_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1, int p2);
+public delegate IntPtr _JniMarshal_PPLDL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPLD_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1);
+public delegate IntPtr _JniMarshal_PPLFL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, float p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPLF_L (IntPtr jnienv, IntPtr klass, IntPtr p0, float p1);
+public delegate IntPtr _JniMarshal_PPLII_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+public delegate IntPtr _JniMarshal_PPLIL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPLI_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+public delegate IntPtr _JniMarshal_PPLLLLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
+public delegate IntPtr _JniMarshal_PPLLLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+public delegate IntPtr _JniMarshal_PPLLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+public delegate void _JniMarshal_PPLLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+public delegate IntPtr _JniMarshal_PPLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+public delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+public delegate int _JniMarshal_PPLL_I (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+public delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+public delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+public delegate bool _JniMarshal_PPLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+public delegate void _JniMarshal_PPLZLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2, IntPtr p3);
+public delegate IntPtr _JniMarshal_PPLZL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, IntPtr p2);
+public delegate IntPtr _JniMarshal_PPLZ_L (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+public delegate bool _JniMarshal_PPLZ_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+public delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);
+public delegate IntPtr _JniMarshal_PPL_L (IntPtr jnienv, IntPtr klass, IntPtr p0);
+public delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+public delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
+public delegate void _JniMarshal_PPZLL_V (IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, IntPtr p2);
+public delegate bool _JniMarshal_PPZZ_Z (IntPtr jnienv, IntPtr klass, bool p0, bool p1);
+public delegate int _JniMarshal_PPZ_I (IntPtr jnienv, IntPtr klass, bool p0);
+public delegate IntPtr _JniMarshal_PPZ_L (IntPtr jnienv, IntPtr klass, bool p0);
+public delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+public delegate bool _JniMarshal_PPZ_Z (IntPtr jnienv, IntPtr klass, bool p0);
+public delegate double _JniMarshal_PP_D (IntPtr jnienv, IntPtr klass);
+public delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+public delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+public delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+public delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
