@@ -1,5 +1,5 @@
-using AppsFlyerXamarinBindingAndroid;
 using banditoth.MAUI.JailbreakDetector;
+using banditoth.MAUI.JailbreakDetector.Interfaces;
 using CommunityToolkit.Maui;
 using CommunityToolkit.Maui.Storage;
 using TorviVex.Galrivo.App.MyAccounts.Controls;

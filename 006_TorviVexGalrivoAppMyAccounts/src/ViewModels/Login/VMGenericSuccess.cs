@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using AppsFlyerXamarin.Droid;
 using TorviVex.Galrivo.App.MyAccounts.Adapters.Login.Email.Registration;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;

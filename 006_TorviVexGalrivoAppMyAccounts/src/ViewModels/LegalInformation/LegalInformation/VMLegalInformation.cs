@@ -22,7 +22,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Links;
 using TorviVex.Galrivo.App.MyAccounts.Services.AlertPopup;
 using LimitException = TorviVex.Galrivo.App.MyAccounts.Model.Helpers.LimitException;
 using Microsoft.Extensions.DependencyInjection;
-using CommunityToolkit.Maui.Extensions;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.LegalInformation.LegalInformation;
 

@@ -14,7 +14,6 @@ using TorviVex.Galrivo.Mobile.Services.Service;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using MopupsInputType = Mopups.Pages.InputType;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.InstallmentPlan;
 

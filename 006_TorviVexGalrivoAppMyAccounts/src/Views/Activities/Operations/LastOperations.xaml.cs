@@ -5,7 +5,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.DTOs.V1;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Views.Bases;
 using Microsoft.Extensions.DependencyInjection;
-using Mopups.PreBuilt;
 using SkiaSharp.Extended.UI.Controls;
 using Button = Microsoft.Maui.Controls.Button;
 

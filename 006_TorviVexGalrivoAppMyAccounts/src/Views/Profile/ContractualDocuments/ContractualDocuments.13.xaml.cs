@@ -4,7 +4,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocuments;
 using System.Timers;
 using System.Collections.Generic;
 using System.Net.Http;
-using SkiaSharp.Views.Maui;
 using TorviVex.Galrivo.App.MyAccounts.Services.Helper;
 using TorviVex.Galrivo.App.MyAccounts.Models;
 using TorviVex.Galrivo.App.MyAccounts.Helper;

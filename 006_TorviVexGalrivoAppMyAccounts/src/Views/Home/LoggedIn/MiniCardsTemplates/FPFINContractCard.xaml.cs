@@ -1,5 +1,4 @@
 using Microsoft.Maui.Controls.Xaml;
-using Mopups;
 using TorviVex.Galrivo.App.MyAccounts.Converters;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels;
 using Microsoft.Maui.Controls;

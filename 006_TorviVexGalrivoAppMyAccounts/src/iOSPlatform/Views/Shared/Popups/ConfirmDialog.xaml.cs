@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
-using Mopups.Enums;
 using Mopups.Pages;
 
 namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Shared.Popups;

@@ -6,7 +6,6 @@ using Android.Content;
 using Android.Gms.Extensions;
 using Android.Runtime;
 using AndroidX.Fragment.App;
-using CommunityToolkit.Maui.ApplicationModel;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security.StrongAuthentication;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
