@@ -63,7 +63,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VNF
             // decimals whatever the device locale, e.g. 1500 becomes "1 500,00" followed by the
             // currency symbol.
             AmountRequested = amountRequested.ToString("N2", new CultureInfo("fr-FR") ) + " " + _revolvingAccount.CurrencySymbol;
-            VMTitleBar = new VMTitleBar(navigation, titleBarInfo.PageTranslation, null, hasBackButton: titleBarInfo.HasBackButton, hasCloseButton: titleBarInfo.HasCloseButton, closeButtonAction: VMIntroView_CloseButtonClicked);
+            VMTitleBar = new VMTitleBar(navigation, titleBarInfo.PageTranslation, null, hasBackButton: titleBarInfo.HasBackButton, hasCloseButton: titleBarInfo.HasCloseButton, closeMenu: VMIntroView_CloseButtonClicked);
 
             SetCommands();
             SetTags();

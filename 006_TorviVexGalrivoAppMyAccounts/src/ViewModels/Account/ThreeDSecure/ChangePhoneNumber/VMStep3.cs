@@ -27,7 +27,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
         public VMStep3(Microsoft.Maui.Controls.INavigation navigation, Microsoft.Maui.Controls.Page page, TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
             // Step 3 of 3, so the step indicator shows the flow as complete.
-            VMStepsContainer = new VMStepsContainer(currentStep: 3, stepsCount: 3);
+            VMStepsContainer = new VMStepsContainer(currentStep: 3, steps: 3);
 
             Analytics.TrackEvent(GetType().FullName);
             SetPageTagging(ATInternetTags._3DS_MAJ_TÉLÉPHONE_PAGE_OK);

@@ -8,6 +8,7 @@ using Plugin.Fingerprint;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.PIN

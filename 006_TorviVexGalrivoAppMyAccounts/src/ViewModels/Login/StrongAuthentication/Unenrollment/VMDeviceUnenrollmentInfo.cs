@@ -11,6 +11,7 @@ using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.Unenrollment

@@ -30,7 +30,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank.Blocks
         /// </summary>
         /// <param name="navigation">The Navigation. This valiable holds a reference
         /// to the navigation object.</param>
-        public VMAssociatedProduct(INavigation navigation, Page page, Contract contract) : base(navigation, page, new())
+        public VMAssociatedProduct(INavigation navigation, Page page, Contract contract) : base(navigation, page, new TitleBarDTO())
         {
             // Product name, picture and picture size are fixed once here from the contract's type
             // code.

@@ -27,7 +27,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank.Blocks
         /// </summary>
         /// <param name="navigation">The Navigation. This valiable holds a reference
         /// to the navigation object.</param>
-        public VMRegisteredCard(INavigation navigation, Page page, WalletCard card, Dictionary<string, string> translations) : base(navigation, page, new())
+        public VMRegisteredCard(INavigation navigation, Page page, WalletCard card, Dictionary<string, string> translations) : base(navigation, page, new TitleBarDTO())
         {
             mCard = card;
 

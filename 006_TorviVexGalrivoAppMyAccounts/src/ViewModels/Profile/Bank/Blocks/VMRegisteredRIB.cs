@@ -26,7 +26,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank.Blocks
         /// </summary>
         /// <param name="navigation">The Navigation. This valiable holds a reference
         /// to the navigation object.</param>
-        public VMRegisteredRIB(INavigation navigation, Page page, BankIdentification bankIdentification) : base(navigation, page, new())
+        public VMRegisteredRIB(INavigation navigation, Page page, BankIdentification bankIdentification) : base(navigation, page, new TitleBarDTO())
         {
             mBankIdentification = bankIdentification;
 
