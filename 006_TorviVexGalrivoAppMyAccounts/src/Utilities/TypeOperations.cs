@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Controls;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
 using Microsoft.Maui.Controls.Shapes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

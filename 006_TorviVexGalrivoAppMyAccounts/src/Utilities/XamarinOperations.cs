@@ -1,5 +1,4 @@
 using Android.InputMethodServices;
-using TorviVex.Galrivo.App.MyAccounts.Base;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;

@@ -2,7 +2,6 @@ using System.Windows.Input;
 using Microsoft.Maui;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
-using TorviVex.Galrivo.App.MyAccounts.Model.Configurations;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Tagging;
 

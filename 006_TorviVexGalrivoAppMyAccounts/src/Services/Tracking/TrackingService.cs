@@ -4,7 +4,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using Microsoft.AppCenter.Analytics;
 using SQLite;
-using Xamarin.Forms;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
 {
@@ -21,8 +20,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
 
         public TrackingService()
         {
-			_database = DependencyService.Get<IDatabaseConnection>().DBAsyncConnection;
-			mLangCode = DependencyService.Get<IConfigurationService>().Configuration.LangCode;
+			_database = App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>().DBAsyncConnection;
+			mLangCode = App.CurrentApp.Handler.MauiContext.Services.GetService<IConfigurationService>().Configuration.LangCode;
             // Table creation is not awaited, so a query issued right after construction can run
             // before the table exists.
             _database.CreateTableAsync<Model.Tracking.Tracking>();
