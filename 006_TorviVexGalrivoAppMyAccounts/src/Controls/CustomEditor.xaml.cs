@@ -1,9 +1,9 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Controls
 {
     /// <summary>
-    /// Adds no behavior, so every property and event comes from Xamarin.Forms.Editor.
+    /// Adds no behavior, so every property and event comes from Editor.
     /// </summary>
-    public class CustomEditor : Xamarin.Forms.Editor
+    public class CustomEditor : Editor
     { 
         public CustomEditor() 
         { 

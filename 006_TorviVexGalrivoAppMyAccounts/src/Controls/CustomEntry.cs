@@ -1,0 +1,45 @@
+namespace TorviVex.Galrivo.App.MyAccounts.Controls
+{
+    /// <summary>
+    /// Entry with a floating hint (the placeholder moves above the text once typed), an underline
+    /// that can be hidden, inner top and left padding, and the keyboard's return key.
+    /// </summary>
+    public class CustomEntry : Entry
+    {
+        public static readonly BindableProperty FloatingHintEnabledProperty = BindableProperty.Create(nameof(FloatingHintEnabled), typeof(bool), typeof(CustomEntry), false);
+        public static readonly BindableProperty HideUnderlineProperty = BindableProperty.Create(nameof(HideUnderline), typeof(bool), typeof(CustomEntry), false);
+        public static readonly BindableProperty PaddingTopProperty = BindableProperty.Create(nameof(PaddingTop), typeof(int), typeof(CustomEntry), 0);
+        public static readonly BindableProperty PaddingLeftProperty = BindableProperty.Create(nameof(PaddingLeft), typeof(int), typeof(CustomEntry), 0);
+        public static readonly BindableProperty ReturnKeyTypeProperty = BindableProperty.Create(nameof(ReturnKeyType), typeof(ReturnKeyTypes), typeof(CustomEntry), ReturnKeyTypes.Done);
+
+        public bool FloatingHintEnabled
+        {
+            get { return (bool)GetValue(FloatingHintEnabledProperty); }
+            set { SetValue(FloatingHintEnabledProperty, value); }
+        }
+
+        public bool HideUnderline
+        {
+            get { return (bool)GetValue(HideUnderlineProperty); }
+            set { SetValue(HideUnderlineProperty, value); }
+        }
+
+        public int PaddingTop
+        {
+            get { return (int)GetValue(PaddingTopProperty); }
+            set { SetValue(PaddingTopProperty, value); }
+        }
+
+        public int PaddingLeft
+        {
+            get { return (int)GetValue(PaddingLeftProperty); }
+            set { SetValue(PaddingLeftProperty, value); }
+        }
+
+        public ReturnKeyTypes ReturnKeyType
+        {
+            get { return (ReturnKeyTypes)GetValue(ReturnKeyTypeProperty); }
+            set { SetValue(ReturnKeyTypeProperty, value); }
+        }
+    }
+}
