@@ -1,9 +1,9 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.FAQ;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using Microsoft.AppCenter.Analytics;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
 {

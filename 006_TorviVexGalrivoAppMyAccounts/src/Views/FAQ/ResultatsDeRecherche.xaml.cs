@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.FAQ;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
 {

@@ -1,8 +1,8 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
 using TorviVex.Galrivo.App.MyAccounts.Views.Base;
 using TorviVex.Galrivo.App.MyAccounts.Web.Service;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Utils;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {

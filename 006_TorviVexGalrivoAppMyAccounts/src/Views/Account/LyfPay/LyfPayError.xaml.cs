@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {
@@ -30,7 +30,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
         /// </summary>
         private async System.Threading.Tasks.Task InfoPopup_NavigatingAsync(object sender, WebNavigatingEventArgs e)
         {
-            if (e.Source.GetValue(Xamarin.Forms.UrlWebViewSource.UrlProperty).ToString().Contains("infoPopup"))
+            if (e.Source.GetValue(Microsoft.Maui.Controls.UrlWebViewSource.UrlProperty).ToString().Contains("infoPopup"))
             {
                 // Cancel before awaiting, so the webview stays on the disclaimer instead of
                 // loading the link.

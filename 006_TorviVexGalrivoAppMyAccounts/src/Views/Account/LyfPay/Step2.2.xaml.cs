@@ -4,8 +4,8 @@ using TorviVex.Galrivo.App.MyAccounts.Utils;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.CheckQuote;
 using System;
 using System.Web.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {

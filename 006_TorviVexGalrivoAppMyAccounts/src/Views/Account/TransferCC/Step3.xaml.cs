@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC
 {
@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC
             // zero width and the white content fills the page.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = Xamarin.Forms.DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImage = Microsoft.Maui.Controls.DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
             }
         }
     }

@@ -1,8 +1,8 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable
 {

@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Configuration;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;

@@ -6,8 +6,8 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.GDPR;
 using Microsoft.AppCenter.Analytics;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Home.GDPR
 {
