@@ -1,0 +1,903 @@
+// Stand-in for the bank's web API: the server behind the app's Web/ services (RestService with
+// APIs.BasePath, HttpOperations, WebBaseService), which cannot be had here. It answers the relative routes
+// those services call, in the request and response shapes of the app's Model/Web, from the in-memory Store
+// seeded by bankapi-data.json. Start: dotnet run --project stubs/BankApi -- --urls http://127.0.0.1:5080
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using BankApi;
+using Newtonsoft.Json.Linq;
+using TorviVex.Galrivo.App.MyAccounts.Model.Security;
+using static System.Net.HttpStatusCode;
+
+var builder = WebApplication.CreateBuilder(args);
+builder.Logging.SetMinimumLevel(LogLevel.Warning);
+var app = builder.Build();
+var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json"));
+var gate = new SemaphoreSlim(1);
+
+// One call at a time on the store. Download links are built as BasePath + "/contracts/...", so a doubled
+// slash is folded.
+app.Use(async (http, next) =>
+{
+    http.Request.Path = new PathString(Regex.Replace(http.Request.Path.Value ?? "", "/{2,}", "/"));
+    await gate.WaitAsync();
+    try { await next(); } finally { gate.Release(); }
+});
+app.UseRouting();
+
+// Every call but JWTToken/? carries the token JWTToken/? gave; the customer's routes need it signed in.
+var open = app.MapGroup("").AddEndpointFilter(async (ctx, next) => store.Find(ctx.HttpContext) == null ? Results.Unauthorized() : await next(ctx));
+var signed = app.MapGroup("").AddEndpointFilter(async (ctx, next) => store.Find(ctx.HttpContext)?.SignedIn != true ? Results.Unauthorized() : await next(ctx));
+
+void Post(RouteGroupBuilder group, string route, Func<JObject, Session, JObject> handle, string verb = "POST") =>
+    Answer(group, route, (req, session) => Api.Json(handle(req, session)), verb);
+void Answer(RouteGroupBuilder group, string route, Func<JObject, Session, IResult> handle, string verb = "GET") =>
+    group.MapMethods(route, new[] { verb }, async http => await handle(await Api.Request(http), store.Find(http)).ExecuteAsync(http));
+
+byte[] Pdf() => Convert.FromBase64String((string)store.Data["Pdf"]);
+string LegalMentions() => (string)store.Data["LegalMentions"];
+DateTime Date(JToken value) => value?.Type == JTokenType.Date ? (DateTime)value : DateTime.Parse((string)value ?? "0001-01-01");
+JArray Guids(JObject req, string name = "Guids") => req[name] as JArray ?? new JArray();
+JObject Account(JObject req, string name) => store.Contract((string)req["Guid"])?[name] as JObject;
+JObject Offer(JObject req, string name) => Account(req, "RevolvingAccount")?[name] as JObject;
+JObject Customer() => new() { ["Customer"] = store.Profile };
+JObject NotFound() => Api.Fail(HttpStatusCode.NotFound, "not_found");
+
+// ---- Security: token, sign-in, identifier, strong authentication, certificates, registry ----
+app.MapGet("JWTToken", () =>
+{
+    var session = store.Open();
+    return Api.Json(Api.Ok(new { session.Token, session.Expiry }));
+});
+
+Post(open, "security/auth/token/init", (req, session) =>
+{
+    var identifier = (string)req["FactorValue"];
+    if (!store.IsCustomer(identifier))
+        return Api.Fail(Unauthorized, "no_account");
+    session.FlowId = Guid.NewGuid().ToString("N");
+    session.FlowIdentifier = identifier;
+    var step = (string)req["FactorType"] == "EML" ? "EML_PASSWORD" : "IAD_ACCESS_CODE";
+    return Api.Ok(new { session.FlowId, Steps = new[] { new Step { Type = step, Status = "PENDING", Action = "AUTHENTICATE" } } });
+});
+
+JObject SignIn(JObject req, Session session)
+{
+    var username = (string)req["Username"];
+    var flowId = (string)req["FlowId"];
+    if (!store.IsCustomer(username))
+        return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
+    if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
+        return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
+    if (!store.CodeMatches(username, (string)req["Password"]))
+        return Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
+    session.SignedIn = true;
+    var c = store.Customer;
+    return Api.Ok(new
+    {
+        LoginStatus = LoginStatus.Successful.ToString(), IdentifierStatus = IdentifierStatus.OK.ToString(),
+        Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = username,
+    });
+}
+Post(open, "security/auth/token", SignIn);
+Post(open, "mob/login/oauth", SignIn);
+Post(open, "security/auth/token/initactionflow", (req, session) => Api.Ok());
+Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
+{
+    var email = (string)req["Email"] ?? "";
+    var code = !Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$") ? "INVALID_EMAIL" : store.IsCustomer(email) ? "ELIGIBLE" : "NOT_EXISTING";
+    return Api.Ok(new { Code = code, AuthenticationFactorValue = email });
+});
+Post(open, "security/auth/token/merge", (req, session) =>
+{
+    // Links an e-mail and password to the signed-in identifier.
+    if (!session.SignedIn)
+        return Api.Fail(Unauthorized, "not_signed_in");
+    var c = store.Customer;
+    c["Email"] = (string)req["Email"];
+    c["Password"] = (string)req["Password"];
+    return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
+});
+Post(open, "security/auth/identifier", (req, session) =>
+{
+    if (!session.SignedIn)
+        return Api.Fail(Unauthorized, "not_signed_in");
+    store.Customer["Password"] = (string)req["Value"];
+    return Api.Ok();
+}, "PATCH");
+Post(open, "security/auth/identifier/check", (req, session) =>
+    session.SignedIn && (string)req["AccessCode"] == (string)store.Customer["AccessCode"] ? Api.Ok() : Api.Fail(BadRequest, "invalid_grant"));
+bool IdentifiedByBirthdate(JObject req) => store.IsCustomer((string)req["Identifier"]) && Date(req["Birthdate"]).Date == Date(store.Customer["Birthdate"]).Date;
+string Mask(string value) => value == null || value.Length < 4 ? value : value[..2] + new string('*', value.Length - 4) + value[^2..];
+Post(open, "security/auth/identifier/getaccesscodereedition", (req, session) => !IdentifiedByBirthdate(req) ? Api.Fail(BadRequest, "unknown_customer") : Api.Ok(new
+{
+    AccessCodeReedition = new { AccessCodeReeditionMedia = new[] { new { MediaTypeCode = "SMS", MaskedValue = Mask((string)store.Customer["SecurePhone"]) }, new { MediaTypeCode = "MAIL", MaskedValue = (string)store.Profile["DisplayAddress"] } } }
+}));
+Post(open, "security/auth/identifier/postaccesscodereedition", (req, session) =>
+{
+    if (!IdentifiedByBirthdate(req))
+        return Api.Fail(BadRequest, "unknown_customer");
+    store.Customer["AccessCode"] = RandomNumberGenerator.GetInt32(0, 1000000).ToString("D6");
+    Console.WriteLine($"BankApi: new access code sent by {(string)req["CodeMedia"]}: {store.Customer["AccessCode"]}");
+    return Api.Ok();
+});
+Post(open, "security/auth/identifier/postpasswordreset", (req, session) => store.IsCustomer((string)req["Email"]) ? Api.Ok() : Api.Fail(BadRequest, "unknown_email"));
+
+JObject FlowOf(Session session) => JObject.FromObject(new { session.FlowId, Steps = new[] { new Step { Type = "SCA", Status = "DONE" } } });
+Post(open, "security/strongauth/riskevaluation", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok() : Api.Fail(Unauthorized, "no_account"));
+Post(open, "security/strongauth/initiate", (req, session) => Api.Ok());
+Post(open, "security/strongauth/complete", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok(new { Flow = FlowOf(session) }) : Api.Fail(Unauthorized, "no_account"));
+Post(open, "security/strongauth/initphonevalidation", (req, session) =>
+{
+    if (req["SecurePhoneNumber"] != null)
+        store.Customer["SecurePhone"] = (string)req["SecurePhoneNumber"];
+    return Api.Ok(new { Flow = FlowOf(session) });
+});
+Post(open, "security/strongauth/initphoneotp", (req, session) => Api.Ok(new { Flow = FlowOf(session) }));
+Post(open, "security/strongauth/resultpush", (req, session) => Api.Ok());
+Post(open, "security/strongauth/consultclientcredit", (req, session) => Api.Ok(new { PhoneNumber = Mask((string)store.Customer["SecurePhone"]), HasActiveDevice = false }));
+Post(open, "security/strongauth/updatefactor", (req, session) =>
+{
+    if ((string)req["NewFactor"] is string factor)
+        store.Customer["SecurePhone"] = factor;
+    return Api.Ok(new { Flow = FlowOf(session) });
+});
+
+// The app keeps a certificate when Value is SHA-256(guid + PublicKeyHash + guid), in lower-case hex.
+Answer(open, "Certificates", (req, session) =>
+{
+    var guid = (string)req["Guid"];
+    var certificates = store.Items("Certificates").Select(c => new
+    {
+        PublicKeyHash = (string)c["PublicKeyHash"], Uri = (string)c["Uri"],
+        Value = Convert.ToHexString(SHA256.HashData(Encoding.ASCII.GetBytes(guid + c["PublicKeyHash"] + guid))).ToLowerInvariant(),
+    });
+    return Api.Json(Api.Ok(new { Certificates = certificates }));
+});
+
+Post(open, "registry/GetBoolean", (req, session) => Api.Ok(new { Value = (bool?)store.Data["Registry"][(string)req["Key"]] ?? (bool?)req["DefaultValue"] ?? false }));
+Post(open, "registry/GetString", (req, session) => store.Data["Registry"][(string)req["Key"]] is JToken value
+    ? Api.Ok(new { Value = value.ToString() }) : Api.Fail(HttpStatusCode.NotFound, "unknown_key"));
+
+// ---- Public content: translations, background image, FAQ, events ----
+Post(open, "translations", (req, session) =>
+{
+    var lang = (string)req["Header"]?["LangCode"];
+    return Api.Ok(new { Translations = store.Items("Translations").Where(t => lang == null || (string)t["LangCode"] == lang) });
+});
+Post(open, "mob/BackgroundImage/getBackgroundImage", (req, session) =>
+{
+    var image = (string)store.Data["BackgroundImages"][(string)req["DeviceType"] ?? "SMARTPHONE"] ?? (string)store.Data["BackgroundImages"]["SMARTPHONE"];
+    return Api.Ok(new { ImageURL = image, ImageURLBlurred = Path.ChangeExtension(image, null) + "-blurred" + Path.GetExtension(image) });
+});
+
+IEnumerable<JObject> SubCategories(string id, bool all)
+{
+    var category = store.Items("FaqCategories").FirstOrDefault(c => (string)c["Id"] == id);
+    foreach (var child in category?["Children"]?.Select(c => c.ToString()) ?? [])
+        foreach (var found in store.Items("FaqCategories").Where(c => (string)c["Id"] == child))
+        {
+            yield return found;
+            if (all)
+                foreach (var deeper in SubCategories(child, true))
+                    yield return deeper;
+        }
+}
+Answer(open, "partners/inbenta/categories", (req, session) =>
+{
+    var id = (string)req["CategoryId"];
+    var all = (bool?)req["GetAllSubcategories"] ?? false;
+    var children = store.Items("FaqCategories").SelectMany(c => c["Children"].Select(x => x.ToString())).ToHashSet();
+    var categories = id == null
+        ? store.Items("FaqCategories").Where(c => all || !children.Contains((string)c["Id"]))
+        : SubCategories(id, all);
+    return Api.Json(Api.Ok(new { Categories = categories }));
+});
+Answer(open, "partners/inbenta/contents", (req, session) =>
+{
+    var id = (string)req["ContentId"];
+    return Api.Json(Api.Ok(new { Contents = store.Items("FaqContents").Where(c => id == null || (string)c["Id"] == id || (string)c["CategoryId"] == id) }));
+});
+Answer(open, "partners/inbenta/contents/popular", (req, session) => Api.Json(Api.Ok(new { Contents = store.Items("FaqContents").Where(c => (bool?)c["Popular"] == true) })));
+Post(open, "partners/inbenta/contents/search", (req, session) =>
+{
+    var words = ((string)req["Query"] ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    var contents = store.Items("FaqContents").Where(c => words.Length > 0 && words.All(w => ((string)c["Title"] + " " + c["Answer"]).Contains(w, StringComparison.OrdinalIgnoreCase)));
+    return Api.Ok(new { Contents = contents, SessionToken = (string)req["SessionToken"] ?? Guid.NewGuid().ToString("N"), SessionExpiry = DateTime.Now.AddMinutes(30) });
+});
+Post(open, "events/processaborted", (req, session) =>
+{
+    ((JArray)store.Customer["Events"]).Add(req);
+    return Api.Ok();
+});
+
+// ---- Private area: dashboard, menus, logout ----
+JObject Associated(JObject card) => card == null ? null : JObject.FromObject(new
+{
+    CardCode = (string)card["Guid"], CardPublicRepresentation = (string)card["PublicRepresentation"], CardOwner = (string)card["HolderLabel"], CardLabel = (string)card["Type"]
+});
+IEnumerable<JObject> Transactions(Func<JObject, bool> where) => store.Items("Transactions").Where(where)
+    .OrderByDescending(t => Date(t["Transaction"]["Date"]))
+    .Select(t =>
+    {
+        var card = store.Card((string)t["CardGuid"]);
+        var result = (JObject)t.DeepClone();
+        result["Card"] = card?.DeepClone();
+        result["AssociatedCard"] = Associated(card);
+        result["IsMultiCard"] = store.CardsOf((string)t["ContractGuid"]).Count() > 1;
+        return result;
+    });
+IEnumerable<JObject> Withdrawals() => store.Items("Withdrawals").Where(w => Date(w["InstallmentDate"]) >= DateTime.Today).OrderBy(w => Date(w["InstallmentDate"]));
+double Availability(JObject dc) => (double?)dc["RevolvingAccount"]?["VirementPlusAvailability"]?["Amount"] ?? 0;
+bool NeedMoney() => store.Contracts.Any(dc => Availability(dc) > 0);
+JObject ContractMap(IEnumerable<JObject> contracts) => new(contracts.Select(dc => new JProperty(Store.GuidOf(dc), dc["Contract"])));
+
+Post(signed, "mob/dashboard", (req, session) => Api.Ok(new
+{
+    Customer = store.Profile,
+    DashboardContracts = store.Contracts,
+    StatementTransactions = Transactions(t => true).Take(5),
+    Withdrawals = Withdrawals().Take(3),
+    IsStatementTransactionsSuccess = true,
+    IsWithdrawalsSuccess = true,
+    RedirectToProductDetail = (bool?)req["FrontAllowedToRedirect"] == true && store.Contracts.Count() == 1,
+    ShowINeedMoneyButton = NeedMoney(),
+    HasCardContract = store.Items("Cards").Any(),
+    CardTypes = string.Join("|", store.Items("Cards").Select(c => (string)c["Type"]).Distinct()),
+    UseINeedMoneyV2 = true,
+}));
+Post(signed, "mob/dashboard/needmoney", (req, session) => Api.Ok(new { ShowINeedMoneyButton = NeedMoney() }));
+Post(signed, "mob/dashboard/opswithdraws", (req, session) => Api.Ok(new
+{
+    StatementTransactions = Transactions(t => true).Take(5), IsStatementTransactionsSuccess = true, Withdrawals = Withdrawals().Take(3), IsWithdrawalsSuccess = true
+}));
+Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
+{
+    store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
+    return Api.Ok();
+});
+Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AppMenu"] }));
+Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
+Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
+Post(signed, "mob/logout", (req, session) =>
+{
+    store.Close(session);
+    return Api.Ok();
+});
+
+// ---- Contracts and accounts ----
+Post(signed, "contracts", (req, session) => Api.Ok(new
+{
+    Contracts = store.Contracts.Select(dc => dc["Contract"]),
+    MaxCashDeferredPayment = store.Contracts.Count(dc => dc["CashAccount"] != null),
+    Eligibilities = store.Data["Eligibilities"],
+}));
+Post(signed, "contracts/contract", (req, session) => store.Contract((string)req["Guid"]) is JObject dc ? Api.Ok(new { Contract = dc["Contract"] }) : NotFound());
+Post(signed, "contracts/revolvingaccount", (req, session) => Account(req, "RevolvingAccount") is JObject a ? Api.Ok(new { RevolvingAccount = a }) : NotFound());
+Post(signed, "contracts/cashaccount", (req, session) => Account(req, "CashAccount") is JObject a ? Api.Ok(new { CashAccount = a }) : NotFound());
+Post(signed, "contracts/Depriciableaccount", (req, session) => Account(req, "DepreciableAccount") is JObject a ? Api.Ok(new { DepriciableAccount = a }) : NotFound());
+Post(signed, "contracts/cashaccount/UpdateDebitMode", (req, session) =>
+{
+    var mode = Account(req, "CashAccount")?["DebitMode"];
+    var value = (string)req["Value"];
+    if (mode == null || !mode["PossibleDebitModeCodes"].Any(m => (string)m == value))
+        return Api.Fail(BadRequest, "invalid_debit_mode");
+    mode["CurrentDebitModeCode"] = value;
+    store.Contract((string)req["Guid"])["Contract"]["CurrentDebitMode"] = value;
+    return Api.Ok();
+});
+Post(signed, "contracts/revolvingaccount/updatemonthlyinstallment", (req, session) =>
+{
+    var offer = Offer(req, "MonthlyInstallment");
+    var value = (double?)req["Value"] ?? 0;
+    if (!InRange(offer, value))
+        return Api.Fail(BadRequest, "amount_out_of_range");
+    offer["Amount"] = value;
+    return Api.Ok();
+});
+
+// Simulations: a constant-payment schedule at the offer's annual rate.
+JArray Schedule(double amount, double rate, int months)
+{
+    var i = rate / 1200;
+    var payment = i == 0 ? amount / months : amount * i / (1 - Math.Pow(1 + i, -months));
+    var plan = new JArray();
+    var rest = amount;
+    for (var k = 1; k <= months; k++)
+    {
+        var interest = Math.Round(rest * i, 2);
+        var capital = k == months ? rest : Math.Round(payment - interest, 2);
+        rest = Math.Round(rest - capital, 2);
+        plan.Add(new JObject { ["InstallmentDate"] = DateTime.Today.AddMonths(k), ["TotalAmount"] = Math.Round(capital + interest, 2), ["CapitalAmount"] = capital, ["InterestAmount"] = interest });
+    }
+    return plan;
+}
+double Total(JArray plan) => Math.Round(plan.Sum(p => (double)p["TotalAmount"]), 2);
+double Rate(JObject offer) => (double?)offer?["AnnualPercentageRate"] ?? (double)store.Data["Rates"]["Revolving"];
+bool InRange(JObject offer, double amount) => offer != null && amount >= (double)offer["MinimumPossibleAmount"] && amount <= (double)offer["MaximumPossibleAmount"];
+int Months(JObject offer, int? wanted) => Math.Clamp(wanted ?? (int?)offer["MaximumPossibleDurationInMonth"] ?? 12, (int?)offer["MinimumPossibleDurationInMonth"] ?? 1, (int?)offer["MaximumPossibleDurationInMonth"] ?? 48);
+
+JObject SimulateAA(JObject offer, double amount)
+{
+    var plan = Schedule(amount, Rate(offer), 1);
+    return JObject.FromObject(new { RequestedAmount = amount, EffectiveAnnualPercentageRate = Rate(offer), InterestAmount = Math.Round(Total(plan) - amount, 2), TotalAmount = Total(plan), InstallmentPlan = plan });
+}
+JObject SimulateVPlus(JObject offer, double amount) => JObject.FromObject(new
+{
+    ProposedMonthlyInstallment = (double)Schedule(amount, Rate(offer), 24)[0]["TotalAmount"],
+    MinimumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), 48)[0]["TotalAmount"],
+    MaximumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), 6)[0]["TotalAmount"],
+});
+JObject SimulateVNF(JObject offer, double amount, int? duration)
+{
+    var plan = Schedule(amount, Rate(offer), Months(offer, duration));
+    return JObject.FromObject(new { CurrencyCode = "EUR", EffectiveAnnualPercentageRate = Rate(offer), NominalAnnualPercentageRate = Rate(offer), TotalAmount = Total(plan), InstallmentPlan = plan });
+}
+JObject SimulateTCC(JObject offer, double amount, int? duration)
+{
+    var plan = Schedule(amount, Rate(offer), Months(offer, duration));
+    return JObject.FromObject(new
+    {
+        RequestedAmount = amount, EffectiveAnnualPercentageRate = Rate(offer), InterestAmount = Math.Round(Total(plan) - amount, 2), InsuranceAmount = 0.0,
+        MinimumPossibleDurationInMonthForRequestedAmount = (int)offer["MinimumPossibleDurationInMonth"], MaximumPossibleDurationInMonthForRequestedAmount = (int)offer["MaximumPossibleDurationInMonth"],
+        TotalAmount = Total(plan), FirstPayment = (double)plan[0]["TotalAmount"], OtherPayments = (double)plan.Last["TotalAmount"], OtherPaymentsCount = plan.Count - 1, InstallmentPlan = plan,
+    });
+}
+JObject Simulation(JObject offer, double amount, Func<JObject> simulate) => InRange(offer, amount) ? Api.Ok(new { Simulation = simulate() }) : Api.Fail(BadRequest, "amount_out_of_range");
+
+// A registration draws the amount from the revolving availability into the outstanding, as an operation.
+JObject Draw(JObject req, string offerName, string label)
+{
+    var dc = store.Contract((string)req["Guid"]);
+    var revolving = dc?["RevolvingAccount"] as JObject;
+    var offer = revolving?[offerName] as JObject;
+    var amount = (double?)req["Amount"] ?? 0;
+    if (offer == null)
+        return NotFound();
+    if (!InRange(offer, amount) || amount > Availability(dc))
+        return Api.Fail(BadRequest, "amount_out_of_range");
+    var available = Availability(dc) - amount;
+    revolving["VirementPlusAvailability"]["Amount"] = available;
+    revolving["AvailableRevolvingAmount"] = available;
+    revolving["RevolvingOutstanding"]["Amount"] = (double)revolving["RevolvingOutstanding"]["Amount"] + amount;
+    dc["Contract"]["VirementPlusAvailability"] = available;
+    dc["Contract"]["VirementPlusOutstanding"] = (double)dc["Contract"]["VirementPlusOutstanding"] + amount;
+    store.List("Transactions").Add(JObject.FromObject(new { ContractGuid = Store.GuidOf(dc), Type = 2, Transaction = new { Amount = amount, Date = DateTime.Now, DisplayableLabel = label } }));
+    return Api.Ok();
+}
+// Moves availability between in-store payment (PCM) and Virement Plus.
+JObject Transfer(JObject req, bool toVirementPlus)
+{
+    var revolving = Account(req, "RevolvingAccount");
+    var offer = revolving?["TransfertDisponibleOffer"];
+    var amount = (double?)req["Amount"] ?? 0;
+    if (offer == null)
+        return NotFound();
+    var (from, to, min, max) = toVirementPlus
+        ? ("CreditInStorePaymentAvailability", "VirementPlusAvailability", "PcmToViPlusMinimumPossibleAmount", "PcmToViPlusMaximumPossibleAmount")
+        : ("VirementPlusAvailability", "CreditInStorePaymentAvailability", "ViPlusToPcmMinimumPossibleAmount", "ViPlusToPcmMaximumPossibleAmount");
+    if (amount < (double)offer[min] || amount > (double)offer[max] || amount > (double)revolving[from]["Amount"])
+        return Api.Fail(BadRequest, "amount_out_of_range");
+    revolving[from]["Amount"] = (double)revolving[from]["Amount"] - amount;
+    revolving[to]["Amount"] = (double)revolving[to]["Amount"] + amount;
+    return Api.Ok();
+}
+
+const string ra = "contracts/revolvingaccount/";
+Post(signed, ra + "simulateadvanceargent", (req, session) => Simulation(Offer(req, "AvanceArgentOffer"), (double)req["Amount"], () => SimulateAA(Offer(req, "AvanceArgentOffer"), (double)req["Amount"])));
+Post(signed, ra + "simulateVirementPlus", (req, session) =>
+{
+    var offer = Offer(req, (string)req["OfferType"] ?? "VirementPlusRegularOffer") ?? Offer(req, "VirementPlusRegularOffer");
+    return Simulation(offer, (double)req["Amount"], () => SimulateVPlus(offer, (double)req["Amount"]));
+});
+Post(signed, ra + "SimulateVNF", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
+Post(signed, ra + "simulateTransfertComptantCredit", (req, session) => Simulation(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], () => SimulateTCC(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], (int?)req["Duration"])));
+Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT"));
+Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
+Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
+Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT"));
+Post(signed, ra + "RegisterTransfertDisponible", (req, session) => Transfer(req, (string)req["Type"] != "VIPLUS_TO_PCM"));
+
+// ---- Cards ----
+IEnumerable<JObject> CardsIn(JArray guids) => store.Items("Cards").Where(c => guids.Count == 0 || guids.Any(g => (string)g == (string)c["Guid"]));
+JObject CardOf(JObject req) => store.Card((string)req["Guid"]);
+JObject SetOption(JObject req, string option)
+{
+    if (CardOf(req) is not JObject card)
+        return NotFound();
+    card[option]["StatusCode"] = (string)req["Value"];
+    return Api.Ok();
+}
+JObject StopOrder(JObject req)
+{
+    if (CardOf(req) is not JObject card)
+        return NotFound();
+    if (Date(req["Birthdate"]).Date != Date(store.Customer["Birthdate"]).Date)
+        return Api.Fail(BadRequest, "invalid_birthdate");
+    var id = "SO-" + Guid.NewGuid().ToString("N")[..8].ToUpperInvariant();
+    card["StopOrder"]["StatusCode"] = "REGISTERED";
+    card["StopOrder"]["LossTheftFlag"] = (string)req["LossTheftFlag"];
+    card["StatusCode"] = "OPPOSED";
+    card["IsDisabled"] = true;
+    return Api.Ok(new { StopOrderId = id });
+}
+// 3-D Secure: an OTP request gives a reference; the customer's OTP (seed "OtpCode") confirms it.
+JObject SendOtp(JObject req, Session session)
+{
+    if (CardOf(req) == null)
+        return NotFound();
+    session.OtpReference = Guid.NewGuid().ToString("N")[..10];
+    Console.WriteLine($"BankApi: OTP {store.Customer["OtpCode"]} sent to {(string)req["PhoneNumber"]}");
+    return Api.Ok(new { OTPReferenceCode = session.OtpReference });
+}
+JObject ConfirmOtp(JObject req, Session session, Action<JObject> apply)
+{
+    if (CardOf(req) is not JObject card)
+        return NotFound();
+    if ((string)req["OTPReferenceCode"] != session.OtpReference || (string)req["OTP"] != (string)store.Customer["OtpCode"])
+        return Api.Fail(BadRequest, "invalid_otp");
+    session.OtpReference = null;
+    var secure = (JObject)card["ThreeDSecure"];
+    apply(secure);
+    if ((string)req["PhoneNumber"] is string phone)
+    {
+        secure["PhoneNumber"] = phone;
+        secure["MaskedPhoneNumber"] = Mask(phone);
+    }
+    return Api.Ok();
+}
+Post(signed, "contracts/cards", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)), IsOppositionDisabled = (bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false }));
+Post(signed, "contracts/cards/UpdateContactlessOption", (req, session) => SetOption(req, "ContactlessOption"));
+Post(signed, "contracts/cards/UpdateWebPurchaseOption", (req, session) => SetOption(req, "WebPurchasesOption"));
+Post(signed, "contracts/cards/StopOrderOption", (req, session) => StopOrder(req));
+Post(signed, "contracts/cards/Get3DSEnrolmentOTP", SendOtp);
+Post(signed, "contracts/cards/Get3DSUnblockingOTP", SendOtp);
+Post(signed, "contracts/cards/Get3DSUpdatePhoneOTP", SendOtp);
+Post(signed, "contracts/cards/Post3DSEnrolment", (req, session) => ConfirmOtp(req, session, s => { s["StatusCode"] = "ACTIVE"; s["SubscriptionStatusCode"] = "SUBSCRIBED"; }));
+Post(signed, "contracts/cards/Post3DSUnblocking", (req, session) => ConfirmOtp(req, session, s => s["StatusCode"] = "ACTIVE"));
+Post(signed, "contracts/cards/Post3DSUpdatePhone", (req, session) => ConfirmOtp(req, session, s => { }));
+Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
+{
+    var card = store.Items("Cards").FirstOrDefault(c => ((string)req["Href"] ?? "").EndsWith((string)c["Guid"]));
+    if (card == null)
+        return NotFound();
+    card["Lyfpay"]["StatusCode"] = "ENROLLED";
+    return Api.Ok();
+});
+
+bool Locked(JObject card) => (string)card["StatusCode"] == "LOCKED";
+JObject CardByPan(JObject req) => store.Items("Cards").FirstOrDefault(c => (string)c["PanId"] == (string)req["PanId"] || (string)c["PublicRepresentation"] == (string)req["PublicRepresentation"]);
+Post(signed, "mob/cardoptions/all", (req, session) =>
+{
+    var contracts = store.Contracts.Where(dc => req["ExternalReference"] == null || Store.GuidOf(dc) == (string)req["ExternalReference"] || Store.GuidOf(dc) == (string)req["Guid"]);
+    var options = contracts.Where(dc => store.CardsOf(Store.GuidOf(dc)).Any()).Select(dc => new
+    {
+        Guid = Store.GuidOf(dc), CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"], Price = (string)store.Data["CardOptionsPrice"],
+        Guids = store.CardsOf(Store.GuidOf(dc)).Select(c => (string)c["Guid"]),
+        LockedGuids = store.CardsOf(Store.GuidOf(dc)).Where(Locked).Select(c => (string)c["Guid"]),
+    });
+    var cards = contracts.SelectMany(dc => store.CardsOf(Store.GuidOf(dc)));
+    return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ACTIVE") });
+});
+Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
+Post(signed, "mob/cardlock/step1", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Card = card }) : NotFound());
+Post(signed, "mob/cardlock/lockcard", (req, session) =>
+{
+    if (CardByPan(req) is not JObject card || (bool)card["IsDisabled"])
+        return NotFound();
+    card["StatusCode"] = "LOCKED";
+    return Api.Ok();
+});
+Post(signed, "mob/cardlock/unlockcard", (req, session) =>
+{
+    if (CardByPan(req) is not JObject card || !Locked(card))
+        return Api.Fail(BadRequest, "card_not_locked");
+    card["StatusCode"] = "ACTIVE";
+    return Api.Ok();
+});
+Post(signed, "mob/opposition/step1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => !(bool)c["IsDisabled"]) }));
+Post(signed, "mob/opposition/stoporder", (req, session) => StopOrder(req));
+Post(signed, "mob/lyfpay/step1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["Lyfpay"]["StatusCode"] != "ENROLLED") }));
+Post(signed, "mob/lyfpay/step2", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Customer = store.Profile, Card = card }) : NotFound());
+Post(signed, "mob/lyfpay/register", (req, session) =>
+{
+    if (CardOf(req) is not JObject card)
+        return NotFound();
+    card["Lyfpay"]["StatusCode"] = "ENROLLED";
+    return Api.Ok();
+});
+JObject ContractByNumber(JObject req) => store.Contracts.FirstOrDefault(dc => (string)dc["Contract"]["Number"] == (string)req["AccountNumber"]);
+Post(signed, "mob/deferreddebit/step0", (req, session) => ContractByNumber(req) != null ? Api.Ok(new { Price = (string)store.Data["CardOptionsPrice"] }) : NotFound());
+Post(signed, "mob/deferreddebit/register", (req, session) =>
+{
+    if (ContractByNumber(req) is not JObject dc)
+        return NotFound();
+    var mode = (string)req["ActualDebit"] == "DEFERRED" ? "IMMEDIATE" : "DEFERRED";
+    dc["Contract"]["CurrentDebitMode"] = mode;
+    if (dc["CashAccount"]?["DebitMode"] is JObject debitMode)
+        debitMode["CurrentDebitModeCode"] = mode;
+    return Api.Ok();
+});
+Post(signed, "mob/cardpindisplay/getstep1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["StatusCode"] == "ACTIVE") }));
+Post(signed, "mob/cardpindisplay/getEncryptedPin", (req, session) =>
+    CardOf(req) is JObject card && (string)card["StatusCode"] == "ACTIVE" ? Api.Ok(new { Code = "OK", PinDisplayTime = (int)store.Data["PinDisplayTime"] }) : Api.Fail(BadRequest, "card_not_active"));
+Post(signed, "mob/cardActivation/step0", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["StatusCode"] == "TO_ACTIVATE") }));
+Post(signed, "mob/cardActivation/step1", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Card = card }) : NotFound());
+Post(signed, "mob/cardactivation/activatecard", (req, session) =>
+{
+    if (CardByPan(req) is not JObject card || (string)card["StatusCode"] != "TO_ACTIVATE")
+        return NotFound();
+    if ((string)req["ActivationCode"] != (string)store.Customer["ActivationCode"])
+        return Api.Fail(BadRequest, "invalid_activation_code", new { Code = "INVALID_CODE" });
+    card["StatusCode"] = "ACTIVE";
+    return Api.Ok(new { Code = "OK" });
+});
+
+// ---- Activities: operations, next withdrawals, bank statements, installment plans ----
+Post(signed, "mob/operation/operations", (req, session) => Api.Ok(new
+{
+    Contracts = ContractMap(store.Contracts),
+    Transactions = Transactions(t => true),
+    AssociatedCards = store.Items("Cards").Select(Associated),
+    TccAccountOffer = store.Contracts.Select(dc => dc["RevolvingAccount"]?["TransfertComptantCreditOffer"]).FirstOrDefault(o => o != null),
+}));
+Post(signed, "mob/nextwithdrawals/allwithdrawals", (req, session) => Api.Ok(new { Withdrawals = Withdrawals() }));
+
+JObject Statements(string contractGuid, int? year)
+{
+    var statements = store.Items("Statements").Where(s => contractGuid == null || (string)s["ContractGuid"] == contractGuid).OrderByDescending(s => Date(s["EndDate"])).ToList();
+    return JObject.FromObject(new
+    {
+        MostRecentStatement = statements.FirstOrDefault(),
+        Statements = statements.Where(s => year == null || Date(s["EndDate"]).Year == year),
+        StatementYears = statements.Select(s => Date(s["EndDate"]).Year).Distinct(),
+    });
+}
+JObject StatementOf(string href) => store.Items("Statements").FirstOrDefault(s => href != null && href.EndsWith((string)s["Id"]));
+Post(signed, "mob/bankstatement/all", (req, session) =>
+{
+    var result = Statements(null, null);
+    var holders = store.Contracts.Where(dc => store.Items("Statements").Any(s => (string)s["ContractGuid"] == Store.GuidOf(dc)));
+    result["Contracts"] = ContractMap(holders);
+    result["IsSingleContract"] = holders.Count() == 1;
+    return Api.Ok(result);
+});
+Post(signed, "mob/bankstatement", (req, session) => Api.Ok(Statements((string)req["Guid"], null)));
+Post(signed, "contracts/ArchivedBankStatements", (req, session) => Api.Ok(Statements((string)req["Guid"], (int?)req["Year"])));
+Post(signed, "contracts/CurrentBankStatement", (req, session) =>
+{
+    var guid = (string)req["Guid"];
+    if (store.Contract(guid) == null)
+        return NotFound();
+    var last = Statements(guid, null)["MostRecentStatement"];
+    var since = last?.Type == JTokenType.Object ? Date(last["EndDate"]) : DateTime.MinValue;
+    var blocks = store.Items("Transactions").Where(t => (string)t["ContractGuid"] == guid && Date(t["Transaction"]["Date"]) > since)
+        .GroupBy(t => (int)t["Type"]).Select(g => new { BlockCode = g.Key, FinancialTransactions = g.Select(t => t["Transaction"]) });
+    return Api.Ok(new { BankStatement = new { BankStatementBlocks = blocks } });
+});
+Post(signed, "contracts/StatementPDFFileName", (req, session) => StatementOf((string)req["Href"]) is JObject s ? Api.Ok(new { FileName = s["Id"] + ".pdf" }) : NotFound());
+Answer(signed, "contracts/DownloadStatementPDF", (req, session) =>
+    StatementOf((string)req["Href"]) is JObject s ? Results.File(Pdf(), "application/pdf", s["Id"] + ".pdf") : Results.NotFound());
+
+IEnumerable<JObject> Depreciables() => store.Contracts.Where(dc => dc["DepreciableAccount"] != null);
+JObject InstallmentPdf(JObject req) => Account(req, "DepreciableAccount") != null ? Api.Ok(new { InstallmentPDF = Pdf() }) : NotFound();
+Post(signed, "mob/installmentplan/installmentplans", (req, session) => Api.Ok(new
+{
+    Contracts = ContractMap(Depreciables()), DepreciableAccounts = Depreciables().Select(dc => dc["DepreciableAccount"]), IsSingleContract = Depreciables().Count() == 1
+}));
+Post(signed, "mob/installmentplan/installmentplan", (req, session) =>
+    Account(req, "DepreciableAccount") is JObject a ? Api.Ok(new { Contract = store.Contract((string)req["Guid"])["Contract"], DepreciableAccount = a }) : NotFound());
+Post(signed, "mob/installmentplan/download", (req, session) => InstallmentPdf(req));
+Post(signed, "contracts/depriciableaccount/InsatallmentPlan", (req, session) => InstallmentPdf(req));
+Answer(signed, "contracts/depriciableaccount/InsatallmentPlan", (req, session) =>
+    Account(req, "DepreciableAccount") != null ? Results.File(Pdf(), "application/pdf", "echeancier.pdf") : Results.NotFound());
+
+// ---- Contract services: e-statements, cashback, incidents, materialized contract ----
+Post(signed, "contracts/updateebankstatementsubscription", (req, session) =>
+{
+    var contracts = Guids(req).Select(g => store.Contract((string)g)).ToList();
+    if (contracts.Count == 0 || contracts.Contains(null))
+        return NotFound();
+    contracts.ForEach(dc => dc["Contract"]["EBankStatementSubscription"]["StatusCode"] = "SUBSCRIBED");
+    return Api.Ok();
+});
+IEnumerable<JObject> Vouchers(JObject req, bool active) =>
+    store.Items("Vouchers").Where(v => (string)v["ContractGuid"] == (string)req["Guid"] && ((string)v["StatusCode"] == "ACTIVE") == active && (!active || Date(v["ExpirationDate"]) >= DateTime.Today));
+Post(signed, "contracts/getcashbackjackpot", (req, session) => Api.Ok(new
+{
+    ActiveVouchers = Vouchers(req, true), InActiveVouchers = Vouchers(req, false), VoucherPdf = (bool?)req["GetVoucherPdf"] == true ? Pdf() : null
+}));
+Post(signed, "contracts/GetInactiveCashBacks", (req, session) => Api.Ok(new { Vouchers = Vouchers(req, false) }));
+Post(signed, "mob/cashback/vouchers", (req, session) => Api.Ok(new { ActiveVouchers = Vouchers(req, true), InactiveVouchers = Vouchers(req, false) }));
+Answer(signed, "mob/cashback/download", (req, session) =>
+    store.Items("Vouchers").Any(v => (string)v["Number"] == (string)req["Guid"] || (string)v["ContractGuid"] == (string)req["Guid"]) ? Results.File(Pdf(), "application/pdf") : Results.NotFound());
+Post(signed, "contracts/getpaymentincidentfiles", (req, session) =>
+    store.Contract((string)req["Guid"]) is JObject dc ? Api.Ok(new { PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"] }) : NotFound());
+Post(signed, "contracts/getmaterializedcontract", (req, session) =>
+    store.Contract((string)req["Guid"]) != null ? Api.Ok(new { MaterializedContract = new { ContractLink = "documents/contrat-" + req["Guid"] + ".pdf" } }) : NotFound());
+
+// ---- Customers and subscriptions ----
+JToken Contact(string type) => store.Profile["ContactDetail"].FirstOrDefault(c => (string)c["Type"] == type);
+void SetContact(string type, string value)
+{
+    if (Contact(type) is JObject detail)
+        detail["Value"] = value;
+    else
+        ((JArray)store.Profile["ContactDetail"]).Add(new JObject { ["Type"] = type, ["Value"] = value });
+    if (type == "EMAIL")
+        store.Customer["Email"] = value;
+}
+Post(signed, "customers/getcustomer", (req, session) => Api.Ok(Customer()));
+Post(signed, "customers/updatecontactdetails", (req, session) =>
+{
+    var details = req["ContactDetails"] as JObject;
+    if (details == null || !details.HasValues)
+        return Api.Fail(BadRequest, "no_contact_details");
+    var oldMobile = (string)Contact("MOBILE")?["Value"];
+    foreach (var (type, value) in details)
+        SetContact(type, (string)value);
+    var newMobile = (string)Contact("MOBILE")?["Value"];
+    return Api.Ok(new { Update3DSNumber = oldMobile != newMobile && store.Items("Cards").Any(c => (string)c["ThreeDSecure"]["PhoneNumber"] == oldMobile) });
+});
+Post(signed, "customers/updatecustomer", (req, session) =>
+{
+    var field = (string)req["Field"];
+    if (field == null || store.Profile[field]?.Type != JTokenType.String)
+        return Api.Fail(BadRequest, "unknown_field");
+    store.Profile[field] = (string)req["Value"];
+    return Api.Ok();
+});
+Post(signed, "customers/updatemonpointdepensessubscription", (req, session) =>
+{
+    store.Profile["MonPointDepensesSubscription"]["StatusCode"] = (string)req["Value"];
+    return Api.Ok();
+});
+Post(signed, "customers/websiteurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/espace-client/{(string)req["ProductTypeCode"] ?? "accueil"}?ref={(string)req["ExternalReference"]}" }));
+Post(signed, "subscriptions/followup", (req, session) =>
+{
+    var file = store.Customer["FollowUps"].FirstOrDefault(f => (string)f["FileNumber"] == (string)req["FileNumber"]);
+    return file != null && Date(req["Birthdate"]).Date == Date(store.Customer["Birthdate"]).Date ? Api.Ok(new { FollowUp = file }) : NotFound();
+});
+Post(signed, "subscriptions/insurancecontexts", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/assurance/{(string)req["InsuranceType"]}?person={store.Customer["PersonNumber"]}" }));
+JObject Guarantee(JObject req)
+{
+    var gha = store.Items("Eligibilities").FirstOrDefault(e => (string)e["ActivityCode"] == "GHA");
+    var family = (string)req["FormulaCode"] == "FAMILY";
+    var annual = (double)gha[family ? "FamilyAnnualFeeAmount" : "SoloAnnualFeeAmount"];
+    var monthly = (string)req["DebitFrequencyCode"] == "MONTHLY";
+    return JObject.FromObject(new
+    {
+        CurrencyCode = (string)gha["CurrencyCode"], CurrencySymbol = (string)gha["CurrencySymbol"], FormulaCode = (string)req["FormulaCode"], DebitFrequencyCode = (string)req["DebitFrequencyCode"],
+        GuaranteeStartCode = (string)req["GuaranteeStartCode"], SubscriptionDate = DateTime.Today,
+        GuaranteeStartDate = (string)req["GuaranteeStartCode"] == "NEXT_MONTH" ? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1) : DateTime.Today,
+        AnnualFeeAmount = annual, DebitFeeAmount = monthly ? (double)gha[family ? "FamilyMonthlyFeeAmount" : "SoloMonthlyFeeAmount"] : annual,
+    });
+}
+Post(signed, "subscriptions/simulationmeanguarantee", (req, session) => Api.Ok(new { Simulation = Guarantee(req) }));
+Post(signed, "subscriptions/paymentmeanguarantee", (req, session) =>
+{
+    var gha = store.Items("Eligibilities").First(e => (string)e["ActivityCode"] == "GHA");
+    if ((string)gha["StatusCode"] != "ELIGIBLE")
+        return Api.Fail(BadRequest, "not_eligible");
+    gha["StatusCode"] = "SUBSCRIBED";
+    store.Customer["Guarantee"] = Guarantee(req);
+    return Api.Ok();
+});
+
+// ---- Profile: contact, security, account access, banking info, communications, documents ----
+Post(signed, "mob/contact", (req, session) => Api.Ok(Customer()));
+Post(signed, "mob/contact/registerupdateemail", (req, session) =>
+{
+    var email = (string)req["Email"] ?? "";
+    if (!Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$"))
+        return Api.Fail(BadRequest, "invalid_email", new { ResultCode = "KO", DetailedResultCode = "INVALID_EMAIL" });
+    SetContact("EMAIL", email);
+    if (req["ReceiveGalrivoCommercialOffers"] != null)
+        store.Profile["LenGalrivoFlag"] = (string)req["ReceiveGalrivoCommercialOffers"];
+    if (req["ReceiveGalrivoPartnerCommercialOffers"] != null)
+        store.Profile["LenPartnerFlag"] = (string)req["ReceiveGalrivoPartnerCommercialOffers"];
+    return Api.Ok(new { ResultCode = "OK" });
+});
+Post(signed, "mob/contact/registerupdatemobile", (req, session) => { SetContact("MOBILE", (string)req["Mobile"]); return Api.Ok(); });
+Post(signed, "mob/contact/registerupdatetelephone", (req, session) => { SetContact("TELEPHONE", (string)req["Telephone"]); return Api.Ok(); });
+Post(signed, "mob/antiphishing", (req, session) => Api.Ok(new { Memo = (string)store.Profile["AntiphishingMemo"] }));
+Post(signed, "mob/antiphishing/registerupdateantiphishing", (req, session) =>
+{
+    store.Profile["AntiphishingMemo"] = (bool?)req["ToDelete"] == true ? null : (string)req["NewMemo"];
+    return Api.Ok();
+});
+Post(signed, "mob/connectionsecurity/getconnectionsecurity", (req, session) => Api.Ok());
+Post(signed, "mob/connectionsecurity/registerupdateaccesscode", (req, session) =>
+{
+    var code = (string)req["Password"] ?? "";
+    if (!Regex.IsMatch(code, @"^\d{6}$"))
+        return Api.Fail(BadRequest, "invalid_access_code");
+    store.Customer["AccessCode"] = code;
+    return Api.Ok();
+});
+Post(signed, "mob/connectionsecurity/registerupdatepassword", (req, session) =>
+{
+    var password = (string)req["Password"] ?? "";
+    if (password.Length < 8)
+        return Api.Fail(BadRequest, "invalid_password");
+    store.Customer["Password"] = password;
+    return Api.Ok();
+});
+Post(signed, "mob/connectionsecurity/registerupdatesecurephonenumber", (req, session) =>
+{
+    store.Customer["SecurePhone"] = (string)req["Value"];
+    return Api.Ok(new { Flow = FlowOf(session) });
+});
+Post(signed, "mob/accountaccess/getaccountaccess", (req, session) => Api.Ok(new { GrantsList = store.Customer["Grants"], IsGrantListDisabled = false }));
+Post(signed, "mob/accountaccess/deletegrant", (req, session) =>
+{
+    var grant = store.Customer["Grants"]["Grants"].FirstOrDefault(g => g["Links"].Any(l => (string)l["Href"] == (string)req["DeleteURL"]));
+    if (grant == null)
+        return NotFound();
+    grant.Remove();
+    return Api.Ok();
+});
+JToken PaymentMean(JObject req) => store.Customer["Wallet"]["PaymentMeans"].FirstOrDefault(p => (string)p["PaymentMeansId"] == (string)req["PaymentMeansId"]);
+IEnumerable<JToken> CardContracts() => store.Contracts.Where(dc => store.CardsOf(Store.GuidOf(dc)).Any()).Select(dc => dc["Contract"]);
+Post(signed, "mob/bankinginfo", (req, session) => Api.Ok(new { UserWallet = store.Customer["Wallet"], BankingIdentifications = store.Customer["BankIdentifications"], StatusCode = 0 }));
+Post(signed, "mob/bankinginfo/carddetail", (req, session) => PaymentMean(req) is JToken p ? Api.Ok(new { PaymentMean = p, AssociatedContracts = CardContracts() }) : NotFound());
+Post(signed, "mob/bankinginfo/ribdetail", (req, session) =>
+{
+    var rib = store.Customer["BankIdentifications"].FirstOrDefault(b => (string)b["ContractId"] == (string)req["ContractId"]);
+    return rib != null ? Api.Ok(new { BankingIdentification = rib, AssociatedContracts = store.Contracts.Select(dc => dc["Contract"]) }) : NotFound();
+});
+Post(signed, "mob/bankinginfo/deletecard", (req, session) =>
+{
+    if (PaymentMean(req) is not JToken p)
+        return NotFound();
+    p.Remove();
+    return Api.Ok();
+});
+JToken Communication() => store.Customer["Communication"];
+Post(signed, "mob/communication/getpreferences", (req, session) => Api.Ok(new
+{
+    Customer = store.Profile, Contracts = store.Contracts.Select(dc => dc["Contract"]), SubscriptionValue = (string)Communication()["BankSubscription"]
+}));
+Post(signed, "mob/communication/updateexpensessubscription", (req, session) =>
+{
+    Communication()["ExpensesSubscribed"] = (bool?)req["Subscribe"] ?? false;
+    store.Profile["MonPointDepensesSubscription"]["StatusCode"] = (bool?)req["Subscribe"] == true ? "SUBSCRIBED" : "NOT_SUBSCRIBED";
+    return Api.Ok();
+});
+Post(signed, "mob/communication/updatenewslettersubscription", (req, session) =>
+{
+    store.Profile[(bool?)req["IsGalrivo"] == true ? "LenGalrivoFlag" : "LenPartnerFlag"] = (bool?)req["Subscribe"] == true ? "O" : "N";
+    return Api.Ok();
+});
+Post(signed, "mob/banksubscription/updatebanksubscription", (req, session) =>
+{
+    Communication()["BankSubscription"] = (string)req["SubscriptionValue"];
+    return Api.Ok();
+});
+IEnumerable<JObject> Documents(string type) => store.Items("Documents").Where(d => (string)d["Type"] == type);
+Post(signed, "mob/contractdocuments", (req, session) => Api.Ok(new
+{
+    SolvencyDocuments = Documents("SolvencyDocuments"), ElectronicDocuments = Documents("ElectronicDocuments"), RenewalFormDocuments = Documents("RenewalFormDocuments"),
+    ChargesDocuments = Documents("ChargesDocuments"), OutstandingCapitalDocuments = Documents("OutstandingCapitalDocuments"),
+    HasCcaContracts = store.Contracts.Any(dc => dc["RevolvingAccount"] != null), HasCardContracts = store.Items("Cards").Any(),
+    CardTypes = string.Join("|", store.Items("Cards").Select(c => (string)c["Type"]).Distinct()),
+}));
+Post(signed, "mob/contractdocuments/singlecontractdocument", (req, session) =>
+    store.Items("Documents").Any(d => (string)d["Guid"] == (string)req["Guid"] || (string)d["FileName"] == (string)req["FileName"]) ? Api.Ok(new { PdfContent = Pdf() }) : NotFound());
+
+// ---- Products: detail, offers and their step-by-step processes ----
+Post(signed, "mob/product", (req, session) =>
+{
+    if (store.Contract((string)req["Guid"]) is not JObject dc)
+        return NotFound();
+    return Api.Ok(new
+    {
+        Customer = store.Profile, Contract = dc["Contract"], Cards = store.CardsOf(Store.GuidOf(dc)),
+        CashAccount = dc["CashAccount"], RevolvingAccount = dc["RevolvingAccount"], DepreciableAccount = dc["DepreciableAccount"],
+    });
+});
+Post(signed, "mob/product/limitincreaseurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/augmentation-plafond?ref={(string)req["ExternalReference"]}&device={(string)req["DeviceType"]}" }));
+Post(signed, "mob/product/prometheusproductlog", (req, session) => { ((JArray)store.Customer["Events"]).Add(req); return Api.Ok(); });
+JObject Legal(object body = null) { var result = Api.Ok(body); result["LegalMentions"] = LegalMentions(); return result; }
+string RateScale(JObject req) => (string)Account(req, "RevolvingAccount")?["RateScaleCode"] ?? (string)store.Contracts.Select(dc => dc["RevolvingAccount"]?["RateScaleCode"]).FirstOrDefault(r => r != null);
+JObject Steps(JObject req) => Legal(new { RateScaleCode = RateScale(req) });
+JObject Currency(JObject dc) => new() { ["CurrencyCode"] = dc["Contract"]["CurrencyCode"], ["CurrencySymbol"] = dc["Contract"]["CurrencySymbol"] };
+JObject WithOffers(JObject req, Func<JObject, object> body)
+{
+    if (store.Contract((string)req["Guid"]) is not JObject dc || dc["RevolvingAccount"] is not JObject revolving)
+        return NotFound();
+    var result = Legal(body(revolving));
+    result.Merge(Currency(dc));
+    result["RateScaleCode"] = revolving["RateScaleCode"];
+    return result;
+}
+Post(signed, "mob/aa/advantages", (req, session) => WithOffers(req, r => new { AvanceArgentOffer = r["AvanceArgentOffer"] }));
+Post(signed, "mob/aa/step1", (req, session) => Steps(req));
+Post(signed, "mob/aa/step2", (req, session) => Legal());
+Post(signed, "mob/tcc/advantages", (req, session) => Steps(req));
+Post(signed, "mob/tcc/step1", (req, session) => Steps(req));
+Post(signed, "mob/tcc/step2", (req, session) => Legal());
+Post(signed, "mob/tdi/step1", (req, session) => Steps(req));
+Post(signed, "mob/tdi/steptype", (req, session) => Legal());
+Post(signed, "mob/tdi/step2", (req, session) => Legal());
+Post(signed, "mob/tdi/step3", (req, session) => Legal());
+Post(signed, "mob/tdi/register", (req, session) => Transfer(req, (bool?)req["IsPcmToVPlus"] == true));
+Post(signed, "mob/vplus/advantages", (req, session) => WithOffers(req, r => new { VirementPlusRegularOffer = r["VirementPlusRegularOffer"] }));
+Post(signed, "mob/vplus/offers", (req, session) => WithOffers(req, r => new
+{
+    VirementPlusRegularOffer = r["VirementPlusRegularOffer"], VirementNFoisOffer = r["VirementNFoisOffer"], VirementPlusPostponementOffer = r["VirementPlusPostponementOffer"], VirementPlusPromoOffer = r["VirementPlusPromoOffer"]
+}));
+JObject OfferOf(JObject req, string fallback) => Offer(req, (string)req["OfferType"] ?? fallback) ?? Offer(req, fallback);
+Post(signed, "mob/vplus/simulation", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"], () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/vplus/step1", (req, session) =>
+{
+    var offer = OfferOf(req, "VirementPlusRegularOffer");
+    if (!InRange(offer, (double?)req["Amount"] ?? 0))
+        return Api.Fail(BadRequest, "amount_out_of_range");
+    return WithOffers(req, r => new { VirementOffer = offer, TransfertDisponibleOffer = r["TransfertDisponibleOffer"], Simulation = SimulateVPlus(offer, (double)req["Amount"]) });
+});
+Post(signed, "mob/vplus/step2", (req, session) => Legal());
+Post(signed, "mob/vplus/register", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
+Post(signed, "mob/vplus/offer/vnfstep2", (req, session) => WithOffers(req, r => new { VirementOffer = r["VirementNFoisOffer"], TransfertDisponibleOffer = r["TransfertDisponibleOffer"], VirementPlusAvailability = r["VirementPlusAvailability"] }));
+Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
+{
+    var offer = Offer(req, "VirementNFoisOffer");
+    return InRange(offer, (double?)req["Amount"] ?? 0) ? Legal(new { Simulation = SimulateVNF(offer, (double)req["Amount"], (int?)req["Duration"]) }) : Api.Fail(BadRequest, "amount_out_of_range");
+});
+Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
+
+// I need money: the offers open on the first revolving account with availability.
+JObject NeedMoneyAccount() => store.Contracts.FirstOrDefault(dc => Availability(dc) > 0);
+Post(signed, "mob/ineedmoney", (req, session) =>
+{
+    var dc = NeedMoneyAccount();
+    return Api.Ok(new { ProcessType = dc == null ? "NONE" : Availability(dc) >= 1000 ? "VPLUS" : "AA", RevolvingAccount = dc?["RevolvingAccount"], ShowNeedMoreLink = dc != null });
+});
+Post(signed, "mob/ineedmoney/aastep1", (req, session) => Legal());
+Post(signed, "mob/ineedmoney/aastep2", (req, session) =>
+{
+    var offer = Offer(req, "AvanceArgentOffer");
+    return InRange(offer, (double?)req["Amount"] ?? 0) ? Legal(new { Simulation = SimulateAA(offer, (double)req["Amount"]) }) : Api.Fail(BadRequest, "amount_out_of_range");
+});
+Post(signed, "mob/ineedmoney/tccstep1", (req, session) => Simulation(Offer(req, "TransfertComptantCreditOffer"), (double?)req["Amount"] ?? 0, () => SimulateTCC(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], null)));
+Post(signed, "mob/ineedmoney/tccstep2", (req, session) => Legal());
+Post(signed, "mob/ineedmoney/tccstep3", (req, session) =>
+{
+    var offer = Offer(req, "TransfertComptantCreditOffer");
+    return InRange(offer, (double?)req["Amount"] ?? 0) ? Legal(new { Simulation = SimulateTCC(offer, (double)req["Amount"], (int?)req["Duration"]) }) : Api.Fail(BadRequest, "amount_out_of_range");
+});
+Post(signed, "mob/ineedmoney/vnfstep2", (req, session) => Legal());
+Post(signed, "mob/ineedmoney/vnfstep3", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double?)req["Amount"] ?? 0, () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
+Post(signed, "mob/ineedmoney/vplusstep1", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double?)req["Amount"] ?? 0, () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/ineedmoney/vplusstep2", (req, session) => Legal());
+Post(signed, "mob/ineedmoney/vplusstep3", (req, session) => Legal());
+Post(signed, "mob/ineedmoney/howmuchstepchoice", (req, session) =>
+{
+    var amount = (double?)req["Amount"] ?? 0;
+    JObject For(string guid, string name) => store.Contract(guid)?["RevolvingAccount"]?[(string)req["OfferType"] ?? name] as JObject ?? store.Contract(guid)?["RevolvingAccount"]?[name] as JObject;
+    var aa = For((string)req["AAGuid"], "AvanceArgentOffer");
+    var vplus = For((string)req["VPlusGuid"], "VirementPlusRegularOffer");
+    return Api.Ok(new { AASimulation = InRange(aa, amount) ? SimulateAA(aa, amount) : null, VPlusSimulation = InRange(vplus, amount) ? SimulateVPlus(vplus, amount) : null });
+});
+Post(signed, "mob/gha/subscription", (req, session) => Api.Ok(new { URL = $"https://127.0.0.1/garantie-achats?person={(string)req["PersonNumber"] ?? (string)store.Customer["PersonNumber"]}" }));
+Post(signed, "mob/securityinsurance/subscription", (req, session) => Api.Ok(new
+{
+    URL = $"https://127.0.0.1/assurance-securite?person={(string)req["PersonNumber"] ?? (string)store.Customer["PersonNumber"]}", IsEligible = store.Items("Cards").Any(c => (string)c["StatusCode"] == "ACTIVE")
+}));
+Post(signed, "mob/contractchoice/getcontractchoice", (req, session) =>
+{
+    var guids = store.Data["ContractChoices"][(string)req["Process"] ?? ""]?.Select(g => (string)g) ?? [];
+    return Api.Ok(new
+    {
+        ContractChoices = guids.Select(store.Contract).Where(dc => dc != null).Select(dc => new
+        {
+            Contract = dc["Contract"], RevolvingAccount = dc["RevolvingAccount"], Card = store.CardsOf(Store.GuidOf(dc)).FirstOrDefault(),
+            Guids = store.CardsOf(Store.GuidOf(dc)).Select(c => (string)c["Guid"]),
+        })
+    });
+});
+
+app.Run();
