@@ -167,7 +167,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Form.Model {
 			}
 		}
 
-		public bool Bold {
+		public unsafe bool Bold {
 			[Register ("getBold", "()Z", "")]
 			get {
 				// The id is "name.signature" and must match the Java getter exactly, or the method
@@ -178,7 +178,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Form.Model {
 			}
 		}
 
-		public int MiniSize {
+		public unsafe int MiniSize {
 			[Register ("getMiniSize", "()I", "")]
 			get {
 				const string __id = "getMiniSize.()I";
@@ -187,7 +187,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Form.Model {
 			}
 		}
 
-		public int Regular {
+		public unsafe int Regular {
 			[Register ("getRegular", "()I", "")]
 			get {
 				const string __id = "getRegular.()I";
@@ -198,7 +198,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Form.Model {
 			}
 		}
 
-		public int TextSize {
+		public unsafe int TextSize {
 			[Register ("getTextSize", "()I", "")]
 			get {
 				const string __id = "getTextSize.()I";
@@ -207,7 +207,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Form.Model {
 			}
 		}
 
-		public int TitleSize {
+		public unsafe int TitleSize {
 			[Register ("getTitleSize", "()I", "")]
 			get {
 				const string __id = "getTitleSize.()I";

@@ -10,7 +10,7 @@ namespace Com.Dorroro.Sdk.Ubform.Sdk.Field.Model.Common {
 	/// generated for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dorroro/sdk/ubform/sdk/field/model/common/BaseIntegerModel", DoNotGenerateAcw=true)]
-	public abstract class BaseIntegerModel : global::Com.Dorroro.Sdk.Ubform.Sdk.Field.Model.Common.FieldModel {
+	public abstract class BaseIntegerModel : global::Com.Dorroro.Sdk.Ubform.Sdk.Field.Model.FieldModel {
 		/// <summary>
 		/// Method lookups go by JNI name and signature strings, which must match the Java class
 		/// exactly.

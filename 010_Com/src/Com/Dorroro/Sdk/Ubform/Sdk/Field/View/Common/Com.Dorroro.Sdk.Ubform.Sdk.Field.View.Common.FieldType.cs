@@ -1,13 +1,5 @@
 using System;
 using Android.Runtime;
-using AndroidX.Annotations;
-using AndroidX.Core.App;
-using AndroidX.Core.Graphics;
-using AndroidX.Core.Text;
-using AndroidX.Core.Util;
-using AndroidX.Core.View;
-using AndroidX.Core.View.Accessibility;
-using AndroidX.Core.View.Animation;
 using Java.Interop;
 
 namespace Com.Dorroro.Sdk.Ubform.Sdk.Field.View.Common {
