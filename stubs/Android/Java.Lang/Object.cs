@@ -67,6 +67,17 @@ namespace Java.Lang
 			return handle == IntPtr.Zero ? base.GetHashCode () : handle.GetHashCode ();
 		}
 
+		/// <summary>A managed value passed where Java takes an object goes as its boxed Java peer.</summary>
+		public static implicit operator Object (string value)
+		{
+			return value == null ? null : new String (value);
+		}
+
+		public static implicit operator Object (bool value)
+		{
+			return new Boolean (value);
+		}
+
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{

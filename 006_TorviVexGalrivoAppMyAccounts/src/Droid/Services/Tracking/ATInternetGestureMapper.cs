@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Calberel.Tracker.Gesture;
 using TorviVex.Galrivo.App.MyAccounts.Model.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 
