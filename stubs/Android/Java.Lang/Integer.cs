@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed partial class Integer : Object
+	public sealed partial class Integer : Number
 	{
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
