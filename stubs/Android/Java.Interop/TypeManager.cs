@@ -12,8 +12,6 @@ namespace Java.Interop
 		/// <summary>Registers, index by index, each Java package's lookup of managed types.</summary>
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
-			if (packages.Length != lookups.Length)
-				throw new ArgumentException ("packages and lookups must have the same length.");
 			for (int i = 0; i < packages.Length; i++)
 				packageLookups [packages [i]] = lookups [i];
 		}
