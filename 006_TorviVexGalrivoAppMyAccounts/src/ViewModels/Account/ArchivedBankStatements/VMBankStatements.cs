@@ -112,7 +112,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStateme
             if (VMTabbedMenu == null)
             {
                 TabbedMenuTranslations = await translationService.GetPageTranslationsDictionaryAsync("AccountTabbedMenu");
-                VMTabbedMenu = new Shared.TabbedMenus.VMTabbedMenu(Navigation, mContract, Shared.TabbedMenus.TabbedPageType.Statements, TabbedMenuTranslations);
+                VMTabbedMenu = new ViewModels.Shared.TabbedMenus.VMTabbedMenu(Navigation, mContract, ViewModels.Shared.TabbedMenus.TabbedPageType.Statements, TabbedMenuTranslations);
             }
             Translations = await translationService.GetPageTranslationsDictionaryAsync("BankStatements");
         }

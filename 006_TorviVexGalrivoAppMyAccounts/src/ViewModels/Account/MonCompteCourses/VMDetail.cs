@@ -13,7 +13,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
 
         private Dictionary<string, string>? mTranslations;
         private Dictionary<string, string>? mTabbedMenuTranslations;
-        private Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
+        private ViewModels.Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
         private string mTelephoneImageNumberPointThree;
         private string mTelephoneImageNumberPointTwo;
         private string mTelephoneImagePointTwo;
@@ -30,7 +30,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             INavigation navigation,
             Page page,
             Model.Contracts.Contract contract,
-            Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
+            ViewModels.Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
             TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
             // Only a menu passed in makes the tab menu visible. A menu built later in
@@ -46,7 +46,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
                 IsTabbedMenuVisible = true;
                 // The passed-in menu is reused as is, so its selected tab is set to this page
                 // here.
-                tabbedMenu.SelectedPageType = Shared.TabbedMenus.TabbedPageType.Detail;
+                tabbedMenu.SelectedPageType = ViewModels.Shared.TabbedMenus.TabbedPageType.Detail;
             }
 
             VMTabbedMenu = tabbedMenu;
@@ -86,7 +86,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         /// <summary>
         /// Gets or sets the view model for the tabbed menu
         /// </summary>
-        public Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
+        public ViewModels.Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
         {
             get => mVMTabbedMenu;
             set => SetProperty(ref mVMTabbedMenu, value);
@@ -215,7 +215,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
 
                 VMTabbedMenu = new(Navigation,
                                    Contract,
-                                    Shared.TabbedMenus.TabbedPageType.Detail,
+                                    ViewModels.Shared.TabbedMenus.TabbedPageType.Detail,
                                     TabbedMenuTranslations);
             }
 
@@ -260,7 +260,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             //Open the tabbed main menu
             VMTabbedMainMenu = new(Navigation,
                                     TabbedMainMenuTranslations,
-                                    Shared.TabbedMenus.TabbedMainMenuType.Other);
+                                    ViewModels.Shared.TabbedMenus.TabbedMainMenuType.Other);
         }
         #endregion
 

@@ -11,7 +11,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         #region Private fields
         private Dictionary<string, string>? mTranslations;
         private Dictionary<string, string>? mTabbedMenuTranslations;
-        private Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
+        private ViewModels.Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
         private string mTelephoneImageNumberPointOne;
         private string mTelephoneImageNumberPointTwo;
         private string mTelephoneImagePointOne;
@@ -25,14 +25,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             INavigation navigation,
             Page page,
             Model.Contracts.Contract contract,
-            Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
+            ViewModels.Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
             TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
 
             if (tabbedMenu is not null)
             {
                 // The passed-in menu is reused, so its selected tab is set to this page.
-                tabbedMenu.SelectedPageType = Shared.TabbedMenus.TabbedPageType.Supply;
+                tabbedMenu.SelectedPageType = ViewModels.Shared.TabbedMenus.TabbedPageType.Supply;
             }
 
             VMTabbedMenu = tabbedMenu;
@@ -74,7 +74,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         /// <summary>
         /// Gets or sets the view model for the tabbed menu
         /// </summary>
-        public Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
+        public ViewModels.Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
         {
             get => mVMTabbedMenu;
             set => SetProperty(ref mVMTabbedMenu, value);
@@ -171,7 +171,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
 
                 VMTabbedMenu = new(Navigation,
                                 Contract,
-                                Shared.TabbedMenus.TabbedPageType.Supply,
+                                ViewModels.Shared.TabbedMenus.TabbedPageType.Supply,
                                 TabbedMenuTranslations);
             }
 

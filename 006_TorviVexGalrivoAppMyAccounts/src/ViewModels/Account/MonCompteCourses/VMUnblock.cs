@@ -12,7 +12,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         #region Private fields
         private Dictionary<string, string>? mTranslations;
         private Dictionary<string, string>? mTabbedMenuTranslations;
-        private Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
+        private ViewModels.Shared.TabbedMenus.VMTabbedMenu mVMTabbedMenu;
         #endregion
 
 
@@ -21,14 +21,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             INavigation navigation,
             Page page,
             Model.Contracts.Contract contract,
-            Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
+            ViewModels.Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
             TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
 
             if (tabbedMenu is not null)
             {
                 // The passed-in menu is reused, so its selected tab is set to this page.
-                tabbedMenu.SelectedPageType = Shared.TabbedMenus.TabbedPageType.Unblock;
+                tabbedMenu.SelectedPageType = ViewModels.Shared.TabbedMenus.TabbedPageType.Unblock;
             }
 
             VMTabbedMenu = tabbedMenu;
@@ -71,7 +71,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         /// <summary>
         /// Gets or sets the view model for the tabbed menu
         /// </summary>
-        public Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
+        public ViewModels.Shared.TabbedMenus.VMTabbedMenu VMTabbedMenu
         {
             get => mVMTabbedMenu;
             set => SetProperty(ref mVMTabbedMenu, value);
@@ -162,7 +162,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
 
                 VMTabbedMenu = new(Navigation,
                                 Contract,
-                                Shared.TabbedMenus.TabbedPageType.Unblock,
+                                ViewModels.Shared.TabbedMenus.TabbedPageType.Unblock,
                                 TabbedMenuTranslations);
             }
 

@@ -159,7 +159,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options
             TabbedMainMenuTranslations = await mTranslationService.GetPageTranslationsDictionaryAsync("TabbedMainMenu");
             // The main menu is rebuilt on every appearance with the Other type, so no main tab is
             // highlighted on this screen.
-            VMTabbedMainMenu = new VMTabbedMainMenu(Navigation, TabbedMainMenuTranslations, Shared.TabbedMenus.TabbedMainMenuType.Other);
+            VMTabbedMainMenu = new VMTabbedMainMenu(Navigation, TabbedMainMenuTranslations, ViewModels.Shared.TabbedMenus.TabbedMainMenuType.Other);
         }
 
         /// <summary>
