@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security.StrongAuthentication;
-using TorviVex.Galrivo.App.MyAccounts.Model.Utils;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Security;
