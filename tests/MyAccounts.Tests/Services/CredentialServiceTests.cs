@@ -8,7 +8,7 @@ public class CredentialServiceTests
     [Fact]
     public void StoredValues_OutliveTheService()
     {
-        var db = new TempDatabase().DBAsyncConnection;
+        var db = new TempDatabase();
         var first = new CredentialService(db);
         first.UpdateCredentialSettings("user1", 2, "secret", false, true);
         first.UpdateUserConsent("AT:1|APF:0|GFB:1");
@@ -22,7 +22,7 @@ public class CredentialServiceTests
     [Fact]
     public async Task FingerprintPassword_OpensOnlyWithTheKeySetAtActivation()
     {
-        var credentials = new CredentialService(new TempDatabase().DBAsyncConnection);
+        var credentials = new CredentialService(new TempDatabase());
         credentials.SetKeyAfterFingerprintActivation();
         credentials.SavePasswordAfterFingerprintActivation("user1", "secret", 1);
         Assert.True(await credentials.CheckFingerprintValidity());
@@ -36,7 +36,7 @@ public class CredentialServiceTests
     [Fact]
     public void DropoutProcesses_AreListedAndRemovedByScreenType()
     {
-        var credentials = new CredentialService(new TempDatabase().DBAsyncConnection);
+        var credentials = new CredentialService(new TempDatabase());
         credentials.CreateDropOutProcess("VPLUS", "120", new User { Id = "42" });
         credentials.CreateDropOutProcess("TCC", "50", new User { Id = "42" });
         Assert.Equal(("VPLUS|120&TCC|50&", "42"), (credentials.DropoutList, credentials.DropoutUserId));

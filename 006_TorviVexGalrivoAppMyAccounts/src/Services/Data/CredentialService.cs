@@ -8,64 +8,76 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
     /// <summary>
     /// Keeps what the app remembers of its user between launches (sign-in name, fingerprint
     /// access, consent, enrolment, unfinished processes) in one row of the app's SQLite database,
-    /// read at construction and written back on every change.
+    /// read once and written back on every change.
     /// </summary>
     public class CredentialService : ICredentialsService
     {
-        private readonly SQLiteAsyncConnection mDatabase;
+        private readonly IDatabaseConnection mDatabase;
         private StoredCredentials mStored;
 
-        public CredentialService() : this(App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>().DBAsyncConnection)
+        /// <summary>
+        /// The stored row, read on first use unless MigrateCredentialsAsync read it before.
+        /// </summary>
+        private StoredCredentials Stored
+        {
+            get
+            {
+                if (mStored == null)
+                    Task.Run(LoadAsync).Wait();
+                return mStored;
+            }
+        }
+
+        public CredentialService() : this(App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>())
         {
         }
 
-        public CredentialService(SQLiteAsyncConnection database)
+        public CredentialService(IDatabaseConnection database)
         {
             mDatabase = database;
-            Task.Run(LoadAsync).Wait();
         }
 
-        public string UserName => mStored.UserName;
-        public int FingerprintActivationCounter => mStored.FingerprintActivationCounter;
+        public string UserName => Stored.UserName;
+        public int FingerprintActivationCounter => Stored.FingerprintActivationCounter;
         /// <summary>
         /// The saved password, readable only while the fingerprint key it was sealed with is held.
         /// </summary>
-        public string Password => Unseal(mStored.Password);
-        public bool IsFingerprintActivated => mStored.IsFingerprintActivated;
-        public bool HasFingerprintBeenActivatedBefore => mStored.HasFingerprintBeenActivatedBefore;
-        public string FirstName => mStored.FirstName;
+        public string Password => Unseal(Stored.Password);
+        public bool IsFingerprintActivated => Stored.IsFingerprintActivated;
+        public bool HasFingerprintBeenActivatedBefore => Stored.HasFingerprintBeenActivatedBefore;
+        public string FirstName => Stored.FirstName;
         public bool UserAgreementAnalytics => HasConsent("AT");
         public bool UserAgreementAdverts => HasConsent("APF");
         public bool UserAgreementFeedback => HasConsent("GFB");
-        public bool IsiOSUserOptOutOfTracking => mStored.IsiOSUserOptOutOfTracking;
+        public bool IsiOSUserOptOutOfTracking => Stored.IsiOSUserOptOutOfTracking;
         public bool IsUnenrollmentRequested
         {
-            get => mStored.IsUnenrollmentRequested;
-            set { mStored.IsUnenrollmentRequested = value; Save(); }
+            get => Stored.IsUnenrollmentRequested;
+            set { Stored.IsUnenrollmentRequested = value; Save(); }
         }
-        public string Ino => mStored.Ino;
-        public string DeviceNickname => mStored.DeviceNickname;
-        public string DeviceIdGalrivo => mStored.DeviceIdGalrivo;
-        public string EnrolledUserId => mStored.EnrolledUserId;
-        public string UserConsent => mStored.UserConsent;
-        public bool HasActiveProcess => !string.IsNullOrEmpty(mStored.DropoutList);
-        public string DropoutList => mStored.DropoutList;
-        public string DropoutUserType => mStored.DropoutUserType;
-        public string DropoutUserId => mStored.DropoutUserId;
-        public string DropoutUserDigitalID => mStored.DropoutUserDigitalID;
-        public string DropoutDate => mStored.DropoutDate;
-        public bool IsFirstTimeLoggingWithUser => mStored.IsFirstTimeLoggingWithUser;
-        public List<string> DocumentsPopups => string.IsNullOrEmpty(mStored.DocumentsPopups) ? new List<string>() : mStored.DocumentsPopups.Split('|').ToList();
+        public string Ino => Stored.Ino;
+        public string DeviceNickname => Stored.DeviceNickname;
+        public string DeviceIdGalrivo => Stored.DeviceIdGalrivo;
+        public string EnrolledUserId => Stored.EnrolledUserId;
+        public string UserConsent => Stored.UserConsent;
+        public bool HasActiveProcess => !string.IsNullOrEmpty(Stored.DropoutList);
+        public string DropoutList => Stored.DropoutList;
+        public string DropoutUserType => Stored.DropoutUserType;
+        public string DropoutUserId => Stored.DropoutUserId;
+        public string DropoutUserDigitalID => Stored.DropoutUserDigitalID;
+        public string DropoutDate => Stored.DropoutDate;
+        public bool IsFirstTimeLoggingWithUser => Stored.IsFirstTimeLoggingWithUser;
+        public List<string> DocumentsPopups => string.IsNullOrEmpty(Stored.DocumentsPopups) ? new List<string>() : Stored.DocumentsPopups.Split('|').ToList();
 
-        public void UpdateFirstName(string firstname) { mStored.FirstName = firstname; Save(); }
+        public void UpdateFirstName(string firstname) { Stored.FirstName = firstname; Save(); }
 
         public void UpdateCredentialSettings(string userName, int fingerprintActivationCounter, string Password, bool IsFingerprintActivated, bool hasFingerprintBeenActivatedBefore)
         {
-            mStored.UserName = userName;
-            mStored.FingerprintActivationCounter = fingerprintActivationCounter;
-            mStored.Password = Seal(Password);
-            mStored.IsFingerprintActivated = IsFingerprintActivated;
-            mStored.HasFingerprintBeenActivatedBefore = hasFingerprintBeenActivatedBefore;
+            Stored.UserName = userName;
+            Stored.FingerprintActivationCounter = fingerprintActivationCounter;
+            Stored.Password = Seal(Password);
+            Stored.IsFingerprintActivated = IsFingerprintActivated;
+            Stored.HasFingerprintBeenActivatedBefore = hasFingerprintBeenActivatedBefore;
             Save();
         }
 
@@ -79,9 +91,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         /// </summary>
         public void InvalidatePassword()
         {
-            mStored.Password = null;
-            mStored.FingerprintKey = null;
-            mStored.IsFingerprintActivated = false;
+            Stored.Password = null;
+            Stored.FingerprintKey = null;
+            Stored.IsFingerprintActivated = false;
             Save();
         }
 
@@ -100,16 +112,16 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         /// </summary>
         public void SetKeyAfterFingerprintActivation()
         {
-            mStored.FingerprintKey = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32));
+            Stored.FingerprintKey = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32));
             Save();
         }
 
-        public bool IsUserAgreementValid() => !string.IsNullOrEmpty(mStored.UserConsent);
+        public bool IsUserAgreementValid() => !string.IsNullOrEmpty(Stored.UserConsent);
 
-        public void UpdateIno(string ino) { mStored.Ino = ino; Save(); }
-        public void UpdateDeviceNickname(string deviceNickname) { mStored.DeviceNickname = deviceNickname; Save(); }
-        public void UpdateDeviceIdGalrivo(string deviceIdGalrivo) { mStored.DeviceIdGalrivo = deviceIdGalrivo; Save(); }
-        public void UpdateEnrolledUserId(string enrolledUserId) { mStored.EnrolledUserId = enrolledUserId; Save(); }
+        public void UpdateIno(string ino) { Stored.Ino = ino; Save(); }
+        public void UpdateDeviceNickname(string deviceNickname) { Stored.DeviceNickname = deviceNickname; Save(); }
+        public void UpdateDeviceIdGalrivo(string deviceIdGalrivo) { Stored.DeviceIdGalrivo = deviceIdGalrivo; Save(); }
+        public void UpdateEnrolledUserId(string enrolledUserId) { Stored.EnrolledUserId = enrolledUserId; Save(); }
 
         /// <summary>
         /// Consent choices as "AT:1|APF:0|GFB:1" (analytics, adverts, feedback), stamped with the
@@ -117,8 +129,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         /// </summary>
         public void UpdateUserConsent(string consentChoices)
         {
-            mStored.UserConsent = consentChoices;
-            mStored.UserConsentDate = DateTime.Now;
+            Stored.UserConsent = consentChoices;
+            Stored.UserConsentDate = DateTime.Now;
             Save();
         }
 
@@ -135,11 +147,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         public void CreateDropOutProcess(string screenType, string values, User user)
         {
             RemoveEntries(screenType);
-            mStored.DropoutList += screenType + "|" + values + "&";
-            mStored.DropoutUserType = user?.IdentifierType;
-            mStored.DropoutUserId = user?.Id;
-            mStored.DropoutUserDigitalID = user?.SecureId;
-            mStored.DropoutDate = DateTime.Now.ToString();
+            Stored.DropoutList += screenType + "|" + values + "&";
+            Stored.DropoutUserType = user?.IdentifierType;
+            Stored.DropoutUserId = user?.Id;
+            Stored.DropoutUserDigitalID = user?.SecureId;
+            Stored.DropoutDate = DateTime.Now.ToString();
             Save();
         }
 
@@ -150,24 +162,24 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         {
             if (string.IsNullOrEmpty(screenType))
             {
-                mStored.DropoutList = null;
+                Stored.DropoutList = null;
             }
             else
             {
                 RemoveEntries(screenType);
             }
-            if (string.IsNullOrEmpty(mStored.DropoutList))
+            if (string.IsNullOrEmpty(Stored.DropoutList))
             {
-                mStored.DropoutList = null;
-                mStored.DropoutUserType = null;
-                mStored.DropoutUserId = null;
-                mStored.DropoutUserDigitalID = null;
-                mStored.DropoutDate = null;
+                Stored.DropoutList = null;
+                Stored.DropoutUserType = null;
+                Stored.DropoutUserId = null;
+                Stored.DropoutUserDigitalID = null;
+                Stored.DropoutDate = null;
             }
             Save();
         }
 
-        public void UpdateFirstTimeLoggingWithUser(bool isLoggedInFirstTime) { mStored.IsFirstTimeLoggingWithUser = isLoggedInFirstTime; Save(); }
+        public void UpdateFirstTimeLoggingWithUser(bool isLoggedInFirstTime) { Stored.IsFirstTimeLoggingWithUser = isLoggedInFirstTime; Save(); }
 
         /// <summary>
         /// A new login empties the list; otherwise the document type is added or removed.
@@ -182,39 +194,39 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
                 else
                     popups.Remove(documentType);
             }
-            mStored.DocumentsPopups = string.Join("|", popups);
+            Stored.DocumentsPopups = string.Join("|", popups);
             Save();
         }
 
-        public void SetiOSConsent(bool consent) { mStored.IsiOSUserOptOutOfTracking = consent; Save(); }
+        public void SetiOSConsent(bool consent) { Stored.IsiOSUserOptOutOfTracking = consent; Save(); }
 
         /// <summary>
         /// Stamps the stored consent as given again now.
         /// </summary>
-        public void RenewModified() { mStored.UserConsentDate = DateTime.Now; Save(); }
+        public void RenewModified() { Stored.UserConsentDate = DateTime.Now; Save(); }
 
-        private bool HasConsent(string code) => (mStored.UserConsent ?? "").Split('|').Contains(code + ":1");
+        private bool HasConsent(string code) => (Stored.UserConsent ?? "").Split('|').Contains(code + ":1");
 
         private void RemoveEntries(string screenType)
         {
-            var kept = (mStored.DropoutList ?? "").Split('&', StringSplitOptions.RemoveEmptyEntries).Where(e => e.Split('|')[0] != screenType);
-            mStored.DropoutList = string.Concat(kept.Select(e => e + "&"));
+            var kept = (Stored.DropoutList ?? "").Split('&', StringSplitOptions.RemoveEmptyEntries).Where(e => e.Split('|')[0] != screenType);
+            Stored.DropoutList = string.Concat(kept.Select(e => e + "&"));
         }
 
         private async Task LoadAsync()
         {
-            await mDatabase.CreateTableAsync<StoredCredentials>();
-            mStored = await mDatabase.FindAsync<StoredCredentials>(StoredCredentials.RowId) ?? new StoredCredentials();
+            await mDatabase.DBAsyncConnection.CreateTableAsync<StoredCredentials>();
+            mStored = await mDatabase.DBAsyncConnection.FindAsync<StoredCredentials>(StoredCredentials.RowId) ?? new StoredCredentials();
         }
 
-        private void Save() => Task.Run(() => mDatabase.InsertOrReplaceAsync(mStored)).Wait();
+        private void Save() => Task.Run(() => mDatabase.DBAsyncConnection.InsertOrReplaceAsync(mStored)).Wait();
 
         private string Seal(string password)
         {
-            if (string.IsNullOrEmpty(password) || mStored.FingerprintKey == null)
+            if (string.IsNullOrEmpty(password) || Stored.FingerprintKey == null)
                 return password;
             using var aes = Aes.Create();
-            aes.Key = Convert.FromBase64String(mStored.FingerprintKey);
+            aes.Key = Convert.FromBase64String(Stored.FingerprintKey);
             var sealedBytes = aes.EncryptCbc(Encoding.UTF8.GetBytes(password), aes.IV);
             return "aes:" + Convert.ToBase64String(aes.IV.Concat(sealedBytes).ToArray());
         }
@@ -223,11 +235,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         {
             if (stored == null || !stored.StartsWith("aes:"))
                 return stored;
-            if (mStored.FingerprintKey == null)
+            if (Stored.FingerprintKey == null)
                 return null;
             var bytes = Convert.FromBase64String(stored.Substring(4));
             using var aes = Aes.Create();
-            aes.Key = Convert.FromBase64String(mStored.FingerprintKey);
+            aes.Key = Convert.FromBase64String(Stored.FingerprintKey);
             try
             {
                 return Encoding.UTF8.GetString(aes.DecryptCbc(bytes.Skip(16).ToArray(), bytes.Take(16).ToArray()));

@@ -1,4 +1,3 @@
-using SQLite;
 using TorviVex.Galrivo.App.MyAccounts.Model.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Web.Helpers;
@@ -14,15 +13,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
     {
         public const string TranslationsUri = "translations/LoadTranslations";
 
-        private readonly SQLiteAsyncConnection mDatabase;
+        private readonly IDatabaseConnection mDatabase;
         private readonly HttpClient mWebAPI;
 
-        public DataService() : this(App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>().DBAsyncConnection,
+        public DataService() : this(App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>(),
                                     App.CurrentApp.Handler.MauiContext.Services.GetService<IRestService>().APIClient)
         {
         }
 
-        public DataService(SQLiteAsyncConnection database, HttpClient webAPI)
+        public DataService(IDatabaseConnection database, HttpClient webAPI)
         {
             mDatabase = database;
             mWebAPI = webAPI;
@@ -45,8 +44,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
                 return false;
             }
 
-            await mDatabase.CreateTableAsync<Translation>();
-            await mDatabase.RunInTransactionAsync(db =>
+            await mDatabase.DBAsyncConnection.CreateTableAsync<Translation>();
+            await mDatabase.DBAsyncConnection.RunInTransactionAsync(db =>
             {
                 db.DeleteAll<Translation>();
                 db.InsertAll(response.Translations);
