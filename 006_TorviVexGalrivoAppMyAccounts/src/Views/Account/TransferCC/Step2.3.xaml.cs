@@ -1,10 +1,5 @@
 using CommunityToolkit.Maui.Views;
-using TorviVex.Galrivo.App.MyAccounts.Analytics;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Fonts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
-using TorviVex.Galrivo.App.MyAccounts.Views.Base;
-using TorviVex.Galrivo.App.MyAccounts.Views.Popups;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Storage;
 using OxyPlot;

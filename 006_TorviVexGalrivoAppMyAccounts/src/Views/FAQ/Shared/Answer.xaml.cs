@@ -18,7 +18,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ.Shared
                 {
                     try
                     {
-                        Device.OpenUri(new Uri(e.Url));
+                        Launcher.OpenAsync(new Uri(e.Url));
                     }
                     catch (Exception) { }
                     // Cancelled even when opening fails, so an http(s) page never loads inside the
