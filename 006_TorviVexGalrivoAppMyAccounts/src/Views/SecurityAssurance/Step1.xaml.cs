@@ -1,5 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers.Eligibility;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance

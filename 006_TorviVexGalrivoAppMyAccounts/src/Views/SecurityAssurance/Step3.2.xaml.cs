@@ -6,6 +6,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Graphics;
 using iOSPage = Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific.Page;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance;
 

@@ -2,11 +2,10 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using Microsoft.Extensions.DependencyInjection;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 
-[XamlFilePath("Views/Account/AccountDetail/RepaymentDetail.xaml")]
 public partial class RepaymentDetail : ContentPage
 {
 	public RepaymentDetail(Contract contract)

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.CurrentBankStatement;
 
-[XamlFilePath("Views/Account/CurrentBankStatement/CurrentBankStatement.xaml")]
 public partial class CurrentBankStatement : ContentPage {
 	/// <summary>
 	/// Each template builds a new ViewCell per realized row, so cells are not shared between

@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls.Xaml;
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views\\Account\\LyfPay\\Advantages.xaml")]
     public partial class Advantages : ContentPage
     {
         /// <summary>

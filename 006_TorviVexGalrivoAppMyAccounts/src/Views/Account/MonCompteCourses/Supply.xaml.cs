@@ -5,7 +5,7 @@ using TorviVex.Galrivo.App.MyAccounts.Resources.Strings;
 using TorviVex.Galrivo.App.MyAccounts.Services.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Views.Popups;
 using Microsoft.AppCenter.Analytics;

@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 

@@ -1,7 +1,7 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure;
 
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 
 public partial class ErrorMaximumReached : ContentPage
 {

@@ -10,7 +10,6 @@ using System;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC;
 
-[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Views/Account/TransferCC/Step2.xaml")]
 public partial class Step2: Microsoft.Maui.Controls.ContentPage
 {
     /// <summary>

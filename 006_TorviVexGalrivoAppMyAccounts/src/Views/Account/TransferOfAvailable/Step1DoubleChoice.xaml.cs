@@ -3,7 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ReimbursementChanges;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 

@@ -14,6 +14,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Graphics.Text;
 using Microsoft.Maui.Layouts;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations;
 

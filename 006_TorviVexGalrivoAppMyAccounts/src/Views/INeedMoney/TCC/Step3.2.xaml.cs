@@ -7,6 +7,7 @@ using Microsoft.Maui.Platform;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Converters;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.TCC;
 

@@ -5,6 +5,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.AA
 {

@@ -9,6 +9,7 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using FontAttributes = Microsoft.Maui.Controls.FontAttributes;
 using Shadow = Microsoft.Maui.Controls.Shadow;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.TCC;
 

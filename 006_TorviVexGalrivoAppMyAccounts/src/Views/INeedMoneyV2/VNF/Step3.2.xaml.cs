@@ -3,6 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui.Layouts;
 using Color = Microsoft.Maui.Graphics.Color;
 using View = Microsoft.Maui.Controls.View;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.VNF;

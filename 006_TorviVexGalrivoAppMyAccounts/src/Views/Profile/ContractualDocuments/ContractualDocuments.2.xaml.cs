@@ -3,6 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocuments;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Devices;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.ContractualDocuments;
 

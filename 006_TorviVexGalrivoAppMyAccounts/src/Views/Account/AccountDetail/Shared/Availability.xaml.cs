@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Shared
 {
-    [XamlFilePath("Views/Account/AccountDetail/Shared/Availability.xaml")]
     public partial class Availability : StackLayout
     {
         /// <summary>

@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.UtilityClasses;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.AccountInfo;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Shared;

@@ -6,7 +6,7 @@ using TorviVex.Galrivo.App.MyAccounts.Tools;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Options;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options.Contactless;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Views.Authentification.AuthCheck;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;

@@ -1,4 +1,4 @@
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Popins;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Product;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Product.ParameterizeCardProduct;
