@@ -13,6 +13,7 @@ using static System.Net.HttpStatusCode;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
+builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "http://127.0.0.1:5080");
 var app = builder.Build();
 var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json"));
 var gate = new SemaphoreSlim(1);
