@@ -471,16 +471,28 @@ Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
 
 bool Locked(JObject card) => (string)card["StatusCode"] == "LOCKED";
 JObject CardByPan(JObject req) => store.Items("Cards").FirstOrDefault(c => (string)c["PanId"] == (string)req["PanId"] || (string)c["PublicRepresentation"] == (string)req["PublicRepresentation"]);
+// The options open on the contract's cards, by Type, each with the cards it applies to.
+bool Active(JObject card) => (string)card["StatusCode"] == "ACTIVE";
+bool Subscribed3DS(JObject card) => (string)card["ThreeDSecure"]["SubscriptionStatusCode"] == "SUBSCRIBED";
 Post(signed, "mob/cardoptions/all", (req, session) =>
 {
-    var contracts = store.Contracts.Where(dc => req["ExternalReference"] == null || Store.GuidOf(dc) == (string)req["ExternalReference"] || Store.GuidOf(dc) == (string)req["Guid"]);
-    var options = contracts.Where(dc => store.CardsOf(Store.GuidOf(dc)).Any()).Select(dc => new
+    var dc = store.Contract((string)req["ExternalReference"]) ?? store.Contract((string)req["Guid"]);
+    if (dc == null)
+        return NotFound();
+    var cards = store.CardsOf(Store.GuidOf(dc)).ToList();
+    var locked = cards.Where(Locked).Select(c => (string)c["Guid"]).ToList();
+    var options = new Dictionary<string, Func<JObject, bool>>
     {
-        Guid = Store.GuidOf(dc), CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"], Price = (string)store.Data["CardOptionsPrice"],
-        Guids = store.CardsOf(Store.GuidOf(dc)).Select(c => (string)c["Guid"]),
-        LockedGuids = store.CardsOf(Store.GuidOf(dc)).Where(Locked).Select(c => (string)c["Guid"]),
-    });
-    var cards = contracts.SelectMany(dc => store.CardsOf(Store.GuidOf(dc)));
+        ["LockCard"] = Active, ["UnlockCard"] = Locked, ["Opposition"] = c => !(bool)c["IsDisabled"], ["ActivateCard"] = c => (string)c["StatusCode"] == "TO_ACTIVATE",
+        ["PinDisplay"] = Active, ["Contactless"] = Active, ["InternetPayment"] = Active,
+        ["ThreeDSEnrolment"] = c => Active(c) && !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = c => Active(c) && Subscribed3DS(c),
+    }.Select(o => (type: o.Key, guids: cards.Where(o.Value).Select(c => (string)c["Guid"]).ToList())).Where(o => o.guids.Count > 0).Select(o => new
+    {
+        Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
+        IsDisabled = o.type == "Opposition" && ((bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false),
+    }).Cast<object>().ToList();
+    if (dc["CashAccount"] != null)
+        options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ACTIVE") });
 });
 Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
