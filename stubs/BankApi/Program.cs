@@ -260,7 +260,10 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
-Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AppMenu"] }));
+Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
+{
+    MenuItems = store.Data["Menus"]["AppMenu"], AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
+}));
 Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
 Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
 Post(signed, "mob/logout", (req, session) =>
