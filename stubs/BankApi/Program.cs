@@ -19,13 +19,14 @@ var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json
 var gate = new SemaphoreSlim(1);
 
 // One call at a time on the store. Download links are built as BasePath + "/contracts/...", so a doubled
-// slash is folded.
+// slash is folded. The routes answer under the "api/" of the app's APIs.BasePath as well as at the root.
 app.Use(async (http, next) =>
 {
     http.Request.Path = new PathString(Regex.Replace(http.Request.Path.Value ?? "", "/{2,}", "/"));
     await gate.WaitAsync();
     try { await next(); } finally { gate.Release(); }
 });
+app.UsePathBase("/api");
 app.UseRouting();
 
 // Every call but JWTToken/? carries the token JWTToken/? gave; the customer's routes need it signed in.
@@ -671,6 +672,7 @@ Post(signed, "customers/updatemonpointdepensessubscription", (req, session) =>
     store.Profile["MonPointDepensesSubscription"]["StatusCode"] = (string)req["Value"];
     return Api.Ok();
 });
+Post(signed, "customers/eligibility", (req, session) => Api.Ok(new { Eligibilities = store.Data["Eligibilities"] }));
 Post(signed, "customers/websiteurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/espace-client/{(string)req["ProductTypeCode"] ?? "accueil"}?ref={(string)req["ExternalReference"]}" }));
 Post(signed, "subscriptions/followup", (req, session) =>
 {

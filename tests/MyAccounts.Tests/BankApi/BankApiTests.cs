@@ -21,8 +21,9 @@ public sealed class BankApiServer : IDisposable
         listener.Start();
         var port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        BaseAddress = new Uri($"http://127.0.0.1:{port}/");
-        process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls {BaseAddress}"));
+        process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
+        // As the app's APIs.BasePath names it.
+        BaseAddress = new Uri($"http://127.0.0.1:{port}/api/");
         using var client = new HttpClient { BaseAddress = BaseAddress };
         for (var i = 0; i < 100; i++)
         {
