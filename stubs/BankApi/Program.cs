@@ -532,7 +532,8 @@ Post(signed, "mob/deferreddebit/register", (req, session) =>
 {
     if (ContractByNumber(req) is not JObject dc)
         return NotFound();
-    var mode = (string)req["ActualDebit"] == "DEFERRED" ? "IMMEDIATE" : "DEFERRED";
+    // Switches between immediate and deferred debit, from the debit the customer has now.
+    var mode = (string)req["ActualDebit"] == "IMMEDIATE" ? "TOTAL_DEFERRED" : "IMMEDIATE";
     dc["Contract"]["CurrentDebitMode"] = mode;
     if (dc["CashAccount"]?["DebitMode"] is JObject debitMode)
         debitMode["CurrentDebitModeCode"] = mode;

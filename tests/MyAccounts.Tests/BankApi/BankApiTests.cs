@@ -72,7 +72,7 @@ public class BankApiTests(BankApiServer server) : IClassFixture<BankApiServer>
 
         Assert.True((bool)dashboard["Header"]["IsSuccess"]);
         Assert.Equal("Camille", (string)dashboard["Customer"]["FirstName"]);
-        Assert.Equal(["REVOLVING", "CASH", "DEPRECIABLE"], dashboard["DashboardContracts"].Select(c => (string)c["Contract"]["TypeCode"]));
+        Assert.Equal(["RCD", "RCP", "PP"], dashboard["DashboardContracts"].Select(c => (string)c["Contract"]["TypeCode"]));
     }
 
     [Fact]
