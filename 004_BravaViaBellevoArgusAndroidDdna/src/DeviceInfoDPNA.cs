@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Util;
-using Android.Widget;
 using Java.Interop;
 
 

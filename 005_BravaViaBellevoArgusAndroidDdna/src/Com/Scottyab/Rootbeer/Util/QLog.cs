@@ -193,7 +193,7 @@ namespace Com.Scottyab.Rootbeer.Util
                 // then throwable.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-                __args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+                __args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
                 _members.StaticMethods.InvokeVoidMethod ("e.(Ljava/lang/Object;Ljava/lang/Throwable;)V", __args);
             } finally {
                 global::System.GC.KeepAlive (obj);
@@ -262,7 +262,7 @@ namespace Com.Scottyab.Rootbeer.Util
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-                __args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+                __args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
                 _members.StaticMethods.InvokeVoidMethod ("w.(Ljava/lang/Object;Ljava/lang/Throwable;)V", __args);
             } finally {
                 global::System.GC.KeepAlive (obj);

@@ -1,0 +1,15 @@
+// Stand-in for Android.App.Activity (Mono.Android.dll): the managed peer of an android.app.Activity,
+// the base of bound Java classes that extend it.
+using System;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : Android.Content.Context
+	{
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
