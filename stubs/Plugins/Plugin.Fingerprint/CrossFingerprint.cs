@@ -1,5 +1,6 @@
 // Stand-in for Plugin.Fingerprint (NuGet, not served here): this machine has no fingerprint or face
 // sensor, so none is available and no authentication succeeds.
+using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Plugin.Fingerprint.Abstractions;
@@ -42,6 +43,9 @@ namespace Plugin.Fingerprint
     public static class CrossFingerprint
     {
         public static IFingerprint Current { get; } = new NoSensorFingerprint();
+
+        /// <summary>The activity would host the sensor dialog; with no sensor there is none to show.</summary>
+        public static void SetCurrentActivityResolver(Func<Android.App.Activity> resolver) { }
 
         sealed class NoSensorFingerprint : IFingerprint
         {

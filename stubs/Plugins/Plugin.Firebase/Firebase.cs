@@ -11,6 +11,16 @@ namespace Plugin.Firebase.Bundled.Shared
     }
 }
 
+namespace Plugin.Firebase.Bundled.Platforms.Android
+{
+    using Plugin.Firebase.Bundled.Shared;
+
+    public static class CrossFirebase
+    {
+        public static void Initialize(global::Android.App.Activity activity, CrossFirebaseSettings settings) { }
+    }
+}
+
 namespace Plugin.Firebase.Crashlytics
 {
     public sealed class CrossFirebaseCrashlytics
