@@ -17,6 +17,3 @@ namespace Android.App
 		}
 	}
 }
-// Stand-in for Android.App.Activity (Mono.Android.dll): the managed peer of an android.app.Activity,
-// the base of bound Java classes that extend it.
-	public partial class Activity : Android.Content.Context
