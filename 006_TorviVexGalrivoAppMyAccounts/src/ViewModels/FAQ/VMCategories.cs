@@ -12,7 +12,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FAQ

@@ -9,7 +9,7 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.FAQ;
 using TorviVex.Galrivo.App.MyAccounts.Web.FAQ;
 using Microsoft.AppCenter.Analytics;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using Command = System.Windows.Input.ICommand;

@@ -8,7 +8,7 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Web.FAQ;
 using Microsoft.AppCenter.Analytics;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.FAQ;
 

@@ -16,7 +16,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web;
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers;
 

@@ -12,7 +12,7 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using Microsoft.AppCenter.Analytics;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
 {

@@ -1,7 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations.OperationsList;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Adobe;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Sort;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.Operations;

@@ -17,8 +17,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Sort;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Contracts.Events;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Contracts.Simulator;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;

@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Popups;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.Consent
 {

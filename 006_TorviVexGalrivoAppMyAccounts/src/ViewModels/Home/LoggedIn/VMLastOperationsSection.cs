@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.LastOperationsSectionBlock;
 using TorviVex.Galrivo.App.MyAccounts.Resources.Style;
 using System.Collections.ObjectModel;
 using System.Globalization;

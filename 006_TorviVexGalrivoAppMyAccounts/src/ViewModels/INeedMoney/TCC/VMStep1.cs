@@ -11,7 +11,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.General;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.PPP;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General;

@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Buttons.ButtonPrimary;
 using System.Windows.Input;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Devices;

@@ -15,7 +15,6 @@ using TorviVex.Galrivo.App.MyAccounts.Web.FirstContact.Login;
 using TorviVex.Galrivo.App.MyAccounts.Web.Registration.OpenAccountForeigner;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Login;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using MesComptes.ViewModels.Shared.Images;
 using TorviVex.Galrivo.App.MyAccounts.Web.Campagnes;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Services.Links;

@@ -16,7 +16,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.CardOptions.DisplayPin;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.Options;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common.ErrorPages;

@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin

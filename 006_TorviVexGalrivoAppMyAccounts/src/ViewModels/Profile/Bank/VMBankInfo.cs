@@ -7,7 +7,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank.Blocks;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.UControls;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Bank.BankDetail;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.BankingInfo;
 using MesComptes.ViewModels.Shared.TabbedMenus;

@@ -6,8 +6,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.CAU.Blocks;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contact.Blocks;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Blocks;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Colors;

@@ -21,7 +21,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Financing;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Ocr;
 using TorviVex.Galrivo.App.MyAccounts.Web.Financing;
@@ -451,7 +450,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 }
                 else
                 {
-                    var translationService = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>();
+                    var translationService = App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>();
                     var dicGlobal = await translationService.GetPageTranslationsDictionaryAsync("Global");
                     // The error title and message come from this page's dictionary and the OK
                     // label from the shared Global one.
@@ -462,7 +461,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
 
         private async Task LoadTranslationsAsync()
         {
-            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep1");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep1");
 
             VMTitleBar = new VMTitleBar(mNavigation, Translations["UpdateConnectionPasswordStep1_Title"]);
 

@@ -8,7 +8,6 @@ using SkiaSharp;
 using Microsoft.Maui.Graphics;
 using TorviVex.Galrivo.App.MyAccounts.Helpers.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.CarrouselItems;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile.ConnectionSecurity;
@@ -16,15 +15,12 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contract;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.NativePopup.Profile.Security;
 using Microsoft.AppCenter.Analytics;
 
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Sponsorship;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Financing;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Shared;
@@ -136,8 +132,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
             // Every key read below must exist in the chosen dictionary, or the indexer throws
             // KeyNotFoundException.
             Translations = mIsPassword ?
-                await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep2")
-                : await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionAccessCodeStep2");
+                await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep2")
+                : await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionAccessCodeStep2");
 
             SuccessMessage = mIsPassword ? Translations["UpdateConnectionPasswordStep2_Label_Summary"] : Translations["UpdateConnectionAccessCodeStep2_Label_Summary"];
             SuccessSubtitleMessage = mIsPassword ? Translations["UpdateConnectionPasswordStep2_Label_Information"] : Translations["UpdateConnectionAccessCodeStep2_Label_Information"];

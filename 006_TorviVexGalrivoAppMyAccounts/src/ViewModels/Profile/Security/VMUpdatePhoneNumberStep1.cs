@@ -156,8 +156,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
         /// </summary>
         private async Task LoadTranslationsAsync()
         {
-            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>()!.GetPageTranslationsDictionaryAsync("UpdatePhoneNumberStep1");
-            GlobalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>()!.GetPageTranslationsDictionaryAsync("Global");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>()!.GetPageTranslationsDictionaryAsync("UpdatePhoneNumberStep1");
+            GlobalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>()!.GetPageTranslationsDictionaryAsync("Global");
             // Only a masked form of the current secured number is shown.
             PhoneNumberInfo = string.Format(Translations["UpdatePhoneNumberStep1_Label_PreviousPhoneNumber"], StringOperations.MaskPhoneNumber(mPhoneNumber));
         }
@@ -221,7 +221,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 }
                 else
                 {
-                    string label = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>()!.GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
+                    string label = App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>()!.GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
                     await mNavigation.PushAsync(new GenericError(new Command(async () => await NavigateToSecurityMenu()), label, Translations["UpdatePhoneNumberStep1_Title"], "", null));
                 }
                 await HideLoaderAsync();
@@ -275,7 +275,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 }
                 else
                 {
-                    string label = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>()!.GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
+                    string label = App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>()!.GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
                     await mNavigation.PushAsync(new GenericError(new Command(async () => await NavigateToSecurityMenu()), label, Translations["UpdatePhoneNumberStep1_Title"], "", null));
                 }
                 await HideLoaderAsync();
@@ -291,11 +291,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 string transactionId = "";
                 // The pending operation is read before cancelling. Its message is what yields the
                 // transaction id reported as refused below.
-                PendingOperationDetails? pendingOperation = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Security.Authentication.ICAAuthentication>()!.GetTransaction();
+                PendingOperationDetails? pendingOperation = await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Security.Authentication.ICAAuthentication>()!.GetTransaction();
 
                 // 1. Cancel transaction
                 // 2. In case Refused Push not sent - Resolve error on Push & cancel transaction
-                await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Security.Authentication.ICAAuthentication>()!.CancelTransaction();
+                await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Security.Authentication.ICAAuthentication>()!.CancelTransaction();
                 App.CurrentApp.Handler.MauiContext.Services.GetService<INotificationService>()!.ClearPendingNotifications();
 
                 // The transaction id is parsed only from a non-empty message.
@@ -312,7 +312,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                     {
                         StatusPush = "REFUSED",
                         TransactionId = transactionId,
-                        Value = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Data.ICredentialsService>()!.UserName
+                        Value = App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Data.ICredentialsService>()!.UserName
                     });
                 }
 

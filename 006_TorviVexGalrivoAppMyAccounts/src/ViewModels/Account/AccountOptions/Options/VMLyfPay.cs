@@ -5,7 +5,7 @@ using Microsoft.AppCenter.Analytics;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Options
 {

@@ -7,7 +7,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Services.Web;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.PaginationButtonsSection;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views;

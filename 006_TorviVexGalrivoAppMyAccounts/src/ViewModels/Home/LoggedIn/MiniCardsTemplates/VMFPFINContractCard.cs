@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Base;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Utils;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Base;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,3 +1,4 @@
+using System.Windows.Input;
 using Android.Gms.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
