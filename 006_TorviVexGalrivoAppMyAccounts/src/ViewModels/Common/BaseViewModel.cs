@@ -8,6 +8,17 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Common
     /// </summary>
     public class BaseViewModel : MvvmHelpers.BaseViewModel
     {
+        private Dictionary<string, string> mTranslations;
+
+        /// <summary>
+        /// The translated texts of the view, by key.
+        /// </summary>
+        public Dictionary<string, string> Translations
+        {
+            get => mTranslations;
+            set => SetProperty(ref mTranslations, value);
+        }
+
         /// <summary>
         /// Sets the value and raises the change even when the value is the same instance, so a
         /// collection that was filled in place is shown again.
