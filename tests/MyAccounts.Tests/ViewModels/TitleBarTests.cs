@@ -22,6 +22,7 @@ public class TitleBarTests
         var vm = OptionWith(new RecordingNavigation(), new PageViewModel.TitleBarDTO
         {
             PageTranslation = "Mes options",
+            SubTitle = "Carte",
             HasBackButton = true,
             HasCloseButton = true,
             CloseButtonCallback = () => closed = true,
@@ -31,7 +32,8 @@ public class TitleBarTests
         Assert.True(vm.VMTitleBar.HasBackButton);
         Assert.True(vm.VMTitleBar.HasCloseButton);
         Assert.False(vm.VMTitleBar.HasNoButton);
-        Assert.False(vm.VMTitleBar.IsMultiLine);
+        Assert.Equal("Carte", vm.VMTitleBar.SubTitle);
+        Assert.True(vm.VMTitleBar.IsMultiLine);
         vm.VMTitleBar.CloseButtonCommand.Execute(null);
         Assert.True(closed);
     }

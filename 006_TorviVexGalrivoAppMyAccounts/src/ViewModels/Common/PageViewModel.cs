@@ -1,4 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Common
 {
@@ -8,17 +9,45 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Common
     /// </summary>
     public class PageViewModel : AbstractHeaderTitleBarViewModel
     {
+        /// <summary>
+        /// What the page asks of its title bar.
+        /// </summary>
+        public class TitleBarDTO
+        {
+            public string PageTranslation { get; set; }
+            public string SubTitle { get; set; }
+            public bool HasBackButton { get; set; }
+            public bool HasCloseButton { get; set; }
+            /// <summary>Runs instead of going back when the back button is tapped.</summary>
+            public Action BackButtonCallback { get; set; }
+            /// <summary>Runs when the close button is tapped.</summary>
+            public Action CloseButtonCallback { get; set; }
+            /// <summary>Runs when the close button of a flow is tapped to leave the flow.</summary>
+            public Action AbandonCallback { get; set; }
+            public Color TitleBarColour { get; set; }
+        }
+
+        /// <summary>
+        /// A page without the shared title bar, or that builds its own.
+        /// </summary>
         public PageViewModel(INavigation navigation, Page page)
         {
             Navigation = navigation;
             Page = page;
         }
 
+        /// <summary>
+        /// A page with the title bar the DTO describes; without a DTO, none.
+        /// </summary>
         public PageViewModel(INavigation navigation, Page page, TitleBarDTO titleBarInfo)
-            : base(navigation, titleBarInfo)
+            : this(navigation, page)
         {
-            Navigation = navigation;
-            Page = page;
+            if (titleBarInfo == null)
+                return;
+            VMTitleBar = new VMTitleBar(navigation, titleBarInfo.PageTranslation, titleBarInfo.SubTitle,
+                titleBarInfo.HasBackButton, titleBarInfo.HasCloseButton,
+                titleBarInfo.BackButtonCallback, titleBarInfo.CloseButtonCallback,
+                titleBarInfo.AbandonCallback, titleBarInfo.TitleBarColour);
         }
 
         /// <summary>
