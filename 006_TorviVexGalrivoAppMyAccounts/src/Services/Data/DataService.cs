@@ -11,7 +11,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
     /// </summary>
     public class DataService : IDataService
     {
-        public const string TranslationsUri = "translations/LoadTranslations";
+        public const string TranslationsUri = "translations";
 
         private readonly IDatabaseConnection mDatabase;
         private readonly HttpClient mWebAPI;
