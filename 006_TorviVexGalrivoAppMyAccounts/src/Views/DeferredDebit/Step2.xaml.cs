@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.DTOs.DeferredDebit;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.CashAccount;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit;

@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Model.Login;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.AppLinks;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.CashAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
@@ -12,7 +11,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
-using TorviVex.Galrivo.App.MyAccounts.Utilities.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;

@@ -2,7 +2,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Banners;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using TorviVex.Galrivo.App.MyAccounts.Services.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus;

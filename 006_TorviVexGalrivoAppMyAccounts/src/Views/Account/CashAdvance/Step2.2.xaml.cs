@@ -1,6 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Localization;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.CashAdvance;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance;
 

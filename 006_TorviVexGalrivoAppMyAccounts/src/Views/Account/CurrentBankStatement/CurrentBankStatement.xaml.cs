@@ -1,14 +1,8 @@
 using SkiaSharp;
-using TorviVex.ASF.Framework;
-using TorviVex.ASF.Framework.IoC;
-using TorviVex.ASF.Framework.MVVM;
-using TorviVex.ASF.UI.Extensions.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.Pages;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Views.Shared.TabbedMenus;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.CurrentBankStatement;
 public partial class CurrentBankStatement : ContentPage

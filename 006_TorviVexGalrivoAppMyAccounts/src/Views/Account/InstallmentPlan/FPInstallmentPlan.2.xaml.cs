@@ -1,11 +1,5 @@
 using ATInternet.CrossPlatform;
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.ATi;
-using TorviVex.Galrivo.App.MyAccounts.Services.Navigation;
-using TorviVex.Galrivo.App.MyAccounts.Services.OTP;
-using TorviVex.Galrivo.App.MyAccounts.ViewModel;
-using TorviVex.Galrivo.App.MyAccounts.ViewModel.Account.InstallmentPlan;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui.Controls;
 

@@ -1,16 +1,4 @@
 using System.Text.Json;
-using TorviVex.Galrivo.App.MyAccounts.Services.ErrorHandling;
-using TorviVex.Galrivo.App.MyAccounts.Views.Activation;
-using TorviVex.Galrivo.App.MyAccounts.Views.Billing;
-using TorviVex.Galrivo.App.MyAccounts.Views.FastLogin;
-using TorviVex.Galrivo.App.MyAccounts.Views.Profession;
-using TorviVex.Galrivo.App.MyAccounts.Views.Settings;
-using TorviVex.Galrivo.MAUI.Connect.FacadeProvider;
-using TorviVex.Galrivo.MAUI.Connect.Models.Data;
-using TorviVex.Galrivo.MAUI.Connect.Models.Library;
-using TorviVex.Galrivo.MAUI.Connect.Models.RequestResult;
-using TorviVex.Galrivo.MAUI.Connect.ThemesManager;
-using TorviVex.Galrivo.Mobile.Services.Service;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;

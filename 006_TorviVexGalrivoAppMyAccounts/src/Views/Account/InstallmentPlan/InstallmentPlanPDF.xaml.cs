@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Controls;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Deposit;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.InstallmentPlan;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TorviVex.Galrivo.App.MyAccounts.Web.Helpers;

@@ -1,8 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Interfaces;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Campaign;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 

@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
-using TorviVex.Galrivo.App.MyAccounts.Services.Tools;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;

@@ -1,9 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
-using TorviVex.Galrivo.App.MyAccounts.Views.Base;
-using TorviVex.Galrivo.App.MyAccounts.Web.Service;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using TorviVex.Galrivo.App.MyAccounts.Utils;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {

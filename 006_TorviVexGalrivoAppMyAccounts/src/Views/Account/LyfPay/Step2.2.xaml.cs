@@ -1,9 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.Navigation;
-using TorviVex.Galrivo.App.MyAccounts.Utils;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.CheckQuote;
 using System;
-using System.Web.Services;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -1,13 +1,10 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.MonCompteCourses;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Strings;
-using TorviVex.Galrivo.App.MyAccounts.Services.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.Views.Popups;
 using Microsoft.AppCenter.Analytics;
 
 public partial class Supply : ContentPage

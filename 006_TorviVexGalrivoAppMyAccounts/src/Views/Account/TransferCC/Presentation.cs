@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Converters;
-using TorviVex.Galrivo.App.MyAccounts.Services.Preferences;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;

@@ -2,7 +2,6 @@
 
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Resources;
 
 #endregion
 

@@ -1,7 +1,5 @@
-using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.BasicCardAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ReimbursementChanges;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using Microsoft.Extensions.DependencyInjection;

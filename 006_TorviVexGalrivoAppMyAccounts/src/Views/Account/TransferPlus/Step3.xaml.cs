@@ -2,7 +2,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus;
 
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using TorviVex.Galrivo.App.MyAccounts.Configuration;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 

@@ -1,13 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Behaviors;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Converters;
-using TorviVex.Galrivo.App.MyAccounts.Reporting;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Contract;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.MonePay;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Session;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Transfers;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Versement;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

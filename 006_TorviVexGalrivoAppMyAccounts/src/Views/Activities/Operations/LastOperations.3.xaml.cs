@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Model;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Operations;
 using Microsoft.Maui.Controls;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations

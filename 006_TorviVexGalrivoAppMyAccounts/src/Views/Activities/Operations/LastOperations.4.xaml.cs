@@ -1,8 +1,5 @@
-using TorviVex.Galrivo.App.MyAccounts.ViewModel;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
-using TorviVex.Galrivo.App.MyAccounts.Infrastructure.Models;
-using TorviVex.Galrivo.App.MyAccounts.Infrastructure.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Services;
 using Microsoft.Maui.Graphics;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;

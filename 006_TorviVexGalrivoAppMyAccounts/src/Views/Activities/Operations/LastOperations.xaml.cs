@@ -1,9 +1,6 @@
-using TorviVex.Galrivo.App.MyAccounts.Services.Logging;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.DTOs.V1;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
-using TorviVex.Galrivo.App.MyAccounts.Views.Bases;
 using Microsoft.Extensions.DependencyInjection;
 using SkiaSharp.Extended.UI.Controls;
 using Button = Microsoft.Maui.Controls.Button;

@@ -1,7 +1,6 @@
 using CommunityToolkit.Maui.Views;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;

@@ -1,9 +1,6 @@
-using TorviVex.Galrivo.App.MyAccounts.Data.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
-using TorviVex.Galrivo.App.MyAccounts.Model.INeedMoney.VPlus;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Accounts;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.VPlus;

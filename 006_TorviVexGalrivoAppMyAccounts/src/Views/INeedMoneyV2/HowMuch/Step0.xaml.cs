@@ -2,7 +2,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.HowMuch;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 

@@ -2,7 +2,6 @@ using System;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.HowMuch;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -1,6 +1,4 @@
-using TorviVex.Galrivo.App.MyAccounts.Associations;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Resources.I18n;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels;
 using System;
 using Microsoft.Maui.Controls.Shapes;

@@ -1,6 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
-using TorviVex.Galrivo.App.MyAccounts.Model.INeedMoneyV2;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VNF;

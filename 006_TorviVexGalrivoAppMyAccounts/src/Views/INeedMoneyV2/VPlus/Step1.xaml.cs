@@ -4,12 +4,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.VPlus;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using Model.Accounts.RevolvingAccount;
 using ViewModels.INeedMoneyV2.VPlus;
 using ViewModels.Common.PageViewModel;
-using Constants;
-using General;
-using Model.Accounts;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class Step1

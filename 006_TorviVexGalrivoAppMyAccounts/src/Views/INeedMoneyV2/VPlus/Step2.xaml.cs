@@ -3,7 +3,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.CreditCB;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VPlus;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;

@@ -1,6 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocuments;
-using TorviVex.Galrivo.App.MyAccounts.Views.Shared.BottomSheet;
 using Microsoft.Maui.Controls.PlatformConfiguration;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.ContractualDocuments;

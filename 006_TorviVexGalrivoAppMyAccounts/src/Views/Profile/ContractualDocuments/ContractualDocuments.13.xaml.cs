@@ -1,16 +1,9 @@
-using TorviVex.Galrivo.App.MyAccounts.Models.Common;
-using TorviVex.Galrivo.App.MyAccounts.Models.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocuments;
 using System.Timers;
 using System.Collections.Generic;
 using System.Net.Http;
-using TorviVex.Galrivo.App.MyAccounts.Services.Helper;
-using TorviVex.Galrivo.App.MyAccounts.Models;
-using TorviVex.Galrivo.App.MyAccounts.Helper;
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 using CommunityToolkit.Maui.Views;
 using The49.Maui.BottomSheet;
-using TorviVex.Galrivo.App.MyAccounts.Services.REST;
 using TorviVex.Galrivo.App.MyAccounts.Services;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.ContractualDocuments;

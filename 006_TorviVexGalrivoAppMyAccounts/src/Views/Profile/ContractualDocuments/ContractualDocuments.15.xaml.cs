@@ -1,28 +1,18 @@
-using TorviVex.Galrivo.App.MyAccounts.Communications.Profile;
-using TorviVex.Galrivo.App.MyAccounts.Constants;
-using TorviVex.Galrivo.App.MyAccounts.Data;
-using TorviVex.Galrivo.App.MyAccounts.Models;
-using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.FileDownload;
-using TorviVex.Galrivo.App.MyAccounts.Services.Interfaces;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Communication;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 
 using Newtonsoft.Json;
-using System.Web;
 using TabbedMenu = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TabbedMainMenu;
 
 #if ANDROID
 using Android.Content;
 using Android.Net;
 using Android.Webkit;
-using TorviVex.Galrivo.App.MyAccounts.Platforms.Android;
 #endif
 
 #if IOS
-using TorviVex.Galrivo.App.MyAccounts.Platforms.iOS;
 #endif
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.ContractualDocuments

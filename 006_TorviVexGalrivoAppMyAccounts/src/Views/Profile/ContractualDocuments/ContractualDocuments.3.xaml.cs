@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocuments;
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.ContractualDocuments;
 

@@ -1,8 +1,5 @@
 using System;
-using TorviVex.Galrivo.App.MyAccounts.Models.Profile;
-using TorviVex.Galrivo.App.MyAccounts.Network.Exceptions;
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.PDF;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Communication;
 using Microsoft.Maui;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.AccountInfo;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Shared;

@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.UtilityClasses;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.AccountInfo;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Views.Base;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

@@ -1,14 +1,9 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Model.Constantes;
-using TorviVex.Galrivo.App.MyAccounts.Model.Utils;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Tools;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Options;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options.Contactless;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.Views.Authentification.AuthCheck;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using MesComptes.Model;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Option;
 
 using Option = TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared.AccountOptionItem.Option;
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared

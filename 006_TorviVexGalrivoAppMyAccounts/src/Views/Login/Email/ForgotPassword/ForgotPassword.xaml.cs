@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Email.ForgotPassword;
 using Application = Microsoft.Maui.Controls.Application;

@@ -1,10 +1,4 @@
-using TorviVex.Galrivo.App.MyAccounts.Control.Navigation;
-using TorviVex.Galrivo.App.MyAccounts.Control.SWA;
-using TorviVex.Galrivo.App.MyAccounts.DependencyService;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Converters;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Functions;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Static;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.Authentication;
 using Microsoft.Extensions.DependencyInjection;

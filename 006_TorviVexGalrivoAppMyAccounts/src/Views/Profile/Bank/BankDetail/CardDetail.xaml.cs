@@ -1,10 +1,5 @@
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Popins;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Product;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Product.ParameterizeCardProduct;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank.BankInfo;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.SharedProtect;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.SharedProtect.ContractByProduct;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;
 using Microsoft.Maui.Graphics.Text;

@@ -1,8 +1,6 @@
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Views;
-using TorviVex.Galrivo.App.MyAccounts.Effects.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmail;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.Contacts.ChangeEmail;

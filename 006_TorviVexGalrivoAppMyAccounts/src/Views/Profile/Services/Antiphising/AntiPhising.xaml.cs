@@ -1,5 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Services.Antiphising;
-using TorviVex.Galrivo.App.MyAccounts.Services.Navigation;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
