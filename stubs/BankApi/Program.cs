@@ -13,18 +13,20 @@ using static System.Net.HttpStatusCode;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
+builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "http://127.0.0.1:5080");
 var app = builder.Build();
 var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json"));
 var gate = new SemaphoreSlim(1);
 
 // One call at a time on the store. Download links are built as BasePath + "/contracts/...", so a doubled
-// slash is folded.
+// slash is folded. The routes answer under the "api/" of the app's APIs.BasePath as well as at the root.
 app.Use(async (http, next) =>
 {
     http.Request.Path = new PathString(Regex.Replace(http.Request.Path.Value ?? "", "/{2,}", "/"));
     await gate.WaitAsync();
     try { await next(); } finally { gate.Release(); }
 });
+app.UsePathBase("/api");
 app.UseRouting();
 
 // Every call but JWTToken/? carries the token JWTToken/? gave; the customer's routes need it signed in.
@@ -163,7 +165,7 @@ Post(open, "registry/GetString", (req, session) => store.Data["Registry"][(strin
     ? Api.Ok(new { Value = value.ToString() }) : Api.Fail(HttpStatusCode.NotFound, "unknown_key"));
 
 // ---- Public content: translations, background image, FAQ, events ----
-Post(open, "translations", (req, session) =>
+Post(open, "translations/LoadTranslations", (req, session) =>
 {
     var lang = (string)req["Header"]?["LangCode"];
     return Api.Ok(new { Translations = store.Items("Translations").Where(t => lang == null || (string)t["LangCode"] == lang) });
@@ -259,7 +261,10 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
-Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AppMenu"] }));
+Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
+{
+    MenuItems = store.Data["Menus"]["AppMenu"], AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
+}));
 Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
 Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
 Post(signed, "mob/logout", (req, session) =>
@@ -470,16 +475,28 @@ Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
 
 bool Locked(JObject card) => (string)card["StatusCode"] == "LOCKED";
 JObject CardByPan(JObject req) => store.Items("Cards").FirstOrDefault(c => (string)c["PanId"] == (string)req["PanId"] || (string)c["PublicRepresentation"] == (string)req["PublicRepresentation"]);
+// The options open on the contract's cards, by Type, each with the cards it applies to.
+bool Active(JObject card) => (string)card["StatusCode"] == "ACTIVE";
+bool Subscribed3DS(JObject card) => (string)card["ThreeDSecure"]["SubscriptionStatusCode"] == "SUBSCRIBED";
 Post(signed, "mob/cardoptions/all", (req, session) =>
 {
-    var contracts = store.Contracts.Where(dc => req["ExternalReference"] == null || Store.GuidOf(dc) == (string)req["ExternalReference"] || Store.GuidOf(dc) == (string)req["Guid"]);
-    var options = contracts.Where(dc => store.CardsOf(Store.GuidOf(dc)).Any()).Select(dc => new
+    var dc = store.Contract((string)req["ExternalReference"]) ?? store.Contract((string)req["Guid"]);
+    if (dc == null)
+        return NotFound();
+    var cards = store.CardsOf(Store.GuidOf(dc)).ToList();
+    var locked = cards.Where(Locked).Select(c => (string)c["Guid"]).ToList();
+    var options = new Dictionary<string, Func<JObject, bool>>
     {
-        Guid = Store.GuidOf(dc), CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"], Price = (string)store.Data["CardOptionsPrice"],
-        Guids = store.CardsOf(Store.GuidOf(dc)).Select(c => (string)c["Guid"]),
-        LockedGuids = store.CardsOf(Store.GuidOf(dc)).Where(Locked).Select(c => (string)c["Guid"]),
-    });
-    var cards = contracts.SelectMany(dc => store.CardsOf(Store.GuidOf(dc)));
+        ["LockCard"] = Active, ["UnlockCard"] = Locked, ["Opposition"] = c => !(bool)c["IsDisabled"], ["ActivateCard"] = c => (string)c["StatusCode"] == "TO_ACTIVATE",
+        ["PinDisplay"] = Active, ["Contactless"] = Active, ["InternetPayment"] = Active,
+        ["ThreeDSEnrolment"] = c => Active(c) && !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = c => Active(c) && Subscribed3DS(c),
+    }.Select(o => (type: o.Key, guids: cards.Where(o.Value).Select(c => (string)c["Guid"]).ToList())).Where(o => o.guids.Count > 0).Select(o => new
+    {
+        Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
+        IsDisabled = o.type == "Opposition" && ((bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false),
+    }).Cast<object>().ToList();
+    if (dc["CashAccount"] != null)
+        options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ACTIVE") });
 });
 Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
@@ -515,7 +532,8 @@ Post(signed, "mob/deferreddebit/register", (req, session) =>
 {
     if (ContractByNumber(req) is not JObject dc)
         return NotFound();
-    var mode = (string)req["ActualDebit"] == "DEFERRED" ? "IMMEDIATE" : "DEFERRED";
+    // Switches between immediate and deferred debit, from the debit the customer has now.
+    var mode = (string)req["ActualDebit"] == "IMMEDIATE" ? "TOTAL_DEFERRED" : "IMMEDIATE";
     dc["Contract"]["CurrentDebitMode"] = mode;
     if (dc["CashAccount"]?["DebitMode"] is JObject debitMode)
         debitMode["CurrentDebitModeCode"] = mode;
@@ -655,6 +673,7 @@ Post(signed, "customers/updatemonpointdepensessubscription", (req, session) =>
     store.Profile["MonPointDepensesSubscription"]["StatusCode"] = (string)req["Value"];
     return Api.Ok();
 });
+Post(signed, "customers/eligibility", (req, session) => Api.Ok(new { Eligibilities = store.Data["Eligibilities"] }));
 Post(signed, "customers/websiteurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/espace-client/{(string)req["ProductTypeCode"] ?? "accueil"}?ref={(string)req["ExternalReference"]}" }));
 Post(signed, "subscriptions/followup", (req, session) =>
 {
