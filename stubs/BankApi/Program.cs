@@ -353,8 +353,9 @@ JObject SimulateTCC(JObject offer, double amount, int? duration)
 }
 JObject Simulation(JObject offer, double amount, Func<JObject> simulate) => InRange(offer, amount) ? Api.Ok(new { Simulation = simulate() }) : Api.Fail(BadRequest, "amount_out_of_range");
 
-// A registration draws the amount from the revolving availability into the outstanding, as an operation.
-JObject Draw(JObject req, string offerName, string label)
+// A registration draws the amount from the revolving availability into the outstanding, as an operation;
+// an advance (AA), cash-credit transfer (TCC) or N-times transfer (VNF) is repaid as a loan of its own.
+JObject Draw(JObject req, string offerName, string label, string loan = null)
 {
     var dc = store.Contract((string)req["Guid"]);
     var revolving = dc?["RevolvingAccount"] as JObject;
@@ -371,6 +372,20 @@ JObject Draw(JObject req, string offerName, string label)
     dc["Contract"]["VirementPlusAvailability"] = available;
     dc["Contract"]["VirementPlusOutstanding"] = (double)dc["Contract"]["VirementPlusOutstanding"] + amount;
     store.List("Transactions").Add(JObject.FromObject(new { ContractGuid = Store.GuidOf(dc), Type = 2, Transaction = new { Amount = amount, Date = DateTime.Now, DisplayableLabel = label } }));
+    if (loan != null)
+    {
+        var plan = Schedule(amount, Rate(offer), loan == "AA" ? 1 : Months(offer, (int?)req["Duration"]));
+        store.List("Loans").Add(JObject.FromObject(new
+        {
+            ContractGuid = Store.GuidOf(dc), Kind = loan,
+            Account = new
+            {
+                Guid = Guid.NewGuid().ToString("N"), CreditAmount = amount, Installments = plan, RepaidInstallments = 0, RemainingInstallments = plan.Count, InitialDuration = plan.Count,
+                OpeningDate = DateTime.Today, ClosingDate = DateTime.Today.AddMonths(plan.Count), AnnualPercentageRate = Rate(offer), TotalInterestAmount = Math.Round(Total(plan) - amount, 2),
+                TotalCapitalAmount = amount, Status = 1, IsSuccess = true,
+            },
+        }));
+    }
     return Api.Ok();
 }
 // Moves availability between in-store payment (PCM) and Virement Plus.
@@ -400,10 +415,10 @@ Post(signed, ra + "simulateVirementPlus", (req, session) =>
 });
 Post(signed, ra + "SimulateVNF", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
 Post(signed, ra + "simulateTransfertComptantCredit", (req, session) => Simulation(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], () => SimulateTCC(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], (int?)req["Duration"])));
-Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT"));
+Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT", "AA"));
 Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
-Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
-Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT"));
+Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
+Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT", "TCC"));
 Post(signed, ra + "RegisterTransfertDisponible", (req, session) => Transfer(req, (string)req["Type"] != "VIPLUS_TO_PCM"));
 
 // ---- Cards ----
@@ -812,10 +827,20 @@ Post(signed, "mob/product", (req, session) =>
 {
     if (store.Contract((string)req["Guid"]) is not JObject dc)
         return NotFound();
+    var guid = Store.GuidOf(dc);
+    var cards = store.CardsOf(guid).ToList();
+    IEnumerable<JToken> Loans(string kind) => store.Items("Loans").Where(l => (string)l["ContractGuid"] == guid && (string)l["Kind"] == kind).Select(l => l["Account"]);
+    object Alert(string title, List<JObject> alerted) => alerted.Count == 0 ? null : new { isEnabled = true, Title = title, CardCount = alerted.Count, Guids = alerted.Select(c => (string)c["Guid"]) };
     return Api.Ok(new
     {
-        Customer = store.Profile, Contract = dc["Contract"], Cards = store.CardsOf(Store.GuidOf(dc)),
+        Customer = store.Profile, Contract = dc["Contract"], Cards = cards,
         CashAccount = dc["CashAccount"], RevolvingAccount = dc["RevolvingAccount"], DepreciableAccount = dc["DepreciableAccount"],
+        AADepreciableAccounts = Loans("AA"), TccDepreciableAccounts = Loans("TCC"), VNFDepreciableAccounts = Loans("VNF"), FinMagDepreciableAccounts = Loans("FINMAG"),
+        PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"], IsBankCardAccount = cards.Count > 0,
+        HasOperations = store.Items("Transactions").Any(t => (string)t["ContractGuid"] == guid), IsSolvencyEnabled = true, IsRenewalEnabled = true,
+        ShowINeedMoneyButton = Availability(dc) > 0, UseINeedMoneyV2 = true,
+        CardActivateAlert = Alert("Carte à activer", cards.Where(c => (string)c["StatusCode"] == "TO_ACTIVATE").ToList()),
+        CardUnlockAlert = Alert("Carte verrouillée", cards.Where(Locked).ToList()),
     });
 });
 Post(signed, "mob/product/limitincreaseurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/augmentation-plafond?ref={(string)req["ExternalReference"]}&device={(string)req["DeviceType"]}" }));
@@ -866,7 +891,7 @@ Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
     var offer = Offer(req, "VirementNFoisOffer");
     return InRange(offer, (double?)req["Amount"] ?? 0) ? Legal(new { Simulation = SimulateVNF(offer, (double)req["Amount"], (int?)req["Duration"]) }) : Api.Fail(BadRequest, "amount_out_of_range");
 });
-Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
+Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 
 // I need money: the offers open on the first revolving account with availability.
 JObject NeedMoneyAccount() => store.Contracts.FirstOrDefault(dc => Availability(dc) > 0);
