@@ -653,14 +653,21 @@ Post(signed, "contracts/getmaterializedcontract", (req, session) =>
     store.Contract((string)req["Guid"]) != null ? Api.Ok(new { MaterializedContract = new { ContractLink = "documents/contrat-" + req["Guid"] + ".pdf" } }) : NotFound());
 
 // ---- Customers and subscriptions ----
-JToken Contact(string type) => store.Profile["ContactDetail"].FirstOrDefault(c => (string)c["Type"] == type);
-void SetContact(string type, string value)
+// Contact details by kind: EMAIL (ELECTRONICAL_ADDRESS), MOBILE and LANDLINE (PHONE_NUMBER of that type).
+(string type, string phone) ContactKind(string kind) => kind switch { "EMAIL" => ("ELECTRONICAL_ADDRESS", null), "MOBILE" or "LANDLINE" => ("PHONE_NUMBER", kind), _ => (kind, null) };
+JToken Contact(string kind)
 {
-    if (Contact(type) is JObject detail)
+    var (type, phone) = ContactKind(kind);
+    return store.Profile["ContactDetail"].FirstOrDefault(c => (string)c["Type"] == type && (string)c["PhoneNumberType"] == phone);
+}
+void SetContact(string kind, string value)
+{
+    var (type, phone) = ContactKind(kind);
+    if (Contact(kind) is JObject detail)
         detail["Value"] = value;
     else
-        ((JArray)store.Profile["ContactDetail"]).Add(new JObject { ["Type"] = type, ["Value"] = value });
-    if (type == "EMAIL")
+        ((JArray)store.Profile["ContactDetail"]).Add(new JObject { ["Type"] = type, ["PhoneNumberType"] = phone, ["Value"] = value });
+    if (kind == "EMAIL")
         store.Customer["Email"] = value;
 }
 Post(signed, "customers/getcustomer", (req, session) => Api.Ok(Customer()));
@@ -736,7 +743,7 @@ Post(signed, "mob/contact/registerupdateemail", (req, session) =>
     return Api.Ok(new { ResultCode = "OK" });
 });
 Post(signed, "mob/contact/registerupdatemobile", (req, session) => { SetContact("MOBILE", (string)req["Mobile"]); return Api.Ok(); });
-Post(signed, "mob/contact/registerupdatetelephone", (req, session) => { SetContact("TELEPHONE", (string)req["Telephone"]); return Api.Ok(); });
+Post(signed, "mob/contact/registerupdatetelephone", (req, session) => { SetContact("LANDLINE", (string)req["Telephone"]); return Api.Ok(); });
 Post(signed, "mob/antiphishing", (req, session) => Api.Ok(new { Memo = (string)store.Profile["AntiphishingMemo"] }));
 Post(signed, "mob/antiphishing/registerupdateantiphishing", (req, session) =>
 {
