@@ -267,9 +267,10 @@ Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
 }));
 Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
 Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
+// Signs the token out; it stays good for the calls that need no customer until it expires.
 Post(signed, "mob/logout", (req, session) =>
 {
-    store.Close(session);
+    session.SignedIn = false;
     return Api.Ok();
 });
 

@@ -54,8 +54,6 @@ public class Store
         return session;
     }
 
-    public void Close(Session session) => sessions.Remove(session.Token);
-
     /// <summary>The live session whose token the call carries ("Bearer TOKEN", or the bare token).</summary>
     public Session Find(HttpContext http)
     {
