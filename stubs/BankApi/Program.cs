@@ -41,7 +41,7 @@ void Answer(RouteGroupBuilder group, string route, Func<JObject, Session, IResul
 byte[] Pdf() => Convert.FromBase64String((string)store.Data["Pdf"]);
 string LegalMentions() => (string)store.Data["LegalMentions"];
 DateTime Date(JToken value) => value?.Type == JTokenType.Date ? (DateTime)value : DateTime.Parse((string)value ?? "0001-01-01");
-JArray Guids(JObject req, string name = "Guids") => req[name] as JArray ?? new JArray();
+JArray Guids(JObject req) => req["Guids"] as JArray ?? new JArray();
 JObject Account(JObject req, string name) => store.Contract((string)req["Guid"])?[name] as JObject;
 JObject Offer(JObject req, string name) => Account(req, "RevolvingAccount")?[name] as JObject;
 JObject Customer() => new() { ["Customer"] = store.Profile };

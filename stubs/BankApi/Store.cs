@@ -49,6 +49,8 @@ public class Store
 
     public Session Open()
     {
+        foreach (var expired in sessions.Values.Where(s => s.Expiry <= DateTime.Now).ToList())
+            sessions.Remove(expired.Token);
         var session = new Session { Token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()), Expiry = DateTime.Now + TokenLifetime };
         sessions[session.Token] = session;
         return session;
