@@ -409,7 +409,7 @@ JObject Transfer(JObject req, bool toVirementPlus)
 
 const string ra = "contracts/revolvingaccount/";
 Post(signed, ra + "simulateadvanceargent", (req, session) => Simulation(Offer(req, "AvanceArgentOffer"), (double)req["Amount"], () => SimulateAA(Offer(req, "AvanceArgentOffer"), (double)req["Amount"])));
-Post(signed, ra + "simulateVirementPlus", (req, session) =>
+Post(signed, ra + "simulateVirementPluse", (req, session) =>
 {
     var offer = Offer(req, (string)req["OfferType"] ?? "VirementPlusRegularOffer") ?? Offer(req, "VirementPlusRegularOffer");
     return Simulation(offer, (double)req["Amount"], () => SimulateVPlus(offer, (double)req["Amount"]));

@@ -78,9 +78,9 @@ public class Store
         var offers = new Dictionary<string, (string simulate, string register)>
         {
             ["AvanceArgentOffer"] = ("simulateadvanceargent", "registeradvanceargent"),
-            ["VirementPlusRegularOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
-            ["VirementPlusPostponementOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
-            ["VirementPlusPromoOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
+            ["VirementPlusRegularOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
+            ["VirementPlusPostponementOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
+            ["VirementPlusPromoOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
             ["VirementNFoisOffer"] = ("SimulateVNF", "RegisterVNF"),
             ["TransfertComptantCreditOffer"] = ("simulateTransfertComptantCredit", "registerTransfertComptantCredit"),
         };
