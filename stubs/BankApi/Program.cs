@@ -613,8 +613,9 @@ Post(signed, "contracts/CurrentBankStatement", (req, session) =>
     return Api.Ok(new { BankStatement = new { BankStatementBlocks = blocks } });
 });
 Post(signed, "contracts/StatementPDFFileName", (req, session) => StatementOf((string)req["Href"]) is JObject s ? Api.Ok(new { FileName = s["Id"] + ".pdf" }) : NotFound());
+// The statement's download link comes as Href, or as DownloadLink from the archived statements page.
 Answer(signed, "contracts/DownloadStatementPDF", (req, session) =>
-    StatementOf((string)req["Href"]) is JObject s ? Results.File(Pdf(), "application/pdf", s["Id"] + ".pdf") : Results.NotFound());
+    StatementOf((string)req["Href"] ?? (string)req["DownloadLink"]) is JObject s ? Results.File(Pdf(), "application/pdf", s["Id"] + ".pdf") : Results.NotFound());
 
 IEnumerable<JObject> Depreciables() => store.Contracts.Where(dc => dc["DepreciableAccount"] != null);
 JObject InstallmentPdf(JObject req) => Account(req, "DepreciableAccount") != null ? Api.Ok(new { InstallmentPDF = Pdf() }) : NotFound();
