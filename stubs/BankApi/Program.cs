@@ -902,12 +902,15 @@ Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
 });
 Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 
-// I need money: the offers open on the first revolving account with availability.
-JObject NeedMoneyAccount() => store.Contracts.FirstOrDefault(dc => Availability(dc) > 0);
+// I need money: the offers of the first revolving account with availability; without any, a transfer of
+// cash payments to credit (tcc) where an account offers it.
 Post(signed, "mob/ineedmoney", (req, session) =>
 {
-    var dc = NeedMoneyAccount();
-    return Api.Ok(new { ProcessType = dc == null ? "NONE" : Availability(dc) >= 1000 ? "VPLUS" : "AA", RevolvingAccount = dc?["RevolvingAccount"], ShowNeedMoreLink = dc != null });
+    var dc = store.Contracts.FirstOrDefault(c => Availability(c) > 0);
+    var tcc = store.Contracts.FirstOrDefault(c => c["RevolvingAccount"]?["TransfertComptantCreditOffer"] is JObject);
+    return dc != null ? Api.Ok(new { ProcessType = "vplus", RevolvingAccount = dc["RevolvingAccount"], ShowNeedMoreLink = true })
+        : tcc != null ? Api.Ok(new { ProcessType = "tcc", RevolvingAccount = tcc["RevolvingAccount"], ShowNeedMoreLink = false })
+        : Api.Fail(HttpStatusCode.NotFound, "no_offer");
 });
 Post(signed, "mob/ineedmoney/aastep1", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/aastep2", (req, session) =>
@@ -942,7 +945,7 @@ Post(signed, "mob/securityinsurance/subscription", (req, session) => Api.Ok(new
 }));
 Post(signed, "mob/contractchoice/getcontractchoice", (req, session) =>
 {
-    var guids = store.Data["ContractChoices"][(string)req["Process"] ?? ""]?.Select(g => (string)g) ?? [];
+    var guids = store.Data["ContractChoices"][((string)req["Process"] ?? "").ToLowerInvariant()]?.Select(g => (string)g) ?? [];
     return Api.Ok(new
     {
         ContractChoices = guids.Select(store.Contract).Where(dc => dc != null).Select(dc => new
