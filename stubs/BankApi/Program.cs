@@ -44,6 +44,12 @@ DateTime Date(JToken value) => value?.Type == JTokenType.Date ? (DateTime)value 
 JArray Guids(JObject req) => req["Guids"] as JArray ?? new JArray();
 JObject Account(JObject req, string name) => store.Contract((string)req["Guid"])?[name] as JObject;
 JObject Offer(JObject req, string name) => Account(req, "RevolvingAccount")?[name] as JObject;
+// The Virement Plus offer the request's OfferType names ("postponement"/"Report", "promo"/"StandardPromo", else regular).
+string VPlusOfferName(JObject req) => ((string)req["OfferType"])?.ToLowerInvariant() switch
+{
+    "postponement" or "report" => "VirementPlusPostponementOffer", "promo" or "standardpromo" => "VirementPlusPromoOffer", _ => "VirementPlusRegularOffer",
+};
+JObject VPlusOffer(JObject req) => Offer(req, VPlusOfferName(req)) ?? Offer(req, "VirementPlusRegularOffer");
 JObject Customer() => new() { ["Customer"] = store.Profile };
 JObject NotFound() => Api.Fail(HttpStatusCode.NotFound, "not_found");
 
@@ -411,13 +417,13 @@ const string ra = "contracts/revolvingaccount/";
 Post(signed, ra + "simulateadvanceargent", (req, session) => Simulation(Offer(req, "AvanceArgentOffer"), (double)req["Amount"], () => SimulateAA(Offer(req, "AvanceArgentOffer"), (double)req["Amount"])));
 Post(signed, ra + "simulateVirementPluse", (req, session) =>
 {
-    var offer = Offer(req, (string)req["OfferType"] ?? "VirementPlusRegularOffer") ?? Offer(req, "VirementPlusRegularOffer");
+    var offer = VPlusOffer(req);
     return Simulation(offer, (double)req["Amount"], () => SimulateVPlus(offer, (double)req["Amount"]));
 });
 Post(signed, ra + "SimulateVNF", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
 Post(signed, ra + "simulateTransfertComptantCredit", (req, session) => Simulation(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], () => SimulateTCC(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], (int?)req["Duration"])));
 Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT", "AA"));
-Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
+Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, VPlusOfferName(req), "VIREMENT PLUS"));
 Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT", "TCC"));
 Post(signed, ra + "RegisterTransfertDisponible", (req, session) => Transfer(req, (string)req["Type"] != "VIPLUS_TO_PCM"));
@@ -883,17 +889,16 @@ Post(signed, "mob/vplus/offers", (req, session) => WithOffers(req, r => new
 {
     VirementPlusRegularOffer = r["VirementPlusRegularOffer"], VirementNFoisOffer = r["VirementNFoisOffer"], VirementPlusPostponementOffer = r["VirementPlusPostponementOffer"], VirementPlusPromoOffer = r["VirementPlusPromoOffer"]
 }));
-JObject OfferOf(JObject req, string fallback) => Offer(req, (string)req["OfferType"] ?? fallback) ?? Offer(req, fallback);
-Post(signed, "mob/vplus/simulation", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"], () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/vplus/simulation", (req, session) => Simulation(VPlusOffer(req), (double)req["Amount"], () => SimulateVPlus(VPlusOffer(req), (double)req["Amount"])));
 Post(signed, "mob/vplus/step1", (req, session) =>
 {
-    var offer = OfferOf(req, "VirementPlusRegularOffer");
+    var offer = VPlusOffer(req);
     if (!InRange(offer, (double?)req["Amount"] ?? 0))
         return Api.Fail(BadRequest, "amount_out_of_range");
     return WithOffers(req, r => new { VirementOffer = offer, TransfertDisponibleOffer = r["TransfertDisponibleOffer"], Simulation = SimulateVPlus(offer, (double)req["Amount"]) });
 });
 Post(signed, "mob/vplus/step2", (req, session) => Legal());
-Post(signed, "mob/vplus/register", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
+Post(signed, "mob/vplus/register", (req, session) => Draw(req, VPlusOfferName(req), "VIREMENT PLUS"));
 Post(signed, "mob/vplus/offer/vnfstep2", (req, session) => WithOffers(req, r => new { VirementOffer = r["VirementNFoisOffer"], TransfertDisponibleOffer = r["TransfertDisponibleOffer"], VirementPlusAvailability = r["VirementPlusAvailability"] }));
 Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
 {
@@ -927,15 +932,14 @@ Post(signed, "mob/ineedmoney/tccstep3", (req, session) =>
 });
 Post(signed, "mob/ineedmoney/vnfstep2", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/vnfstep3", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double?)req["Amount"] ?? 0, () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
-Post(signed, "mob/ineedmoney/vplusstep1", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double?)req["Amount"] ?? 0, () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/ineedmoney/vplusstep1", (req, session) => Simulation(VPlusOffer(req), (double?)req["Amount"] ?? 0, () => SimulateVPlus(VPlusOffer(req), (double)req["Amount"])));
 Post(signed, "mob/ineedmoney/vplusstep2", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/vplusstep3", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/howmuchstepchoice", (req, session) =>
 {
     var amount = (double?)req["Amount"] ?? 0;
-    JObject For(string guid, string name) => store.Contract(guid)?["RevolvingAccount"]?[(string)req["OfferType"] ?? name] as JObject ?? store.Contract(guid)?["RevolvingAccount"]?[name] as JObject;
-    var aa = For((string)req["AAGuid"], "AvanceArgentOffer");
-    var vplus = For((string)req["VPlusGuid"], "VirementPlusRegularOffer");
+    var aa = store.Contract((string)req["AAGuid"])?["RevolvingAccount"]?["AvanceArgentOffer"] as JObject;
+    var vplus = store.Contract((string)req["VPlusGuid"])?["RevolvingAccount"]?[VPlusOfferName(req)] as JObject;
     return Api.Ok(new { AASimulation = InRange(aa, amount) ? SimulateAA(aa, amount) : null, VPlusSimulation = InRange(vplus, amount) ? SimulateVPlus(vplus, amount) : null });
 });
 Post(signed, "mob/gha/subscription", (req, session) => Api.Ok(new { URL = $"https://127.0.0.1/garantie-achats?person={(string)req["PersonNumber"] ?? (string)store.Customer["PersonNumber"]}" }));
