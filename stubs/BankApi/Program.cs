@@ -171,7 +171,7 @@ Post(open, "registry/GetString", (req, session) => store.Data["Registry"][(strin
     ? Api.Ok(new { Value = value.ToString() }) : Api.Fail(HttpStatusCode.NotFound, "unknown_key"));
 
 // ---- Public content: translations, background image, FAQ, events ----
-Post(open, "translations/LoadTranslations", (req, session) =>
+Post(open, "translations", (req, session) =>
 {
     var lang = (string)req["Header"]?["LangCode"];
     return Api.Ok(new { Translations = store.Items("Translations").Where(t => lang == null || (string)t["LangCode"] == lang) });
