@@ -133,6 +133,10 @@ namespace Android.Runtime
 		{
 		}
 
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod)
+		{
+		}
+
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			return IntPtr.Zero;

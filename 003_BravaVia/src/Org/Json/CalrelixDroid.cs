@@ -1,9 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Text;
-using Android.Views;
-using Android.OS;
 
 //@org/json/CDL
 namespace Org.Json

@@ -11,7 +11,7 @@ namespace BravaVia.Mobile3ds.Aotp
     public class AOTPHelper : Java.Lang.Object
     {
         [Register(".ctor", "()V", "")]
-        public AOTPHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AOTPHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle here means the Java side already created and bound this peer, for
             // example when Java constructed the object first; creating a second instance would

@@ -3,10 +3,8 @@ using Android.App;
 using Android.Runtime;
 using Android.Hardware.Fingerprints;
 using Javax.Crypto;
-using Android.Graphics;
 using Android.Content;
 using Android.Widget;
-using Android.Views;
 using Java.Interop;
 using Java.Lang;
 
