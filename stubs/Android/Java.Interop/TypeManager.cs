@@ -1,5 +1,5 @@
-// Stand-in for Java.Interop.TypeManager (Mono.Android.dll): where a binding registers which
-// managed types stand for the Java classes of its packages.
+// Stand-in for Java.Interop.TypeManager (Mono.Android.dll): the table from Java package names to the
+// binding's lookups of managed types, which a binding fills at load time.
 using System;
 using System.Collections.Concurrent;
 
@@ -7,22 +7,25 @@ namespace Java.Interop
 {
 	public static partial class TypeManager
 	{
-		static readonly ConcurrentDictionary<string, Converter<string, Type>> packages = new ConcurrentDictionary<string, Converter<string, Type>> ();
+		static readonly ConcurrentDictionary<string, Converter<string, Type>> packageLookups = new ConcurrentDictionary<string, Converter<string, Type>> ();
 
-		/// <summary>Keeps, per Java package, the converter that names the managed type of a Java class.</summary>
+		/// <summary>Registers, index by index, each Java package's lookup of managed types.</summary>
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
 			for (int i = 0; i < packages.Length; i++)
-				TypeManager.packages [packages [i]] = lookups [i];
+				packageLookups [packages [i]] = lookups [i];
 		}
 
-		/// <summary>The managed type name that a "javaType:managedType" entry gives for the Java type, or null.</summary>
+		/// <summary>
+		/// The managed type name mapped to a Java type, from "javaType:managedType" entries; null
+		/// when there is none.
+		/// </summary>
 		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
-			foreach (var mapping in mappings) {
-				if (mapping.Length > javaType.Length && mapping [javaType.Length] == ':' && mapping.StartsWith (javaType, StringComparison.Ordinal))
-					return mapping.Substring (javaType.Length + 1);
-			}
+			var prefix = javaType + ":";
+			foreach (var mapping in mappings)
+				if (mapping.StartsWith (prefix, StringComparison.Ordinal))
+					return mapping.Substring (prefix.Length);
 			return null;
 		}
 	}

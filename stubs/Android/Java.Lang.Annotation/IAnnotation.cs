@@ -1,10 +1,11 @@
-// Stand-in for Java.Lang.Annotation.IAnnotation (Mono.Android.dll): the managed side of the Java interface java.lang.annotation.Annotation.
+// Stand-in for Java.Lang.Annotation.IAnnotation (Mono.Android.dll): the java.lang.annotation.Annotation
+// interface.
 using Android.Runtime;
 using Java.Interop;
 
 namespace Java.Lang.Annotation
 {
-	[Register ("java/lang/annotation/Annotation", "", "")]
+	[Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
 	public partial interface IAnnotation : IJavaObject, IJavaPeerable
 	{
 	}

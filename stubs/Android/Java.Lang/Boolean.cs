@@ -1,14 +1,27 @@
-// Stand-in for Java.Lang.Boolean (Mono.Android.dll): the managed peer of a java.lang.Boolean.
+// Stand-in for Java.Lang.Boolean (Mono.Android.dll): the managed peer of a java.lang.Boolean. The
+// boxed value is kept with the peer, so it reads back without Java.
 using System;
 using Android.Runtime;
 
 namespace Java.Lang
 {
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed partial class Boolean : Java.Lang.Object
+	public sealed partial class Boolean : Object
 	{
-		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		readonly bool value;
+
+		public Boolean (bool value)
 		{
+			this.value = value;
+		}
+
+		public Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public bool BooleanValue ()
+		{
+			return value;
 		}
 	}
 }

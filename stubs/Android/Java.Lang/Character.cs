@@ -5,9 +5,9 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
-	public sealed partial class Character : Java.Lang.Object
+	public sealed partial class Character : Object
 	{
-		internal Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

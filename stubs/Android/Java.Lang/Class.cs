@@ -5,9 +5,9 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed partial class Class : Java.Lang.Object
+	public sealed partial class Class : Object
 	{
-		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
-	public abstract partial class Number : Java.Lang.Object
+	public abstract partial class Number : Object
 	{
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
