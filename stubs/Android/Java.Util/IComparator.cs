@@ -5,10 +5,8 @@ using Java.Interop;
 
 namespace Java.Util
 {
-	[Register ("java/util/Comparator", "", "Java.Util.IComparatorInvoker")]
+	[Register ("java/util/Comparator", "", "")]
 	public partial interface IComparator : IJavaObject, IJavaPeerable
 	{
-		[Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler:Java.Util.IComparatorInvoker")]
-		int Compare (Java.Lang.Object o1, Java.Lang.Object o2);
 	}
 }
