@@ -4,6 +4,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Microsoft.Maui.Platform;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
 {
@@ -20,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         protected override MauiViewGroup CreatePlatformView()
         {
             // An empty container created on the handler's context. No children are added here.
-            return new MauiViewGroup(Context);
+            return new MauiViewGroup(this.Context);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using Android.Content;
+using MesComptes;
 using Android.Graphics;
 using Android.OS;
 using Android.Views;

@@ -1,4 +1,5 @@
 using Android.Content;
+using MesComptes;
 using Android.Graphics;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
 using Microsoft.Maui.Controls;

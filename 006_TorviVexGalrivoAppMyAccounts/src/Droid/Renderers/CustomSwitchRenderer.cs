@@ -1,4 +1,5 @@
 using Android.Content;
+using MesComptes;
 using AndroidX.AppCompat.Widget;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat;

@@ -3,7 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Dependency
 {
-    public class Application : IApplication
+    public class Application : MyAccounts.Views.IApplication
     {
         public void CloseApplication()
         {

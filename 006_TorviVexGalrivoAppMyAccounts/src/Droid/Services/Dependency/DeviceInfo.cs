@@ -3,7 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Dependency
 {
-    public class DeviceInfo : IDeviceInfo
+    public class DeviceInfo : MyAccounts.Views.IDeviceInfo
     {
         /// <summary>
         /// Returns the user-visible device name as MAUI reports it.

@@ -1,9 +1,6 @@
 using Android.App;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.MultiDevice;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.MultiDevice.Pedagogic;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.MultiDevice.Popup;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.StrongAuthentication.Enrollment;

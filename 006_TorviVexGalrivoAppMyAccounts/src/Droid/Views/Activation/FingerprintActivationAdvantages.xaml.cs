@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.DTO.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activation;

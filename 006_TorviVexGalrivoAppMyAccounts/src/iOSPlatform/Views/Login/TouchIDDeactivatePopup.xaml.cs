@@ -1,6 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Common.Constant;
-using TorviVex.Galrivo.App.MyAccounts.Common.Services.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Common.UI.ViewModels;
 using Mopups.Pages;
 
 namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Login

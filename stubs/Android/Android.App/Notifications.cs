@@ -1,0 +1,66 @@
+// Stand-in for the notification API of Android.App (Mono.Android.dll): NotificationManager,
+// NotificationChannel, Notification.Builder, PendingIntent, Service. Nothing is shown.
+using System;
+using Android.Content;
+
+namespace Android.App
+{
+	public enum NotificationImportance
+	{
+		Default = 3,
+	}
+
+	[Flags]
+	public enum PendingIntentFlags
+	{
+		Immutable = 0x4000000,
+	}
+
+	public class NotificationManager : Java.Lang.Object
+	{
+		public void CancelAll ()
+		{
+		}
+
+		public void CreateNotificationChannel (NotificationChannel channel)
+		{
+		}
+
+		public void Notify (int id, Notification notification)
+		{
+		}
+	}
+
+	public class NotificationChannel : Java.Lang.Object
+	{
+		public NotificationChannel (string id, string name, NotificationImportance importance)
+		{
+		}
+	}
+
+	public class Notification : Java.Lang.Object
+	{
+		public class Builder : Java.Lang.Object
+		{
+			public Builder (Context context)
+			{
+			}
+
+			public Builder SetSmallIcon (int icon) => this;
+			public Builder SetContentTitle (string title) => this;
+			public Builder SetContentText (string text) => this;
+			public Builder SetAutoCancel (bool autoCancel) => this;
+			public Builder SetContentIntent (PendingIntent intent) => this;
+			public Notification Build () => new Notification ();
+		}
+	}
+
+	public class PendingIntent : Java.Lang.Object
+	{
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
+	}
+
+	public abstract class Service : ContextWrapper
+	{
+	}
+}

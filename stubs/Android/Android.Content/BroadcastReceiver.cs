@@ -1,0 +1,28 @@
+// Stand-in for Android.Content.BroadcastReceiver and IntentFilter (Mono.Android.dll), with
+// Context.RegisterReceiver: no system broadcast reaches a receiver here.
+
+namespace Android.Content
+{
+	public abstract class BroadcastReceiver : Java.Lang.Object
+	{
+		public abstract void OnReceive (Context context, Intent intent);
+	}
+
+	public class IntentFilter : Java.Lang.Object
+	{
+		public IntentFilter (string action)
+		{
+			Action = action;
+		}
+
+		public string Action { get; }
+	}
+
+	public abstract partial class Context
+	{
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
+// system services, package name, resources, assets, files, starting activities. No Android
+// system stands behind them: a system service is null, names and paths are empty.
+using System;
+using Android.Content.PM;
+using Android.Content.Res;
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public const string InputMethodService = "input_method";
+		public const string NotificationService = "notification";
+
+		Resources resources;
+
+		public virtual string PackageName => string.Empty;
+
+		public virtual Resources Resources => resources ??= new Resources ();
+
+		public virtual PackageManager PackageManager => null;
+
+		public virtual AssetManager Assets => null;
+
+		public virtual Context ApplicationContext => this;
+
+		public virtual Java.Lang.Object GetSystemService (string name) => null;
+
+		public virtual Java.IO.File GetExternalFilesDir (string type) => null;
+
+		public virtual void StartActivity (Intent intent)
+		{
+		}
+	}
+}

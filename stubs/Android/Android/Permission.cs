@@ -1,0 +1,23 @@
+// Stand-in for Android.Manifest.Permission (Mono.Android.dll): the permission names the app asks for.
+namespace Android
+{
+	public static class Manifest
+	{
+		public static class Permission
+		{
+			public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
+			public const string ReadMediaAudio = "android.permission.READ_MEDIA_AUDIO";
+			public const string ReadMediaImages = "android.permission.READ_MEDIA_IMAGES";
+			public const string ReadMediaVideo = "android.permission.READ_MEDIA_VIDEO";
+		}
+	}
+
+	// Stand-in for Android.Resource (Mono.Android.dll): the platform's own resource ids the app names.
+	public static class Resource
+	{
+		public static class Color
+		{
+			public const int Transparent = 17170445;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+// Stand-in for Firebase and Firebase.Messaging (binding packages Xamarin.Firebase.Common and
+// Xamarin.Firebase.Messaging): app initialisation and the messaging service. No Firebase backend
+// is reached: no token, no message.
+using System.Collections.Generic;
+using Android.Content;
+
+namespace Firebase.Messaging
+{
+	public class RemoteMessage : Java.Lang.Object
+	{
+		public IDictionary<string, string> Data { get; } = new Dictionary<string, string> ();
+
+		public Notification GetNotification () => null;
+
+		public class Notification : Java.Lang.Object
+		{
+			public string Title { get; set; }
+
+			public string Body { get; set; }
+		}
+	}
+
+	public class FirebaseMessagingService : Android.App.Service
+	{
+		public virtual void OnNewToken (string token)
+		{
+		}
+
+		public virtual void OnMessageReceived (RemoteMessage message)
+		{
+		}
+	}
+
+	public class FirebaseMessaging : Java.Lang.Object
+	{
+		public static FirebaseMessaging Instance { get; } = new FirebaseMessaging ();
+
+		public Android.Gms.Tasks.Task GetToken () => null;
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for Java.Lang.ICharSequence (Mono.Android.dll): a java.lang.CharSequence, read as its
+// ToString().
+namespace Java.Lang
+{
+	public interface ICharSequence : Android.Runtime.IJavaObject
+	{
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for Java.Security.Spec.IAlgorithmParameterSpec (Mono.Android.dll): parameters of a key
+// algorithm.
+namespace Java.Security.Spec
+{
+	public interface IAlgorithmParameterSpec : Android.Runtime.IJavaObject
+	{
+	}
+}

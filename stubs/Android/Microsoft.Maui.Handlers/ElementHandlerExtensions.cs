@@ -1,0 +1,12 @@
+// Stand-in for ElementHandler.Context (MAUI's Android handlers, absent from its net10.0 build): the
+// Android context a handler creates its views on, the current activity or else the application.
+namespace Microsoft.Maui.Handlers
+{
+	public static class ElementHandlerAndroidExtensions
+	{
+		extension (ElementHandler handler)
+		{
+			public global::Android.Content.Context Context => (global::Android.Content.Context) MauiAppCompatActivity.CurrentActivity ?? global::Android.App.Application.Context;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+// Stand-in for Microsoft.Maui.MauiAppCompatActivity (MAUI's Android platform layer): the activity
+// that makes MAUI create the App and its window. OnCreate resolves IApplication from the
+// MauiApplication's services, gives it an application handler with a MauiContext, creates the
+// window and tells it it was created, so MAUI runs the App's OnStart.
+using Android.OS;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Handlers;
+
+namespace Microsoft.Maui
+{
+	public class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
+	{
+		internal static global::Android.App.Activity CurrentActivity { get; private set; }
+
+		protected override void OnCreate (Bundle savedInstanceState)
+		{
+			base.OnCreate (savedInstanceState);
+			CurrentActivity = this;
+
+			var services = IPlatformApplication.Current.Services;
+			var application = services.GetRequiredService<IApplication> ();
+			var mauiContext = new MauiContext (services);
+			var handler = new PlainApplicationHandler ();
+			handler.SetMauiContext (mauiContext);
+			handler.SetVirtualView (application);
+			if (IPlatformApplication.Current is MauiApplication mauiApplication)
+				mauiApplication.Application = application;
+
+			var window = application.CreateWindow (new ActivationState (mauiContext));
+			window.Created ();
+		}
+
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			CurrentActivity = this;
+		}
+
+		/// <summary>The application handler without an Android application behind it: on net10.0 the
+		/// stock one cannot create a platform element, so the element is a plain object.</summary>
+		sealed class PlainApplicationHandler : ApplicationHandler
+		{
+			protected override object CreatePlatformElement () => new object ();
+		}
+	}
+}
