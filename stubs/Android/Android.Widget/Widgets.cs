@@ -12,7 +12,7 @@ using Android.Views.InputMethods;
 
 namespace Android.Widget
 {
-	public class TextView : View
+	public partial class TextView
 	{
 		public enum BufferType
 		{

@@ -13,7 +13,7 @@ namespace Javax.Crypto
 		UnwrapMode = 4,
 	}
 
-	public class Cipher : Java.Lang.Object
+	public partial class Cipher
 	{
 		public static Cipher GetInstance (string transformation) => null;
 

@@ -4,18 +4,17 @@
 // window and tells it it was created, so MAUI runs the App's OnStart.
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Handlers;
 
 namespace Microsoft.Maui
 {
 	public class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
-		internal static global::Android.App.Activity CurrentActivity { get; private set; }
-
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
-			CurrentActivity = this;
+			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
 
 			var services = IPlatformApplication.Current.Services;
 			var application = services.GetRequiredService<IApplication> ();
@@ -33,7 +32,7 @@ namespace Microsoft.Maui
 		protected override void OnResume ()
 		{
 			base.OnResume ();
-			CurrentActivity = this;
+			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
 		}
 
 		/// <summary>The application handler without an Android application behind it: on net10.0 the

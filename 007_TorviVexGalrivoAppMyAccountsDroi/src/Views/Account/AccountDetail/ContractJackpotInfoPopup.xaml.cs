@@ -3,8 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail
 {
@@ -34,7 +32,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail
             {
                 // Cancelling keeps the page inside the popup and hands the link to the browser.
                 e.Cancel = true;
-                Device.OpenUri(new Uri(uri, UriKind.Absolute));
+                await Launcher.OpenAsync(new Uri(uri, UriKind.Absolute));
             }
         }
 
