@@ -13,11 +13,8 @@ using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Authentication.CAL
 using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Notifications;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.AppsFlyer;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.CALRELIX.CALRELIXAndroid;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.CALRELIX.CALRELIXDeviceDNAAndroid;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Services.Dorroro;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Model.Enum;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Keyboard;
@@ -28,7 +25,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStatements;
 using TorviVex.Galrivo.App.MyAccounts.Web.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.BankStatements;
-using TorviVex.Galrivo.App.MyAccounts.Web.Activities.Events;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.InstallmentPlans;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.NextWithdrawals;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.Operations;
@@ -262,11 +258,11 @@ namespace TorviVex.Galrivo.App.MyAccounts
                 {
                     // TextCursorDrawable exists only from Android 10 (API 29), which is why the
                     // version check guards it.
-                    handler.PlatformView.TextCursorDrawable.SetTint(Color.FromArgb("#8bbc06").ToAndroid().ToArgb());
+                    ((Android.Widget.EditText)handler.PlatformView).TextCursorDrawable.SetTint(Color.FromArgb("#8bbc06").ToAndroid().ToArgb());
                 }
                 // A transparent background tint hides the native EditText underline on every
                 // Entry.
-                handler.PlatformView.BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(Colors.Transparent.ToAndroid().ToArgb());
+                ((Android.Widget.EditText)handler.PlatformView).BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(Colors.Transparent.ToAndroid().ToArgb());
             });
 
             // Like the Entry mapping, this changes every WebView in the app.

@@ -41,6 +41,8 @@ namespace Android.Content.Res
 		public int DefaultColor { get; }
 
 		public static ColorStateList ValueOf (Android.Graphics.Color color) => new ColorStateList (color.ToArgb ());
+
+		public static ColorStateList ValueOf (int color) => new ColorStateList (color);
 	}
 
 	public class Resources : Java.Lang.Object

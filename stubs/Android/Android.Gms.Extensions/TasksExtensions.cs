@@ -1,6 +1,5 @@
-// Stand-in for Android.Gms.Tasks.Task (binding package Xamarin.GooglePlayServices.Tasks) and
-// Android.Gms.Extensions.TasksExtensions: a Play services task, awaited as a .NET task. No Play
-// services run here, so a task completes with no result.
+// Stand-in for Android.Gms.Extensions.TasksExtensions (binding package Xamarin.GooglePlayServices.Tasks):
+// a Play services task awaited as a .NET task. No Play services run here, so it completes with no result.
 namespace Android.Gms.Extensions
 {
 	public static class TasksExtensions

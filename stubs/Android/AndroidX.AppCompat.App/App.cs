@@ -1,5 +1,5 @@
-// Stand-in for AndroidX.AppCompat (binding package Xamarin.AndroidX.AppCompat): AppCompatActivity,
-// the toolbar, SwitchCompat, the drawer toggle and its arrow drawable, as the app names them.
+// Stand-in for AndroidX.AppCompat.App (binding package Xamarin.AndroidX.AppCompat): AppCompatActivity
+// and the drawer toggle, as the app names them.
 using Android.Content;
 using Android.Views;
 

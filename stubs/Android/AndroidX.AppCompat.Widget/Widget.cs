@@ -1,5 +1,5 @@
-// Stand-in for AndroidX.AppCompat (binding package Xamarin.AndroidX.AppCompat): AppCompatActivity,
-// the toolbar, SwitchCompat, the drawer toggle and its arrow drawable, as the app names them.
+// Stand-in for AndroidX.AppCompat.Widget (binding package Xamarin.AndroidX.AppCompat): the toolbar and
+// SwitchCompat, as the app's renderers use them. Nothing is drawn.
 using Android.Content;
 using Android.Views;
 

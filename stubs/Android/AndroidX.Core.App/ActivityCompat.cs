@@ -1,6 +1,5 @@
-// Stand-in for AndroidX.Core (binding package Xamarin.AndroidX.Core): ActivityCompat, ContextCompat
-// and FileProvider as the app calls them. No permission is granted, no drawable or content URI
-// exists here.
+// Stand-in for AndroidX.Core.App.ActivityCompat (binding package Xamarin.AndroidX.Core): no permission
+// dialog is shown here.
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

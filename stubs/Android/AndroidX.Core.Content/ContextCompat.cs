@@ -1,6 +1,5 @@
-// Stand-in for AndroidX.Core (binding package Xamarin.AndroidX.Core): ActivityCompat, ContextCompat
-// and FileProvider as the app calls them. No permission is granted, no drawable or content URI
-// exists here.
+// Stand-in for AndroidX.Core.Content (binding package Xamarin.AndroidX.Core): ContextCompat and
+// FileProvider as the app calls them. No permission is granted, no drawable or content URI exists here.
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

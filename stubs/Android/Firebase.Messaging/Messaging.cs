@@ -1,6 +1,5 @@
-// Stand-in for Firebase and Firebase.Messaging (binding packages Xamarin.Firebase.Common and
-// Xamarin.Firebase.Messaging): app initialisation and the messaging service. No Firebase backend
-// is reached: no token, no message.
+// Stand-in for Firebase.Messaging (binding package Xamarin.Firebase.Messaging): the messaging service
+// and its messages. No Firebase backend is reached: no token, no message.
 using System.Collections.Generic;
 using Android.Content;
 

@@ -1,6 +1,5 @@
-// Stand-in for Firebase and Firebase.Messaging (binding packages Xamarin.Firebase.Common and
-// Xamarin.Firebase.Messaging): app initialisation and the messaging service. No Firebase backend
-// is reached: no token, no message.
+// Stand-in for Firebase.FirebaseApp (binding package Xamarin.Firebase.Common): no Firebase app is
+// initialised here.
 using System.Collections.Generic;
 using Android.Content;
 

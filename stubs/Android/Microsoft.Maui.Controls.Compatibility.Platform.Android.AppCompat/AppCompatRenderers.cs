@@ -1,7 +1,6 @@
-// Stand-in for the compatibility renderers of Microsoft.Maui.Controls.Compatibility on Android
-// (NuGet, not served here): the renderer bases the app's renderers derive from, with the members
-// they override and call. A renderer wraps an Android view that does not exist here; the hosting
-// stand-in registers none, so nothing creates them.
+// Stand-in for the AppCompat compatibility renderers of Microsoft.Maui.Controls.Compatibility on Android
+// (NuGet, not served here): PickerRenderer, SwitchRenderer, NavigationPageRenderer, with the members the
+// app's renderers override. The hosting stand-in registers none, so nothing creates them.
 using System.ComponentModel;
 using Microsoft.Maui.Controls.Platform;
 using AContext = global::Android.Content.Context;

@@ -1,13 +1,9 @@
 using TorviVex.Galrivo.App.MyAccounts;
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
-using TorviVex.Galrivo.App.MyAccounts.Enums.Essentials;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Model.Common.Contract;
-using TorviVex.Galrivo.App.MyAccounts.Services.User;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Enums.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Commands;
 using MesComptes.ViewModels.Login;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Graphics;
