@@ -6,3 +6,4 @@ namespace Android.OS
 	{
 	}
 }
+		Tiramisu = 33,

@@ -12,3 +12,4 @@ namespace Android.Widget
 		}
 	}
 }
+	public partial class TextView : Android.Views.View

@@ -1,0 +1,11 @@
+// Stand-in for AndroidX.AppCompat.Graphics.Drawable.DrawerArrowDrawable (binding package
+// Xamarin.AndroidX.AppCompat): the drawer's arrow icon.
+using Android.Content;
+using Android.Views;
+
+namespace AndroidX.AppCompat.Graphics.Drawable
+{
+	public class DrawerArrowDrawable : Android.Graphics.Drawables.Drawable
+	{
+	}
+}
