@@ -30,7 +30,7 @@ namespace Android.Content.PM
 		public string VersionName { get; set; }
 	}
 
-	public abstract class PackageManager : Java.Lang.Object
+	public abstract partial class PackageManager : Java.Lang.Object
 	{
 		public abstract PackageInfo GetPackageInfo (string packageName, int flags);
 	}

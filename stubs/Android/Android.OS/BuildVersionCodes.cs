@@ -4,6 +4,6 @@ namespace Android.OS
 {
 	public enum BuildVersionCodes
 	{
+		Tiramisu = 33,
 	}
 }
-		Tiramisu = 33,

@@ -5,11 +5,10 @@ using Android.Runtime;
 namespace Android.Widget
 {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public partial class TextView : Java.Lang.Object
+	public partial class TextView : Android.Views.View
 	{
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
 }
-	public partial class TextView : Android.Views.View
