@@ -105,7 +105,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
             DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_OK_EVENT, GestureAction.Navigate, "appstore");
             // The store link key ends with the runtime platform name, so a translation entry must
             // exist for each platform the app runs on.
-            Device.OpenUri(new Uri(Translations["LyfPayStep3_Link_Store_" + Device.RuntimePlatform]));
+            Launcher.OpenAsync(new Uri(Translations["LyfPayStep3_Link_Store_" + Device.RuntimePlatform]));
 		}
 		#endregion
 

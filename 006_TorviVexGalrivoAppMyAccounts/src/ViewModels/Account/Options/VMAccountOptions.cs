@@ -247,7 +247,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options
                         // screen: activation, security enrolment, blocking, contactless, lock,
                         // unlock, PIN, internet payment, debit, debit V2.
                         if (activationOption != null)
-                            options.Add(new VMActivateCard(Navigation, Page, Translations, activationOption));
+                            options.Add(new VMActivateCard(Navigation, Page, Translations, activationOption, activationOption.IsDisabled));
 
                         //Opciones de 3DSeure
                         var threeDSCapableCards = cardsResponse.Cards.Where(c => c.ThreeDSecure != null).ToList();
@@ -293,17 +293,17 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options
                         //Bloquear
                         var blockOption = cardsResponse.CardOptions.FirstOrDefault(x => x.Type.Equals("LockCard"));
                         if (blockOption != null)
-                            options.Add(new VMLockUnlockCard(Navigation, Page, Translations, blockOption, true));
+                            options.Add(new VMLockUnlockCard(Navigation, Page, Translations, blockOption, true, blockOption.IsDisabled));
 
                         //Desbloquear
                         var unblockOption = cardsResponse.CardOptions.FirstOrDefault(x => x.Type.Equals("UnlockCard"));
                         if (unblockOption != null)
-                            options.Add(new VMLockUnlockCard(Navigation, Page, Translations, unblockOption, false));
+                            options.Add(new VMLockUnlockCard(Navigation, Page, Translations, unblockOption, false, unblockOption.IsDisabled));
 
                         //Ver codigo PIN
                         var displayPinOption = cardsResponse.CardOptions.FirstOrDefault(x => x.Type.Equals("PinDisplay"));
                         if (displayPinOption != null)
-                            options.Add(new VMDisplayPin(Navigation, Page, Translations, displayPinOption));
+                            options.Add(new VMDisplayPin(Navigation, Page, Translations, displayPinOption, displayPinOption.IsDisabled));
 
                         //Pago en internet
                         if (webPaymentCards != null && webPaymentCards.Count > 0)

@@ -21,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups
         /// mainTextColor is a hex string. The dialog shows a single button when cancelButtonText is
         /// null or empty.
         /// </summary>
-        public VMConfirmDialog(string title, string text, string okButtonText, string cancelButtonText, ICommand OKCommand, string cancelClickTag = "", double textWidth = 260, double textFontSize = 16, string mainTextColor = "8a000000", string okClickTag = "")
+        public VMConfirmDialog(string title, string text, string okButtonText, string cancelButtonText = null, ICommand OKCommand = null, string cancelClickTag = "", double textWidth = 260, double textFontSize = 16, string mainTextColor = "8a000000", string okClickTag = "")
         {
             MainTextColor = Color.FromHex(mainTextColor);
             TextFontSize = textFontSize;
