@@ -200,7 +200,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activation
             }
             else
             {
-                await Navigation.PushAsync(new Login(Email.ToString()));
+                await Navigation.PushAsync(new Views.Login.Login(Email.ToString()));
             }
         }
         private async Task LoadTranslationsAsync()

@@ -272,7 +272,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FaireOpposition
                 // Set before pushing Login, so that a successful login can continue to Step1
                 // instead of returning here.
                 mSessionService.RedirectAfterLogin = typeof(Step1);
-                await Navigation.PushAsync(new Login());
+                await Navigation.PushAsync(new Views.Login.Login());
             }
         }
         #endregion

@@ -106,7 +106,7 @@ public class VMAdvantages : PageViewModel
 
     private async Task ExecuteRequestTransfer()
     {
-        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(GetType().FullName, new()
+        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string>()
         {
             {"ACTION", "Navigate"},
             {"BUTTON", "passe-mes-achats-a-credit"}

@@ -72,7 +72,7 @@ public class VMPresentation : PageViewModel
     {
         // The button label matches the one sent to App Center, so both analytics trackers report
         // the same action.
-        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(GetType().FullName, new()
+        Microsoft.AppCenter.Analytics.Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string>()
         {
             {"ACTION", "Navigate"},
             {"BUTTON", "je-fais-ma-demande"}

@@ -80,11 +80,11 @@ public class VMStep2 : PageViewModel
 
     private void SetCommands()
     {
-        HowItWorksCommand = new Command(async Task () => { await ExecuteHowItWorksAsync(); });
+        HowItWorksCommand = new Command(async () => { await ExecuteHowItWorksAsync(); });
 
-        ShowLegalMentionsCommand = new Command(async Task () => { await ExecuteShowLegalMentions(); });
+        ShowLegalMentionsCommand = new Command(async () => { await ExecuteShowLegalMentions(); });
 
-        ContinueCommand = new Command(async Task () => { await ExecuteContinueAsync(); });
+        ContinueCommand = new Command(async () => { await ExecuteContinueAsync(); });
     }
 
     private void SetEventHandlers(Page page)

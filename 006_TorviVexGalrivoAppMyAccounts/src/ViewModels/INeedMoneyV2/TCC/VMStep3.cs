@@ -101,8 +101,8 @@ public class VMStep3 : PageViewModel
 
     private void SetCommands()
     {
-        ContinueCommand = new Command(async Task () => { await ExecuteContinueAsync(); });
-        ShowLegalMentionsCommand = new Command(async Task () => { await ExecuteShowLegalMentions(); });
+        ContinueCommand = new Command(async () => { await ExecuteContinueAsync(); });
+        ShowLegalMentionsCommand = new Command(async () => { await ExecuteShowLegalMentions(); });
     }
     
     public async Task ExecuteShowLegalMentions()

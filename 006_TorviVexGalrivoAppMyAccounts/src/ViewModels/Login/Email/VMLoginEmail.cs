@@ -264,23 +264,23 @@ internal class VMLoginEmail : PageViewModel
 
 	private void SetCommands()
 	{
-		LoginCommand = new Microsoft.Maui.Controls.Command(async delegate
+		LoginCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await ExecuteLoginAsync();
 		});
-		LoginFailedCommand = new Microsoft.Maui.Controls.Command(delegate
+		LoginFailedCommand = new Microsoft.Maui.Controls.Command(() =>
 		{
 			ExecuteLoginFailed();
 		});
-		ForgotPasswordTapCommand = new Microsoft.Maui.Controls.Command(async delegate
+		ForgotPasswordTapCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await ExecuteForgotPasswordAsync();
 		});
-		FingerprintCommand = new Microsoft.Maui.Controls.Command(async delegate
+		FingerprintCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await DisplayFingerprintPopup();
 		});
-		ClearPasswordCommand = new Microsoft.Maui.Controls.Command(delegate
+		ClearPasswordCommand = new Microsoft.Maui.Controls.Command(() =>
 		{
 			ClearPassword();
 		});
@@ -389,7 +389,7 @@ internal class VMLoginEmail : PageViewModel
 					failReasonMessage = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
 				}
 				string pageTitle = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("Login", "Login_Title_MobileConfirmation");
-				await Navigation.PushAsync(new GenericError(new Microsoft.Maui.Controls.Command(async delegate
+				await Navigation.PushAsync(new GenericError(new Microsoft.Maui.Controls.Command(async () =>
 				{
 					await Navigation.PopToRootAsync();
 				}), failReasonMessage, pageTitle, atLabel, null));
@@ -482,11 +482,11 @@ internal class VMLoginEmail : PageViewModel
 			Title = Translations["LoginEmail_Placeholder_Id"],
 			LineType = BorderStyle.Dotted,
 			ShowButton = true,
-			EntryChangedCommand = new Microsoft.Maui.Controls.Command(delegate
+			EntryChangedCommand = new Microsoft.Maui.Controls.Command(() =>
 			{
 				HandleButtonEnabling();
 			}),
-			IconTappedCommand = new Microsoft.Maui.Controls.Command(async delegate
+			IconTappedCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await ExecuteToLogin();
 			}),
@@ -496,11 +496,11 @@ internal class VMLoginEmail : PageViewModel
 		{
 			IsPassword = true,
 			IsPasswordToggle = true,
-			EntryChangedCommand = new Microsoft.Maui.Controls.Command(async delegate
+			EntryChangedCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await PasswordHasBeenUpdated();
 			}),
-			EntryCompleteCommand = new Microsoft.Maui.Controls.Command(async delegate
+			EntryCompleteCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await ExecuteLoginAsync();
 			}),

@@ -87,7 +87,7 @@ public class VMJackpot : VMAccountInfoBase
             "consulter-les-bons-d-achat");
         // Pushed without animation; the tabbed menu is passed on so the new page keeps the same
         // menu.
-        await mNavigation.PushAsync(new Jackpot(mTabbedMenu), false);
+        await mNavigation.PushAsync(new Views.Account.Jackpot.Jackpot(mTabbedMenu), false);
     }
 
     async Task ExecuteViewStatements()

@@ -134,8 +134,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
 
         async Task LoadTranslationsAsync()
         {
-            Translations = await global::App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("ThreeDSecureChangePhoneNumberStep2");
-            GlobalTranslations = await global::App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("Global");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("ThreeDSecureChangePhoneNumberStep2");
+            GlobalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("Global");
             var phoneNumber = StringOperations.MaskPhoneNumber(mTelephoneNumber);
             // The translated text holds a |MASKED_MOBILEPHONE| placeholder, which is filled with
             // the masked number rather than the full one.
@@ -161,7 +161,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
         async Task ExecuteCodeNotReceivedAsync()
         {
             //Tag
-            global::App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags._3DS_MAJ_TÉLÉPHONE_PAGE_2_EVENT, GestureAction.Navigate, "code-non-recu");
+            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags._3DS_MAJ_TÉLÉPHONE_PAGE_2_EVENT, GestureAction.Navigate, "code-non-recu");
             // Leaves this step by returning to the previous page.
             await Navigation.PopAsync();
         }
@@ -173,13 +173,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
             if(IsContinueButtonEnabled)
             {
                 //Tag
-                global::App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags._3DS_MAJ_TÉLÉPHONE_PAGE_2_EVENT, GestureAction.Navigate, "continuer");
+                App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags._3DS_MAJ_TÉLÉPHONE_PAGE_2_EVENT, GestureAction.Navigate, "continuer");
 
                 await ShowLoaderAsync();
                 // The update goes to the card's link whose rel is "3dsecure_phone_number_update".
                 // Its Guid and Href go into the request.
                 var link = Card.ThreeDSecure.Links.Where(l=>l.Rel=="3dsecure_phone_number_update").FirstOrDefault();
-                Post3DSUpdatePhoneResponse threeDSChangePhoneNumberRes = await global::App.CurrentApp.Handler.MauiContext.Services.GetService<ICardsService>().Post3DSUpdatePhone(new Post3DSUpdatePhoneRequest() { Guid = link.Guid, Href = link.Href, OTP = SecurityCode, OTPReferenceCode = mOtpReferenceCode, PhoneNumber = mTelephoneNumber });
+                Post3DSUpdatePhoneResponse threeDSChangePhoneNumberRes = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICardsService>().Post3DSUpdatePhone(new Post3DSUpdatePhoneRequest() { Guid = link.Guid, Href = link.Href, OTP = SecurityCode, OTPReferenceCode = mOtpReferenceCode, PhoneNumber = mTelephoneNumber });
                 // The loader is hidden before any page push or popup below, on every outcome.
                 await HideLoaderAsync();
                 if (!threeDSChangePhoneNumberRes.Header.IsSuccess)
@@ -196,7 +196,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
                         {
                             // A wrong code only shows a popup and stays on this page, so the
                             // customer can correct the code and tap Continue again.
-                            await global::App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(Navigation, new VMConfirmDialog(Translations["ThreeDSecureChangePhoneNumberStep2_WrongValuePopup_Label_ConfirmPopupTitle"], Translations["ThreeDSecureChangePhoneNumberStep2_WrongValuePopup_Label_Information"], GlobalTranslations["OKButton"], "", null, "", 260, 16, "8a000000"));
+                            await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(Navigation, new VMConfirmDialog(Translations["ThreeDSecureChangePhoneNumberStep2_WrongValuePopup_Label_ConfirmPopupTitle"], Translations["ThreeDSecureChangePhoneNumberStep2_WrongValuePopup_Label_Information"], GlobalTranslations["OKButton"], "", null, "", 260, 16, "8a000000"));
                         }
                         else if (threeDSChangePhoneNumberRes.Header.ResponseMessage == "OTP_ATTEMPT_MAXIMUM_REACHED")
                         {

@@ -558,7 +558,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
             }
             else
             {
-                await mNavigation.PushAsync(new Home(
+                await mNavigation.PushAsync(new Views.Home.Home(
                     (await AppAvailability.IsAppDisabledAsync()).Value));
             }
         }

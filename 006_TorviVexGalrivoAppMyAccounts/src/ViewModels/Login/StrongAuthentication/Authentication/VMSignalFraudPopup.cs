@@ -147,7 +147,7 @@ public class VMSignalFraudPopup : BaseViewModel
 
         // The opposition page is pushed on the underlying navigation before the popups are
         // removed, so the popup is gone once that page shows.
-        await mNavigation.PushAsync(new FaireOpposition(null));
+        await mNavigation.PushAsync(new Views.FaireOpposition.FaireOpposition(null));
         await Mopups.Services.MopupService.Instance.PopAllAsync();
     }
     #endregion

@@ -225,7 +225,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
         if (App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentUser != null)
             await mNavigation.PushAsync(new Dashboard("", ""));
         else
-            await mNavigation.PushAsync(new Home(isPasswordRecoveryPopup: false, fromLogout: true, isPasswordExpired: false, changedLang: false));
+            await mNavigation.PushAsync(new Views.Home.Home(isPasswordRecoveryPopup: false, fromLogout: true, isPasswordExpired: false, changedLang: false));
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
                 errorTag = ATInternetTags.STRONG_AUTH_DESYNC_EVENT;
             }
 
-            await mNavigation.PushAsync(new GenericError(new Command(() => mNavigation.PushAsync(new Home(isPasswordRecoveryPopup: isAppDisabled, fromLogout: true, isPasswordExpired: false, changedLang: false))), errorMessage, "", errorTag, result: null));
+            await mNavigation.PushAsync(new GenericError(new Command(() => mNavigation.PushAsync(new Views.Home.Home(isPasswordRecoveryPopup: isAppDisabled, fromLogout: true, isPasswordExpired: false, changedLang: false))), errorMessage, "", errorTag, result: null));
         }
     }
     #endregion
