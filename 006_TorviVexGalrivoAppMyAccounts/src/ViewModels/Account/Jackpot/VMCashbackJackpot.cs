@@ -77,7 +77,7 @@ public class VMCashbackJackpot : PageViewModel
 
     private async Task LoadTranslationsAsync()
     {
-        Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(pageName: "CashbackJackpot");
+        Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(page: "CashbackJackpot");
     }
 
     private async Task GetCashBackJackpotAsync()

@@ -417,7 +417,7 @@ internal class VMLoginEmail : PageViewModel
 			}
 			// Android with no usable fingerprint, or fingerprint not activated: credentials are
 			// reset to counter 0 with an empty password, and the fingerprint button is hidden.
-			mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, true);
+			mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, true);
 			mFingerprintUsedForLogin = false;
 			IsFingerprintLoginVisible = false;
 		}
@@ -635,7 +635,7 @@ internal class VMLoginEmail : PageViewModel
 			// before the session-expired page is shown.
 			if (mFingerprintUsedForLogin && getTokenResponse.Header.ResponseCode == HttpStatusCode.Unauthorized)
 			{
-				mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+				mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 				mCredentialsService.InvalidatePassword();
 				await Navigation.PushAsync(new FingerprintSessionExpiredEmail(Email, LoginAfterSessionExpiredCommand));
 			}
@@ -698,7 +698,7 @@ internal class VMLoginEmail : PageViewModel
 				// redirect.
 				if (mIsLoggingInAfterFingerprintSessionExpired)
 				{
-					mCredentialsService.UpdateCredentialSettings(userEmail, mFingerprintActivationCounter, VMPasswordFieldEntryV2.Text, isFingerprintActivated: true, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(userEmail, mFingerprintActivationCounter, VMPasswordFieldEntryV2.Text, IsFingerprintActivated: true, mHasFingerprintBeenActivatedBefore);
 					await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().FingerprintActivationConfirmation(Navigation, true, false, true);
 				}
 				else if (mFingerprintActivationCounter == 0 && isFingerprintAvailable && !mIsFingerprintActivated)
@@ -770,7 +770,7 @@ internal class VMLoginEmail : PageViewModel
 				});
 				if (string.IsNullOrEmpty(saveKey))
 				{
-					mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 					mIsFingerprintActivated = false;
 					IsFingerprintLoginVisible = false;
 				}
@@ -789,7 +789,7 @@ internal class VMLoginEmail : PageViewModel
 				}
 				else if (saveKey == "ItemNotFound")
 				{
-					mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 					mIsFingerprintActivated = false;
 					IsFingerprintLoginVisible = false;
 				}

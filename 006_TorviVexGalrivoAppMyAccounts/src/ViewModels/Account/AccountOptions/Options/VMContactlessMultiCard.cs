@@ -170,7 +170,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Opti
 
                     // Builds a tracking label from the category label, for example "Visa Premier"
                     // becomes "visa-premier".
-                    var cardType = card.CategoryCode.GetLabel().ToLower().Replace(' ', '-');
+                    var cardType = CardsHelper.GetLabel(card.CategoryCode).ToLower().Replace(' ', '-');
 
                     // Analytics are sent whether the update succeeded or failed.
                     Analytics.TrackEvent(ATInternetTags.PAIEMENT_SANS_CONTACT_MULTI, new Dictionary<string, string>
