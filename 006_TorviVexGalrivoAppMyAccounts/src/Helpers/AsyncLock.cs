@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Nito.AsyncEx;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 {
