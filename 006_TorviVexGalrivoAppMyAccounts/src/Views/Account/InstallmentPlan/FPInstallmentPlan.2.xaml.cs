@@ -1,4 +1,3 @@
-using ATInternet.CrossPlatform;
 using TorviVex.Galrivo.App.MyAccounts.Services;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui.Controls;

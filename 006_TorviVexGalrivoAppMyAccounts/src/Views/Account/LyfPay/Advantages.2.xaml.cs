@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Advantages : ContentPage
     {
         #region Constructors

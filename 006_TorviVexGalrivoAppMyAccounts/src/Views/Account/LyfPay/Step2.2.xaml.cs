@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Step2 : ContentPage
     {
         /// <summary>
@@ -22,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             webview.Source = ApplicationSetting.LyfPayCreditoUrl + "?TokenConcerto=" + (string) App.account.TokenConcerto + "&domain="+ ApplicationSetting.LyfPayDomain;
         }
 
-        private void OnNavigating(object sender, Controls.WebNavigatingEventArgs e)
+        private void OnNavigating(object sender, WebNavigatingEventArgs e)
         {
             // Matches anywhere in the URL, so any address containing this text ends the flow; the
             // confirmation page itself is never loaded because navigation is cancelled.

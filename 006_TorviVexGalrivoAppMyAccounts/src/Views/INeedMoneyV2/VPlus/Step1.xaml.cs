@@ -5,7 +5,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using ViewModels.INeedMoneyV2.VPlus;
-using ViewModels.Common.PageViewModel;
+using static ViewModels.Common.AbstractHeaderTitleBarViewModel;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class Step1

@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 using MesComptes.Model;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 
-using Option = TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared.AccountOptionItem.Option;
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Shared
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
