@@ -6,7 +6,7 @@ using Android.Content.PM;
 namespace Android.App
 {
 	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class ActivityAttribute : Attribute
+	public sealed partial class ActivityAttribute : Attribute
 	{
 		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
@@ -14,18 +14,18 @@ namespace Android.App
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly)]
-	public sealed class ApplicationAttribute : Attribute
+	public sealed partial class ApplicationAttribute : Attribute
 	{
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class ServiceAttribute : Attribute
+	public sealed partial class ServiceAttribute : Attribute
 	{
 		public bool Exported { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute : Attribute
+	public sealed partial class IntentFilterAttribute : Attribute
 	{
 		public IntentFilterAttribute (string [] actions)
 		{

@@ -16,7 +16,7 @@ namespace Android.App
 		Immutable = 0x4000000,
 	}
 
-	public class NotificationManager : Java.Lang.Object
+	public partial class NotificationManager : Java.Lang.Object
 	{
 		public void CancelAll ()
 		{
@@ -31,16 +31,16 @@ namespace Android.App
 		}
 	}
 
-	public class NotificationChannel : Java.Lang.Object
+	public partial class NotificationChannel : Java.Lang.Object
 	{
 		public NotificationChannel (string id, string name, NotificationImportance importance)
 		{
 		}
 	}
 
-	public class Notification : Java.Lang.Object
+	public partial class Notification : Java.Lang.Object
 	{
-		public class Builder : Java.Lang.Object
+		public partial class Builder : Java.Lang.Object
 		{
 			public Builder (Context context)
 			{
@@ -55,12 +55,12 @@ namespace Android.App
 		}
 	}
 
-	public class PendingIntent : Java.Lang.Object
+	public partial class PendingIntent : Java.Lang.Object
 	{
 		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
 	}
 
-	public abstract class Service : ContextWrapper
+	public abstract partial class Service : ContextWrapper
 	{
 	}
 }

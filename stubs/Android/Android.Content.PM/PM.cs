@@ -25,12 +25,12 @@ namespace Android.Content.PM
 		Granted = 0,
 	}
 
-	public class PackageInfo : Java.Lang.Object
+	public partial class PackageInfo : Java.Lang.Object
 	{
 		public string VersionName { get; set; }
 	}
 
-	public abstract class PackageManager : Java.Lang.Object
+	public abstract partial class PackageManager : Java.Lang.Object
 	{
 		public abstract PackageInfo GetPackageInfo (string packageName, int flags);
 	}

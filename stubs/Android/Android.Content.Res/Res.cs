@@ -14,7 +14,7 @@ namespace Android.Content.Res
 		Landscape = 2,
 	}
 
-	public class Configuration : Java.Lang.Object
+	public partial class Configuration : Java.Lang.Object
 	{
 		public Configuration ()
 		{
@@ -31,7 +31,7 @@ namespace Android.Content.Res
 		public Orientation Orientation { get; set; }
 	}
 
-	public class ColorStateList : Java.Lang.Object
+	public partial class ColorStateList : Java.Lang.Object
 	{
 		ColorStateList (int color)
 		{
@@ -45,7 +45,7 @@ namespace Android.Content.Res
 		public static ColorStateList ValueOf (int color) => new ColorStateList (color);
 	}
 
-	public class Resources : Java.Lang.Object
+	public partial class Resources : Java.Lang.Object
 	{
 		public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
@@ -56,7 +56,7 @@ namespace Android.Content.Res
 		public int GetIdentifier (string name, string defType, string defPackage) => 0;
 	}
 
-	public class AssetManager : Java.Lang.Object
+	public partial class AssetManager : Java.Lang.Object
 	{
 		public Stream Open (string fileName) => null;
 	}

@@ -3,12 +3,12 @@
 
 namespace Android.Content
 {
-	public abstract class BroadcastReceiver : Java.Lang.Object
+	public abstract partial class BroadcastReceiver : Java.Lang.Object
 	{
 		public abstract void OnReceive (Context context, Intent intent);
 	}
 
-	public class IntentFilter : Java.Lang.Object
+	public partial class IntentFilter : Java.Lang.Object
 	{
 		public IntentFilter (string action)
 		{

@@ -15,7 +15,7 @@ namespace Android.Content
 		NoHistory = 0x40000000,
 	}
 
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";

@@ -4,13 +4,13 @@ using Android.Content;
 
 namespace Android.Gms.Common
 {
-	public class ConnectionResult : Java.Lang.Object
+	public partial class ConnectionResult : Java.Lang.Object
 	{
 		public const int Success = 0;
 		public const int ServiceMissing = 1;
 	}
 
-	public class GoogleApiAvailability : Java.Lang.Object
+	public partial class GoogleApiAvailability : Java.Lang.Object
 	{
 		public static GoogleApiAvailability Instance { get; } = new GoogleApiAvailability ();
 

@@ -2,7 +2,7 @@
 // services task.
 namespace Android.Gms.Tasks
 {
-	public abstract class Task : Java.Lang.Object
+	public abstract partial class Task : Java.Lang.Object
 	{
 	}
 }

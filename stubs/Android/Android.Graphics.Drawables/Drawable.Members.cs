@@ -27,7 +27,7 @@ namespace Android.Graphics.Drawables
 		}
 	}
 
-	public class GradientDrawable : Drawable
+	public partial class GradientDrawable : Drawable
 	{
 		public void SetColor (int argb)
 		{

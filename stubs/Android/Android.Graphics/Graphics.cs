@@ -43,7 +43,7 @@ namespace Android.Graphics
 		public static implicit operator int (Color color) => color.argb;
 	}
 
-	public static class PorterDuff
+	public static partial class PorterDuff
 	{
 		public enum Mode
 		{
@@ -58,7 +58,7 @@ namespace Android.Graphics
 		UnderlineText = 8,
 	}
 
-	public class Rect : Java.Lang.Object
+	public partial class Rect : Java.Lang.Object
 	{
 		public int Left { get; set; }
 		public int Top { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for Android.Net.Uri (Mono.Android.dll): a parsed URI string.
 namespace Android.Net
 {
-	public class Uri : Java.Lang.Object
+	public partial class Uri : Java.Lang.Object
 	{
 		readonly string text;
 

@@ -1,7 +1,7 @@
 // Stand-in for Android.OS.IBinder (Mono.Android.dll): a token the system hands out, here a window's.
 namespace Android.OS
 {
-	public interface IBinder : Android.Runtime.IJavaObject
+	public partial interface IBinder : Android.Runtime.IJavaObject
 	{
 	}
 }

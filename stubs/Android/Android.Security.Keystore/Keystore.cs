@@ -12,24 +12,24 @@ namespace Android.Security.Keystore
 		Decrypt = 2,
 	}
 
-	public static class KeyProperties
+	public static partial class KeyProperties
 	{
 		public const string KeyAlgorithmAes = "AES";
 		public const string BlockModeCbc = "CBC";
 		public const string EncryptionPaddingPkcs7 = "PKCS7Padding";
 	}
 
-	public class KeyPermanentlyInvalidatedException : Java.Security.InvalidKeyException
+	public partial class KeyPermanentlyInvalidatedException : Java.Security.InvalidKeyException
 	{
 	}
 
-	public sealed class KeyGenParameterSpec : Java.Lang.Object, IAlgorithmParameterSpec
+	public sealed partial class KeyGenParameterSpec : Java.Lang.Object, IAlgorithmParameterSpec
 	{
 		KeyGenParameterSpec ()
 		{
 		}
 
-		public sealed class Builder : Java.Lang.Object
+		public sealed partial class Builder : Java.Lang.Object
 		{
 			public Builder (string keystoreAlias, KeyStorePurpose purposes)
 			{

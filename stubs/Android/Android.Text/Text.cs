@@ -10,15 +10,15 @@ namespace Android.Text
 		TextFlagNoSuggestions = 0x80000,
 	}
 
-	public interface ISpanned : Java.Lang.ICharSequence
+	public partial interface ISpanned : Java.Lang.ICharSequence
 	{
 	}
 
-	public static class Html
+	public static partial class Html
 	{
 		public static ISpanned FromHtml (string source) => source == null ? null : new Spanned (source);
 
-		sealed class Spanned : Java.Lang.Object, ISpanned
+		sealed partial class Spanned : Java.Lang.Object, ISpanned
 		{
 			readonly string text;
 

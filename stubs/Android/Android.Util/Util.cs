@@ -9,7 +9,7 @@ namespace Android.Util
 		Sp = 2,
 	}
 
-	public class DisplayMetrics : Java.Lang.Object
+	public partial class DisplayMetrics : Java.Lang.Object
 	{
 		public int HeightPixels { get; set; }
 		public int WidthPixels { get; set; }

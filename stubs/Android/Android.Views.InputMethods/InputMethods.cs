@@ -23,7 +23,7 @@ namespace Android.Views.InputMethods
 		None = 0,
 	}
 
-	public class InputMethodManager : Java.Lang.Object
+	public partial class InputMethodManager : Java.Lang.Object
 	{
 		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, HideSoftInputFlags flags) => false;
 	}

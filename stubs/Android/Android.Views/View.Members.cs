@@ -10,17 +10,17 @@ namespace Android.Views
 {
 	public partial class View
 	{
-		public interface IOnClickListener
+		public partial interface IOnClickListener
 		{
 			void OnClick (View v);
 		}
 
-		public class TouchEventArgs : EventArgs
+		public partial class TouchEventArgs : EventArgs
 		{
 			public MotionEvent Event { get; set; }
 		}
 
-		public class FocusChangeEventArgs : EventArgs
+		public partial class FocusChangeEventArgs : EventArgs
 		{
 			public bool HasFocus { get; set; }
 		}
@@ -115,12 +115,12 @@ namespace Android.Views
 		public T FindViewById<T> (int id) where T : View => null;
 	}
 
-	public interface IViewParent
+	public partial interface IViewParent
 	{
 		void RequestDisallowInterceptTouchEvent (bool disallowIntercept);
 	}
 
-	public class ViewPropertyAnimator : Java.Lang.Object
+	public partial class ViewPropertyAnimator : Java.Lang.Object
 	{
 		public ViewPropertyAnimator Alpha (float value) => this;
 

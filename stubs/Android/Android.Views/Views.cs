@@ -34,17 +34,17 @@ namespace Android.Views
 		LightStatusBar = 0x2000,
 	}
 
-	public class MotionEvent : Java.Lang.Object
+	public partial class MotionEvent : Java.Lang.Object
 	{
 		public MotionEventActions Action { get; set; }
 	}
 
-	public class KeyEvent : Java.Lang.Object
+	public partial class KeyEvent : Java.Lang.Object
 	{
 		public Keycode KeyCode { get; set; }
 	}
 
-	public class ViewGroup : View
+	public partial class ViewGroup : View
 	{
 		protected ViewGroup (Context context) : base (context)
 		{
@@ -59,7 +59,7 @@ namespace Android.Views
 		}
 	}
 
-	public class Window : Java.Lang.Object
+	public partial class Window : Java.Lang.Object
 	{
 		View decorView;
 
@@ -73,7 +73,7 @@ namespace Android.Views
 		{
 		}
 
-		sealed class DecorViewStandIn : View
+		sealed partial class DecorViewStandIn : View
 		{
 		}
 	}

@@ -5,7 +5,7 @@ using Android.Views;
 
 namespace Android.Webkit
 {
-	public class WebSettings : Java.Lang.Object
+	public partial class WebSettings : Java.Lang.Object
 	{
 		public bool JavaScriptEnabled { get; set; }
 
@@ -18,11 +18,11 @@ namespace Android.Webkit
 		public void SetSupportMultipleWindows (bool support) => SupportMultipleWindows = support;
 	}
 
-	public class WebViewClient : Java.Lang.Object
+	public partial class WebViewClient : Java.Lang.Object
 	{
 	}
 
-	public class WebView : ViewGroup
+	public partial class WebView : ViewGroup
 	{
 		public WebView (Context context) : base (context)
 		{

@@ -21,12 +21,12 @@ namespace Android.Widget
 			Editable = 2,
 		}
 
-		public class TextChangedEventArgs : EventArgs
+		public partial class TextChangedEventArgs : EventArgs
 		{
 			public Java.Lang.ICharSequence Text { get; set; }
 		}
 
-		public class EditorActionEventArgs : EventArgs
+		public partial class EditorActionEventArgs : EventArgs
 		{
 			public ImeAction ActionId { get; set; }
 		}
@@ -68,14 +68,14 @@ namespace Android.Widget
 		}
 	}
 
-	public class EditText : TextView
+	public partial class EditText : TextView
 	{
 		public EditText (Context context) : base (context)
 		{
 		}
 	}
 
-	public class ImageButton : View
+	public partial class ImageButton : View
 	{
 		public ImageButton (Context context) : base (context)
 		{
@@ -86,7 +86,7 @@ namespace Android.Widget
 		public void SetImageDrawable (Drawable drawable) => Drawable = drawable;
 	}
 
-	public class ListView : ViewGroup
+	public partial class ListView : ViewGroup
 	{
 		public ListView (Context context) : base (context)
 		{
@@ -99,7 +99,7 @@ namespace Android.Widget
 		}
 	}
 
-	public class SeekBar : View
+	public partial class SeekBar : View
 	{
 		public SeekBar (Context context) : base (context)
 		{

@@ -5,11 +5,11 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.App
 {
-	public class AppCompatActivity : Android.App.Activity
+	public partial class AppCompatActivity : Android.App.Activity
 	{
 	}
 
-	public class ActionBarDrawerToggle : Java.Lang.Object
+	public partial class ActionBarDrawerToggle : Java.Lang.Object
 	{
 		public bool DrawerIndicatorEnabled { get; set; }
 	}

@@ -5,7 +5,7 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.Graphics.Drawable
 {
-	public class DrawerArrowDrawable : Android.Graphics.Drawables.Drawable
+	public partial class DrawerArrowDrawable : Android.Graphics.Drawables.Drawable
 	{
 	}
 }

@@ -5,14 +5,14 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.Widget
 {
-	public class Toolbar : ViewGroup
+	public partial class Toolbar : ViewGroup
 	{
 		public Toolbar (Context context) : base (context)
 		{
 		}
 	}
 
-	public class SwitchCompat : View
+	public partial class SwitchCompat : View
 	{
 		public SwitchCompat (Context context) : base (context)
 		{

@@ -7,7 +7,7 @@ using Android.Graphics.Drawables;
 
 namespace AndroidX.Core.App
 {
-	public class ActivityCompat : Java.Lang.Object
+	public partial class ActivityCompat : Java.Lang.Object
 	{
 		public static void RequestPermissions (Activity activity, string [] permissions, int requestCode)
 		{

@@ -7,14 +7,14 @@ using Android.Graphics.Drawables;
 
 namespace AndroidX.Core.Content
 {
-	public class ContextCompat : Java.Lang.Object
+	public partial class ContextCompat : Java.Lang.Object
 	{
 		public static Permission CheckSelfPermission (Context context, string permission) => Permission.Denied;
 
 		public static Drawable GetDrawable (Context context, int id) => null;
 	}
 
-	public class FileProvider : Java.Lang.Object
+	public partial class FileProvider : Java.Lang.Object
 	{
 		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file) => null;
 	}

@@ -5,13 +5,13 @@ using Android.Content;
 
 namespace Firebase.Messaging
 {
-	public class RemoteMessage : Java.Lang.Object
+	public partial class RemoteMessage : Java.Lang.Object
 	{
 		public IDictionary<string, string> Data { get; } = new Dictionary<string, string> ();
 
 		public Notification GetNotification () => null;
 
-		public class Notification : Java.Lang.Object
+		public partial class Notification : Java.Lang.Object
 		{
 			public string Title { get; set; }
 
@@ -19,7 +19,7 @@ namespace Firebase.Messaging
 		}
 	}
 
-	public class FirebaseMessagingService : Android.App.Service
+	public partial class FirebaseMessagingService : Android.App.Service
 	{
 		public virtual void OnNewToken (string token)
 		{
@@ -30,7 +30,7 @@ namespace Firebase.Messaging
 		}
 	}
 
-	public class FirebaseMessaging : Java.Lang.Object
+	public partial class FirebaseMessaging : Java.Lang.Object
 	{
 		public static FirebaseMessaging Instance { get; } = new FirebaseMessaging ();
 

@@ -5,7 +5,7 @@ using Android.Content;
 
 namespace Firebase
 {
-	public sealed class FirebaseApp : Java.Lang.Object
+	public sealed partial class FirebaseApp : Java.Lang.Object
 	{
 		public static FirebaseApp InitializeApp (Context context) => null;
 	}

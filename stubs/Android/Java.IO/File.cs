@@ -1,7 +1,7 @@
 // Stand-in for Java.IO.File (Mono.Android.dll): a path on the file system.
 namespace Java.IO
 {
-	public class File : Java.Lang.Object
+	public partial class File : Java.Lang.Object
 	{
 		public File (string pathname)
 		{

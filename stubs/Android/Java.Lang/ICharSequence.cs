@@ -2,7 +2,7 @@
 // ToString().
 namespace Java.Lang
 {
-	public interface ICharSequence : Android.Runtime.IJavaObject
+	public partial interface ICharSequence : Android.Runtime.IJavaObject
 	{
 	}
 }

@@ -2,7 +2,7 @@
 // here, so no property is set.
 namespace Java.Lang
 {
-	public static class JavaSystem
+	public static partial class JavaSystem
 	{
 		public static string GetProperty (string key) => null;
 	}

@@ -2,7 +2,7 @@
 // algorithm.
 namespace Java.Security.Spec
 {
-	public interface IAlgorithmParameterSpec : Android.Runtime.IJavaObject
+	public partial interface IAlgorithmParameterSpec : Android.Runtime.IJavaObject
 	{
 	}
 }

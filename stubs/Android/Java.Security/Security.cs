@@ -2,15 +2,15 @@
 // store provider runs here: GetInstance gives null.
 namespace Java.Security
 {
-	public interface IKey : Android.Runtime.IJavaObject
+	public partial interface IKey : Android.Runtime.IJavaObject
 	{
 	}
 
-	public class InvalidKeyException : Java.Lang.Exception
+	public partial class InvalidKeyException : Java.Lang.Exception
 	{
 	}
 
-	public class KeyStore : Java.Lang.Object
+	public partial class KeyStore : Java.Lang.Object
 	{
 		public static KeyStore GetInstance (string type) => null;
 
@@ -26,7 +26,7 @@ namespace Java.Security
 		{
 		}
 
-		public interface ILoadStoreParameter : Android.Runtime.IJavaObject
+		public partial interface ILoadStoreParameter : Android.Runtime.IJavaObject
 		{
 		}
 	}

@@ -22,7 +22,7 @@ namespace Javax.Crypto
 		}
 	}
 
-	public class KeyGenerator : Java.Lang.Object
+	public partial class KeyGenerator : Java.Lang.Object
 	{
 		public static KeyGenerator GetInstance (string algorithm, string provider) => null;
 

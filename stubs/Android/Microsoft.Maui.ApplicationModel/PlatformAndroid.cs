@@ -6,7 +6,7 @@ using Android.App;
 
 namespace Microsoft.Maui.ApplicationModel
 {
-	public static class PlatformAndroid
+	public static partial class PlatformAndroid
 	{
 		static WeakReference<Activity> currentActivity;
 

@@ -11,21 +11,21 @@ using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat
 {
-	public class PickerRenderer : ViewRenderer<Picker, global::Android.Widget.EditText>
+	public partial class PickerRenderer : ViewRenderer<Picker, global::Android.Widget.EditText>
 	{
 		public PickerRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class SwitchRenderer : ViewRenderer<Switch, global::AndroidX.AppCompat.Widget.SwitchCompat>
+	public partial class SwitchRenderer : ViewRenderer<Switch, global::AndroidX.AppCompat.Widget.SwitchCompat>
 	{
 		public SwitchRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
+	public partial class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
 	{
 		public NavigationPageRenderer (AContext context) : base (context)
 		{

@@ -10,12 +10,12 @@ using AViewGroup = global::Android.Views.ViewGroup;
 
 namespace Microsoft.Maui.Controls.Compatibility.Platform.Android
 {
-	public interface IVisualElementRenderer
+	public partial interface IVisualElementRenderer
 	{
 		VisualElement Element { get; }
 	}
 
-	public abstract class VisualElementRenderer<TElement> : AViewGroup, IVisualElementRenderer where TElement : Element
+	public abstract partial class VisualElementRenderer<TElement> : AViewGroup, IVisualElementRenderer where TElement : Element
 	{
 		protected VisualElementRenderer (AContext context) : base (context)
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Maui.Controls.Compatibility.Platform.Android
 		}
 	}
 
-	public abstract class ViewRenderer<TView, TPlatformView> : VisualElementRenderer<TView> where TView : View where TPlatformView : AView
+	public abstract partial class ViewRenderer<TView, TPlatformView> : VisualElementRenderer<TView> where TView : View where TPlatformView : AView
 	{
 		protected ViewRenderer (AContext context) : base (context)
 		{
@@ -47,55 +47,55 @@ namespace Microsoft.Maui.Controls.Compatibility.Platform.Android
 		protected virtual TPlatformView CreateNativeControl () => default;
 	}
 
-	public class LabelRenderer : ViewRenderer<Label, global::Android.Widget.TextView>
+	public partial class LabelRenderer : ViewRenderer<Label, global::Android.Widget.TextView>
 	{
 		public LabelRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>
+	public partial class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>
 	{
 		public EntryRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class DatePickerRenderer : ViewRenderer<DatePicker, global::Android.Widget.EditText>
+	public partial class DatePickerRenderer : ViewRenderer<DatePicker, global::Android.Widget.EditText>
 	{
 		public DatePickerRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class ListViewRenderer : ViewRenderer<ListView, global::Android.Widget.ListView>
+	public partial class ListViewRenderer : ViewRenderer<ListView, global::Android.Widget.ListView>
 	{
 		public ListViewRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class SliderRenderer : ViewRenderer<Slider, global::Android.Widget.SeekBar>
+	public partial class SliderRenderer : ViewRenderer<Slider, global::Android.Widget.SeekBar>
 	{
 		public SliderRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
+	public partial class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
 	{
 		public WebViewRenderer (AContext context) : base (context)
 		{
 		}
 	}
 
-	public static class Platform
+	public static partial class Platform
 	{
 		/// <summary>The renderer drawing the element; none draws here.</summary>
 		public static IVisualElementRenderer GetRenderer (VisualElement bindable) => null;
 	}
 
-	public static class ColorExtensions
+	public static partial class ColorExtensions
 	{
 		public static global::Android.Graphics.Color ToAndroid (this Microsoft.Maui.Graphics.Color self)
 		{

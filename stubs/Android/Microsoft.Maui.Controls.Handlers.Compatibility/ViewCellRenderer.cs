@@ -9,7 +9,7 @@ using AViewGroup = global::Android.Views.ViewGroup;
 
 namespace Microsoft.Maui.Controls.Handlers.Compatibility
 {
-	public class ViewCellRenderer : ElementHandler<Cell, AView>
+	public partial class ViewCellRenderer : ElementHandler<Cell, AView>
 	{
 		public ViewCellRenderer () : base (ElementMapper)
 		{

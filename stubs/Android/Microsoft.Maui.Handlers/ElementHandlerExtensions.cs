@@ -4,7 +4,7 @@ using Microsoft.Maui.ApplicationModel;
 
 namespace Microsoft.Maui.Handlers
 {
-	public static class ElementHandlerAndroidExtensions
+	public static partial class ElementHandlerAndroidExtensions
 	{
 		extension (ElementHandler handler)
 		{

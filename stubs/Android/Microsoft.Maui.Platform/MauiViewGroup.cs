@@ -4,7 +4,7 @@ using Android.Content;
 
 namespace Microsoft.Maui.Platform
 {
-	public class MauiViewGroup : global::Android.Views.ViewGroup
+	public partial class MauiViewGroup : global::Android.Views.ViewGroup
 	{
 		public MauiViewGroup (Context context) : base (context)
 		{

@@ -9,7 +9,7 @@ using Microsoft.Maui.Handlers;
 
 namespace Microsoft.Maui
 {
-	public class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
+	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
@@ -37,7 +37,7 @@ namespace Microsoft.Maui
 
 		/// <summary>The application handler without an Android application behind it: on net10.0 the
 		/// stock one cannot create a platform element, so the element is a plain object.</summary>
-		sealed class PlainApplicationHandler : ApplicationHandler
+		sealed partial class PlainApplicationHandler : ApplicationHandler
 		{
 			protected override object CreatePlatformElement () => new object ();
 		}

@@ -7,7 +7,7 @@ using Microsoft.Maui.Hosting;
 
 namespace Microsoft.Maui
 {
-	public abstract class MauiApplication : global::Android.App.Application, IPlatformApplication
+	public abstract partial class MauiApplication : global::Android.App.Application, IPlatformApplication
 	{
 		protected MauiApplication (IntPtr handle, JniHandleOwnership ownership) : base (handle, ownership)
 		{
