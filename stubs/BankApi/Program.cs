@@ -13,18 +13,20 @@ using static System.Net.HttpStatusCode;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
+builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "http://127.0.0.1:5080");
 var app = builder.Build();
 var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json"));
 var gate = new SemaphoreSlim(1);
 
 // One call at a time on the store. Download links are built as BasePath + "/contracts/...", so a doubled
-// slash is folded.
+// slash is folded. The routes answer under the "api/" of the app's APIs.BasePath as well as at the root.
 app.Use(async (http, next) =>
 {
     http.Request.Path = new PathString(Regex.Replace(http.Request.Path.Value ?? "", "/{2,}", "/"));
     await gate.WaitAsync();
     try { await next(); } finally { gate.Release(); }
 });
+app.UsePathBase("/api");
 app.UseRouting();
 
 // Every call but JWTToken/? carries the token JWTToken/? gave; the customer's routes need it signed in.
@@ -39,9 +41,15 @@ void Answer(RouteGroupBuilder group, string route, Func<JObject, Session, IResul
 byte[] Pdf() => Convert.FromBase64String((string)store.Data["Pdf"]);
 string LegalMentions() => (string)store.Data["LegalMentions"];
 DateTime Date(JToken value) => value?.Type == JTokenType.Date ? (DateTime)value : DateTime.Parse((string)value ?? "0001-01-01");
-JArray Guids(JObject req, string name = "Guids") => req[name] as JArray ?? new JArray();
+JArray Guids(JObject req) => req["Guids"] as JArray ?? new JArray();
 JObject Account(JObject req, string name) => store.Contract((string)req["Guid"])?[name] as JObject;
 JObject Offer(JObject req, string name) => Account(req, "RevolvingAccount")?[name] as JObject;
+// The Virement Plus offer the request's OfferType names ("postponement"/"Report", "promo"/"StandardPromo", else regular).
+string VPlusOfferName(JObject req) => ((string)req["OfferType"])?.ToLowerInvariant() switch
+{
+    "postponement" or "report" => "VirementPlusPostponementOffer", "promo" or "standardpromo" => "VirementPlusPromoOffer", _ => "VirementPlusRegularOffer",
+};
+JObject VPlusOffer(JObject req) => Offer(req, VPlusOfferName(req)) ?? Offer(req, "VirementPlusRegularOffer");
 JObject Customer() => new() { ["Customer"] = store.Profile };
 JObject NotFound() => Api.Fail(HttpStatusCode.NotFound, "not_found");
 
@@ -259,12 +267,16 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
-Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AppMenu"] }));
+Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
+{
+    MenuItems = store.Data["Menus"]["AppMenu"], AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
+}));
 Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
 Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
+// Signs the token out; it stays good for the calls that need no customer until it expires.
 Post(signed, "mob/logout", (req, session) =>
 {
-    store.Close(session);
+    session.SignedIn = false;
     return Api.Ok();
 });
 
@@ -348,8 +360,9 @@ JObject SimulateTCC(JObject offer, double amount, int? duration)
 }
 JObject Simulation(JObject offer, double amount, Func<JObject> simulate) => InRange(offer, amount) ? Api.Ok(new { Simulation = simulate() }) : Api.Fail(BadRequest, "amount_out_of_range");
 
-// A registration draws the amount from the revolving availability into the outstanding, as an operation.
-JObject Draw(JObject req, string offerName, string label)
+// A registration draws the amount from the revolving availability into the outstanding, as an operation;
+// an advance (AA), cash-credit transfer (TCC) or N-times transfer (VNF) is repaid as a loan of its own.
+JObject Draw(JObject req, string offerName, string label, string loan = null)
 {
     var dc = store.Contract((string)req["Guid"]);
     var revolving = dc?["RevolvingAccount"] as JObject;
@@ -366,6 +379,20 @@ JObject Draw(JObject req, string offerName, string label)
     dc["Contract"]["VirementPlusAvailability"] = available;
     dc["Contract"]["VirementPlusOutstanding"] = (double)dc["Contract"]["VirementPlusOutstanding"] + amount;
     store.List("Transactions").Add(JObject.FromObject(new { ContractGuid = Store.GuidOf(dc), Type = 2, Transaction = new { Amount = amount, Date = DateTime.Now, DisplayableLabel = label } }));
+    if (loan != null)
+    {
+        var plan = Schedule(amount, Rate(offer), loan == "AA" ? 1 : Months(offer, (int?)req["Duration"]));
+        store.List("Loans").Add(JObject.FromObject(new
+        {
+            ContractGuid = Store.GuidOf(dc), Kind = loan,
+            Account = new
+            {
+                Guid = Guid.NewGuid().ToString("N"), CreditAmount = amount, Installments = plan, RepaidInstallments = 0, RemainingInstallments = plan.Count, InitialDuration = plan.Count,
+                OpeningDate = DateTime.Today, ClosingDate = DateTime.Today.AddMonths(plan.Count), AnnualPercentageRate = Rate(offer), TotalInterestAmount = Math.Round(Total(plan) - amount, 2),
+                TotalCapitalAmount = amount, Status = 1, IsSuccess = true,
+            },
+        }));
+    }
     return Api.Ok();
 }
 // Moves availability between in-store payment (PCM) and Virement Plus.
@@ -388,17 +415,17 @@ JObject Transfer(JObject req, bool toVirementPlus)
 
 const string ra = "contracts/revolvingaccount/";
 Post(signed, ra + "simulateadvanceargent", (req, session) => Simulation(Offer(req, "AvanceArgentOffer"), (double)req["Amount"], () => SimulateAA(Offer(req, "AvanceArgentOffer"), (double)req["Amount"])));
-Post(signed, ra + "simulateVirementPlus", (req, session) =>
+Post(signed, ra + "simulateVirementPluse", (req, session) =>
 {
-    var offer = Offer(req, (string)req["OfferType"] ?? "VirementPlusRegularOffer") ?? Offer(req, "VirementPlusRegularOffer");
+    var offer = VPlusOffer(req);
     return Simulation(offer, (double)req["Amount"], () => SimulateVPlus(offer, (double)req["Amount"]));
 });
 Post(signed, ra + "SimulateVNF", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
 Post(signed, ra + "simulateTransfertComptantCredit", (req, session) => Simulation(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], () => SimulateTCC(Offer(req, "TransfertComptantCreditOffer"), (double)req["Amount"], (int?)req["Duration"])));
-Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT"));
-Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
-Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
-Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT"));
+Post(signed, ra + "registeradvanceargent", (req, session) => Draw(req, "AvanceArgentOffer", "AVANCE ARGENT", "AA"));
+Post(signed, ra + "registerVirementPluse", (req, session) => Draw(req, VPlusOfferName(req), "VIREMENT PLUS"));
+Post(signed, ra + "RegisterVNF", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
+Post(signed, ra + "registerTransfertComptantCredit", (req, session) => Draw(req, "TransfertComptantCreditOffer", "TRANSFERT COMPTANT CREDIT", "TCC"));
 Post(signed, ra + "RegisterTransfertDisponible", (req, session) => Transfer(req, (string)req["Type"] != "VIPLUS_TO_PCM"));
 
 // ---- Cards ----
@@ -470,16 +497,28 @@ Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
 
 bool Locked(JObject card) => (string)card["StatusCode"] == "LOCKED";
 JObject CardByPan(JObject req) => store.Items("Cards").FirstOrDefault(c => (string)c["PanId"] == (string)req["PanId"] || (string)c["PublicRepresentation"] == (string)req["PublicRepresentation"]);
+// The options open on the contract's cards, by Type, each with the cards it applies to.
+bool Active(JObject card) => (string)card["StatusCode"] == "ACTIVE";
+bool Subscribed3DS(JObject card) => (string)card["ThreeDSecure"]["SubscriptionStatusCode"] == "SUBSCRIBED";
 Post(signed, "mob/cardoptions/all", (req, session) =>
 {
-    var contracts = store.Contracts.Where(dc => req["ExternalReference"] == null || Store.GuidOf(dc) == (string)req["ExternalReference"] || Store.GuidOf(dc) == (string)req["Guid"]);
-    var options = contracts.Where(dc => store.CardsOf(Store.GuidOf(dc)).Any()).Select(dc => new
+    var dc = store.Contract((string)req["ExternalReference"]) ?? store.Contract((string)req["Guid"]);
+    if (dc == null)
+        return NotFound();
+    var cards = store.CardsOf(Store.GuidOf(dc)).ToList();
+    var locked = cards.Where(Locked).Select(c => (string)c["Guid"]).ToList();
+    var options = new Dictionary<string, Func<JObject, bool>>
     {
-        Guid = Store.GuidOf(dc), CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"], Price = (string)store.Data["CardOptionsPrice"],
-        Guids = store.CardsOf(Store.GuidOf(dc)).Select(c => (string)c["Guid"]),
-        LockedGuids = store.CardsOf(Store.GuidOf(dc)).Where(Locked).Select(c => (string)c["Guid"]),
-    });
-    var cards = contracts.SelectMany(dc => store.CardsOf(Store.GuidOf(dc)));
+        ["LockCard"] = Active, ["UnlockCard"] = Locked, ["Opposition"] = c => !(bool)c["IsDisabled"], ["ActivateCard"] = c => (string)c["StatusCode"] == "TO_ACTIVATE",
+        ["PinDisplay"] = Active, ["Contactless"] = Active, ["InternetPayment"] = Active,
+        ["ThreeDSEnrolment"] = c => Active(c) && !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = c => Active(c) && Subscribed3DS(c),
+    }.Select(o => (type: o.Key, guids: cards.Where(o.Value).Select(c => (string)c["Guid"]).ToList())).Where(o => o.guids.Count > 0).Select(o => new
+    {
+        Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
+        IsDisabled = o.type == "Opposition" && ((bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false),
+    }).Cast<object>().ToList();
+    if (dc["CashAccount"] != null)
+        options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ACTIVE") });
 });
 Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
@@ -515,7 +554,8 @@ Post(signed, "mob/deferreddebit/register", (req, session) =>
 {
     if (ContractByNumber(req) is not JObject dc)
         return NotFound();
-    var mode = (string)req["ActualDebit"] == "DEFERRED" ? "IMMEDIATE" : "DEFERRED";
+    // Switches between immediate and deferred debit, from the debit the customer has now.
+    var mode = (string)req["ActualDebit"] == "IMMEDIATE" ? "TOTAL_DEFERRED" : "IMMEDIATE";
     dc["Contract"]["CurrentDebitMode"] = mode;
     if (dc["CashAccount"]?["DebitMode"] is JObject debitMode)
         debitMode["CurrentDebitModeCode"] = mode;
@@ -579,8 +619,9 @@ Post(signed, "contracts/CurrentBankStatement", (req, session) =>
     return Api.Ok(new { BankStatement = new { BankStatementBlocks = blocks } });
 });
 Post(signed, "contracts/StatementPDFFileName", (req, session) => StatementOf((string)req["Href"]) is JObject s ? Api.Ok(new { FileName = s["Id"] + ".pdf" }) : NotFound());
+// The statement's download link comes as Href, or as DownloadLink from the archived statements page.
 Answer(signed, "contracts/DownloadStatementPDF", (req, session) =>
-    StatementOf((string)req["Href"]) is JObject s ? Results.File(Pdf(), "application/pdf", s["Id"] + ".pdf") : Results.NotFound());
+    StatementOf((string)req["Href"] ?? (string)req["DownloadLink"]) is JObject s ? Results.File(Pdf(), "application/pdf", s["Id"] + ".pdf") : Results.NotFound());
 
 IEnumerable<JObject> Depreciables() => store.Contracts.Where(dc => dc["DepreciableAccount"] != null);
 JObject InstallmentPdf(JObject req) => Account(req, "DepreciableAccount") != null ? Api.Ok(new { InstallmentPDF = Pdf() }) : NotFound();
@@ -620,14 +661,21 @@ Post(signed, "contracts/getmaterializedcontract", (req, session) =>
     store.Contract((string)req["Guid"]) != null ? Api.Ok(new { MaterializedContract = new { ContractLink = "documents/contrat-" + req["Guid"] + ".pdf" } }) : NotFound());
 
 // ---- Customers and subscriptions ----
-JToken Contact(string type) => store.Profile["ContactDetail"].FirstOrDefault(c => (string)c["Type"] == type);
-void SetContact(string type, string value)
+// Contact details by kind: EMAIL (ELECTRONICAL_ADDRESS), MOBILE and LANDLINE (PHONE_NUMBER of that type).
+(string type, string phone) ContactKind(string kind) => kind switch { "EMAIL" => ("ELECTRONICAL_ADDRESS", null), "MOBILE" or "LANDLINE" => ("PHONE_NUMBER", kind), _ => (kind, null) };
+JToken Contact(string kind)
 {
-    if (Contact(type) is JObject detail)
+    var (type, phone) = ContactKind(kind);
+    return store.Profile["ContactDetail"].FirstOrDefault(c => (string)c["Type"] == type && (string)c["PhoneNumberType"] == phone);
+}
+void SetContact(string kind, string value)
+{
+    var (type, phone) = ContactKind(kind);
+    if (Contact(kind) is JObject detail)
         detail["Value"] = value;
     else
-        ((JArray)store.Profile["ContactDetail"]).Add(new JObject { ["Type"] = type, ["Value"] = value });
-    if (type == "EMAIL")
+        ((JArray)store.Profile["ContactDetail"]).Add(new JObject { ["Type"] = type, ["PhoneNumberType"] = phone, ["Value"] = value });
+    if (kind == "EMAIL")
         store.Customer["Email"] = value;
 }
 Post(signed, "customers/getcustomer", (req, session) => Api.Ok(Customer()));
@@ -655,6 +703,7 @@ Post(signed, "customers/updatemonpointdepensessubscription", (req, session) =>
     store.Profile["MonPointDepensesSubscription"]["StatusCode"] = (string)req["Value"];
     return Api.Ok();
 });
+Post(signed, "customers/eligibility", (req, session) => Api.Ok(new { Eligibilities = store.Data["Eligibilities"] }));
 Post(signed, "customers/websiteurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/espace-client/{(string)req["ProductTypeCode"] ?? "accueil"}?ref={(string)req["ExternalReference"]}" }));
 Post(signed, "subscriptions/followup", (req, session) =>
 {
@@ -702,7 +751,7 @@ Post(signed, "mob/contact/registerupdateemail", (req, session) =>
     return Api.Ok(new { ResultCode = "OK" });
 });
 Post(signed, "mob/contact/registerupdatemobile", (req, session) => { SetContact("MOBILE", (string)req["Mobile"]); return Api.Ok(); });
-Post(signed, "mob/contact/registerupdatetelephone", (req, session) => { SetContact("TELEPHONE", (string)req["Telephone"]); return Api.Ok(); });
+Post(signed, "mob/contact/registerupdatetelephone", (req, session) => { SetContact("LANDLINE", (string)req["Telephone"]); return Api.Ok(); });
 Post(signed, "mob/antiphishing", (req, session) => Api.Ok(new { Memo = (string)store.Profile["AntiphishingMemo"] }));
 Post(signed, "mob/antiphishing/registerupdateantiphishing", (req, session) =>
 {
@@ -793,10 +842,20 @@ Post(signed, "mob/product", (req, session) =>
 {
     if (store.Contract((string)req["Guid"]) is not JObject dc)
         return NotFound();
+    var guid = Store.GuidOf(dc);
+    var cards = store.CardsOf(guid).ToList();
+    IEnumerable<JToken> Loans(string kind) => store.Items("Loans").Where(l => (string)l["ContractGuid"] == guid && (string)l["Kind"] == kind).Select(l => l["Account"]);
+    object Alert(string title, List<JObject> alerted) => alerted.Count == 0 ? null : new { isEnabled = true, Title = title, CardCount = alerted.Count, Guids = alerted.Select(c => (string)c["Guid"]) };
     return Api.Ok(new
     {
-        Customer = store.Profile, Contract = dc["Contract"], Cards = store.CardsOf(Store.GuidOf(dc)),
+        Customer = store.Profile, Contract = dc["Contract"], Cards = cards,
         CashAccount = dc["CashAccount"], RevolvingAccount = dc["RevolvingAccount"], DepreciableAccount = dc["DepreciableAccount"],
+        AADepreciableAccounts = Loans("AA"), TccDepreciableAccounts = Loans("TCC"), VNFDepreciableAccounts = Loans("VNF"), FinMagDepreciableAccounts = Loans("FINMAG"),
+        PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"], IsBankCardAccount = cards.Count > 0,
+        HasOperations = store.Items("Transactions").Any(t => (string)t["ContractGuid"] == guid), IsSolvencyEnabled = true, IsRenewalEnabled = true,
+        ShowINeedMoneyButton = Availability(dc) > 0, UseINeedMoneyV2 = true,
+        CardActivateAlert = Alert("Carte à activer", cards.Where(c => (string)c["StatusCode"] == "TO_ACTIVATE").ToList()),
+        CardUnlockAlert = Alert("Carte verrouillée", cards.Where(Locked).ToList()),
     });
 });
 Post(signed, "mob/product/limitincreaseurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/augmentation-plafond?ref={(string)req["ExternalReference"]}&device={(string)req["DeviceType"]}" }));
@@ -830,31 +889,33 @@ Post(signed, "mob/vplus/offers", (req, session) => WithOffers(req, r => new
 {
     VirementPlusRegularOffer = r["VirementPlusRegularOffer"], VirementNFoisOffer = r["VirementNFoisOffer"], VirementPlusPostponementOffer = r["VirementPlusPostponementOffer"], VirementPlusPromoOffer = r["VirementPlusPromoOffer"]
 }));
-JObject OfferOf(JObject req, string fallback) => Offer(req, (string)req["OfferType"] ?? fallback) ?? Offer(req, fallback);
-Post(signed, "mob/vplus/simulation", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"], () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/vplus/simulation", (req, session) => Simulation(VPlusOffer(req), (double)req["Amount"], () => SimulateVPlus(VPlusOffer(req), (double)req["Amount"])));
 Post(signed, "mob/vplus/step1", (req, session) =>
 {
-    var offer = OfferOf(req, "VirementPlusRegularOffer");
+    var offer = VPlusOffer(req);
     if (!InRange(offer, (double?)req["Amount"] ?? 0))
         return Api.Fail(BadRequest, "amount_out_of_range");
     return WithOffers(req, r => new { VirementOffer = offer, TransfertDisponibleOffer = r["TransfertDisponibleOffer"], Simulation = SimulateVPlus(offer, (double)req["Amount"]) });
 });
 Post(signed, "mob/vplus/step2", (req, session) => Legal());
-Post(signed, "mob/vplus/register", (req, session) => Draw(req, "VirementPlusRegularOffer", "VIREMENT PLUS"));
+Post(signed, "mob/vplus/register", (req, session) => Draw(req, VPlusOfferName(req), "VIREMENT PLUS"));
 Post(signed, "mob/vplus/offer/vnfstep2", (req, session) => WithOffers(req, r => new { VirementOffer = r["VirementNFoisOffer"], TransfertDisponibleOffer = r["TransfertDisponibleOffer"], VirementPlusAvailability = r["VirementPlusAvailability"] }));
 Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
 {
     var offer = Offer(req, "VirementNFoisOffer");
     return InRange(offer, (double?)req["Amount"] ?? 0) ? Legal(new { Simulation = SimulateVNF(offer, (double)req["Amount"], (int?)req["Duration"]) }) : Api.Fail(BadRequest, "amount_out_of_range");
 });
-Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS"));
+Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 
-// I need money: the offers open on the first revolving account with availability.
-JObject NeedMoneyAccount() => store.Contracts.FirstOrDefault(dc => Availability(dc) > 0);
+// I need money: the offers of the first revolving account with availability; without any, a transfer of
+// cash payments to credit (tcc) where an account offers it.
 Post(signed, "mob/ineedmoney", (req, session) =>
 {
-    var dc = NeedMoneyAccount();
-    return Api.Ok(new { ProcessType = dc == null ? "NONE" : Availability(dc) >= 1000 ? "VPLUS" : "AA", RevolvingAccount = dc?["RevolvingAccount"], ShowNeedMoreLink = dc != null });
+    var dc = store.Contracts.FirstOrDefault(c => Availability(c) > 0);
+    var tcc = store.Contracts.FirstOrDefault(c => c["RevolvingAccount"]?["TransfertComptantCreditOffer"] is JObject);
+    return dc != null ? Api.Ok(new { ProcessType = "vplus", RevolvingAccount = dc["RevolvingAccount"], ShowNeedMoreLink = true })
+        : tcc != null ? Api.Ok(new { ProcessType = "tcc", RevolvingAccount = tcc["RevolvingAccount"], ShowNeedMoreLink = false })
+        : Api.Fail(HttpStatusCode.NotFound, "no_offer");
 });
 Post(signed, "mob/ineedmoney/aastep1", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/aastep2", (req, session) =>
@@ -871,15 +932,14 @@ Post(signed, "mob/ineedmoney/tccstep3", (req, session) =>
 });
 Post(signed, "mob/ineedmoney/vnfstep2", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/vnfstep3", (req, session) => Simulation(Offer(req, "VirementNFoisOffer"), (double?)req["Amount"] ?? 0, () => SimulateVNF(Offer(req, "VirementNFoisOffer"), (double)req["Amount"], (int?)req["Duration"])));
-Post(signed, "mob/ineedmoney/vplusstep1", (req, session) => Simulation(OfferOf(req, "VirementPlusRegularOffer"), (double?)req["Amount"] ?? 0, () => SimulateVPlus(OfferOf(req, "VirementPlusRegularOffer"), (double)req["Amount"])));
+Post(signed, "mob/ineedmoney/vplusstep1", (req, session) => Simulation(VPlusOffer(req), (double?)req["Amount"] ?? 0, () => SimulateVPlus(VPlusOffer(req), (double)req["Amount"])));
 Post(signed, "mob/ineedmoney/vplusstep2", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/vplusstep3", (req, session) => Legal());
 Post(signed, "mob/ineedmoney/howmuchstepchoice", (req, session) =>
 {
     var amount = (double?)req["Amount"] ?? 0;
-    JObject For(string guid, string name) => store.Contract(guid)?["RevolvingAccount"]?[(string)req["OfferType"] ?? name] as JObject ?? store.Contract(guid)?["RevolvingAccount"]?[name] as JObject;
-    var aa = For((string)req["AAGuid"], "AvanceArgentOffer");
-    var vplus = For((string)req["VPlusGuid"], "VirementPlusRegularOffer");
+    var aa = store.Contract((string)req["AAGuid"])?["RevolvingAccount"]?["AvanceArgentOffer"] as JObject;
+    var vplus = store.Contract((string)req["VPlusGuid"])?["RevolvingAccount"]?[VPlusOfferName(req)] as JObject;
     return Api.Ok(new { AASimulation = InRange(aa, amount) ? SimulateAA(aa, amount) : null, VPlusSimulation = InRange(vplus, amount) ? SimulateVPlus(vplus, amount) : null });
 });
 Post(signed, "mob/gha/subscription", (req, session) => Api.Ok(new { URL = $"https://127.0.0.1/garantie-achats?person={(string)req["PersonNumber"] ?? (string)store.Customer["PersonNumber"]}" }));
@@ -889,7 +949,7 @@ Post(signed, "mob/securityinsurance/subscription", (req, session) => Api.Ok(new
 }));
 Post(signed, "mob/contractchoice/getcontractchoice", (req, session) =>
 {
-    var guids = store.Data["ContractChoices"][(string)req["Process"] ?? ""]?.Select(g => (string)g) ?? [];
+    var guids = store.Data["ContractChoices"][((string)req["Process"] ?? "").ToLowerInvariant()]?.Select(g => (string)g) ?? [];
     return Api.Ok(new
     {
         ContractChoices = guids.Select(store.Contract).Where(dc => dc != null).Select(dc => new

@@ -1,19 +1,14 @@
 using TorviVex.Galrivo.App.MyAccounts.Behaviors;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Converters;
-using TorviVex.Galrivo.App.MyAccounts.Reporting;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Contract;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.MonePay;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Session;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Transfers;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Versement;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Graphics.Text;
 using Microsoft.Maui.Layouts;
+using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations;
 
