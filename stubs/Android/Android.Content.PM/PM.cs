@@ -25,7 +25,7 @@ namespace Android.Content.PM
 		Granted = 0,
 	}
 
-	public class PackageInfo : Java.Lang.Object
+	public partial class PackageInfo : Java.Lang.Object
 	{
 		public string VersionName { get; set; }
 	}
