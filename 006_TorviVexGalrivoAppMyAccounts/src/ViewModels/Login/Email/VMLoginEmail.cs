@@ -264,23 +264,23 @@ internal class VMLoginEmail : PageViewModel
 
 	private void SetCommands()
 	{
-		LoginCommand = new Microsoft.Maui.Controls.Command(async delegate
+		LoginCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await ExecuteLoginAsync();
 		});
-		LoginFailedCommand = new Microsoft.Maui.Controls.Command(delegate
+		LoginFailedCommand = new Microsoft.Maui.Controls.Command(() =>
 		{
 			ExecuteLoginFailed();
 		});
-		ForgotPasswordTapCommand = new Microsoft.Maui.Controls.Command(async delegate
+		ForgotPasswordTapCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await ExecuteForgotPasswordAsync();
 		});
-		FingerprintCommand = new Microsoft.Maui.Controls.Command(async delegate
+		FingerprintCommand = new Microsoft.Maui.Controls.Command(async () =>
 		{
 			await DisplayFingerprintPopup();
 		});
-		ClearPasswordCommand = new Microsoft.Maui.Controls.Command(delegate
+		ClearPasswordCommand = new Microsoft.Maui.Controls.Command(() =>
 		{
 			ClearPassword();
 		});
@@ -389,7 +389,7 @@ internal class VMLoginEmail : PageViewModel
 					failReasonMessage = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
 				}
 				string pageTitle = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("Login", "Login_Title_MobileConfirmation");
-				await Navigation.PushAsync(new GenericError(new Microsoft.Maui.Controls.Command(async delegate
+				await Navigation.PushAsync(new GenericError(new Microsoft.Maui.Controls.Command(async () =>
 				{
 					await Navigation.PopToRootAsync();
 				}), failReasonMessage, pageTitle, atLabel, null));
@@ -417,7 +417,7 @@ internal class VMLoginEmail : PageViewModel
 			}
 			// Android with no usable fingerprint, or fingerprint not activated: credentials are
 			// reset to counter 0 with an empty password, and the fingerprint button is hidden.
-			mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, true);
+			mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, true);
 			mFingerprintUsedForLogin = false;
 			IsFingerprintLoginVisible = false;
 		}
@@ -482,11 +482,11 @@ internal class VMLoginEmail : PageViewModel
 			Title = Translations["LoginEmail_Placeholder_Id"],
 			LineType = BorderStyle.Dotted,
 			ShowButton = true,
-			EntryChangedCommand = new Microsoft.Maui.Controls.Command(delegate
+			EntryChangedCommand = new Microsoft.Maui.Controls.Command(() =>
 			{
 				HandleButtonEnabling();
 			}),
-			IconTappedCommand = new Microsoft.Maui.Controls.Command(async delegate
+			IconTappedCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await ExecuteToLogin();
 			}),
@@ -496,11 +496,11 @@ internal class VMLoginEmail : PageViewModel
 		{
 			IsPassword = true,
 			IsPasswordToggle = true,
-			EntryChangedCommand = new Microsoft.Maui.Controls.Command(async delegate
+			EntryChangedCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await PasswordHasBeenUpdated();
 			}),
-			EntryCompleteCommand = new Microsoft.Maui.Controls.Command(async delegate
+			EntryCompleteCommand = new Microsoft.Maui.Controls.Command(async () =>
 			{
 				await ExecuteLoginAsync();
 			}),
@@ -635,7 +635,7 @@ internal class VMLoginEmail : PageViewModel
 			// before the session-expired page is shown.
 			if (mFingerprintUsedForLogin && getTokenResponse.Header.ResponseCode == HttpStatusCode.Unauthorized)
 			{
-				mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+				mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 				mCredentialsService.InvalidatePassword();
 				await Navigation.PushAsync(new FingerprintSessionExpiredEmail(Email, LoginAfterSessionExpiredCommand));
 			}
@@ -698,7 +698,7 @@ internal class VMLoginEmail : PageViewModel
 				// redirect.
 				if (mIsLoggingInAfterFingerprintSessionExpired)
 				{
-					mCredentialsService.UpdateCredentialSettings(userEmail, mFingerprintActivationCounter, VMPasswordFieldEntryV2.Text, isFingerprintActivated: true, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(userEmail, mFingerprintActivationCounter, VMPasswordFieldEntryV2.Text, IsFingerprintActivated: true, mHasFingerprintBeenActivatedBefore);
 					await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().FingerprintActivationConfirmation(Navigation, true, false, true);
 				}
 				else if (mFingerprintActivationCounter == 0 && isFingerprintAvailable && !mIsFingerprintActivated)
@@ -770,7 +770,7 @@ internal class VMLoginEmail : PageViewModel
 				});
 				if (string.IsNullOrEmpty(saveKey))
 				{
-					mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 					mIsFingerprintActivated = false;
 					IsFingerprintLoginVisible = false;
 				}
@@ -789,7 +789,7 @@ internal class VMLoginEmail : PageViewModel
 				}
 				else if (saveKey == "ItemNotFound")
 				{
-					mCredentialsService.UpdateCredentialSettings(Email, 0, "", isFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
+					mCredentialsService.UpdateCredentialSettings(Email, 0, "", IsFingerprintActivated: false, mHasFingerprintBeenActivatedBefore);
 					mIsFingerprintActivated = false;
 					IsFingerprintLoginVisible = false;
 				}

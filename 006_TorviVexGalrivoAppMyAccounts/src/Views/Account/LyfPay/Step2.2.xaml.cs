@@ -1,15 +1,10 @@
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.Navigation;
-using TorviVex.Galrivo.App.MyAccounts.Utils;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.CheckQuote;
 using System;
-using System.Web.Services;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Step2 : ContentPage
     {
         /// <summary>
@@ -26,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             webview.Source = ApplicationSetting.LyfPayCreditoUrl + "?TokenConcerto=" + (string) App.account.TokenConcerto + "&domain="+ ApplicationSetting.LyfPayDomain;
         }
 
-        private void OnNavigating(object sender, Controls.WebNavigatingEventArgs e)
+        private void OnNavigating(object sender, WebNavigatingEventArgs e)
         {
             // Matches anywhere in the URL, so any address containing this text ends the flow; the
             // confirmation page itself is never loaded because navigation is cancelled.
