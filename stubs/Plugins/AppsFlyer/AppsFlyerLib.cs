@@ -9,6 +9,8 @@ namespace Com.Appsflyer
     {
         public static AppsFlyerLib Instance { get; } = new();
 
+        public void Start(Android.App.Application application, string devKey) { }
+
         public void LogEvent(Context context, string eventName, IDictionary<string, Java.Lang.Object> eventValues) { }
 
         public void Stop(bool shouldStop, Context context) { }

@@ -38,5 +38,8 @@ namespace Plugin.Firebase.CloudMessaging
         public static string ChannelId { get; set; }
 
         public static int SmallIconRef { get; set; }
+
+        /// <summary>No cloud message reaches this machine, so no intent carries one to open.</summary>
+        public static void OnNewIntent(global::Android.Content.Intent intent) { }
     }
 }

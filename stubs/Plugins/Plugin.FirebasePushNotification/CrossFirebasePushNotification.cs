@@ -16,6 +16,12 @@ namespace Plugin.FirebasePushNotification
         public event EventHandler<PushNotificationOpenedEventArgs> OnNotificationOpened;
     }
 
+    public static class FirebasePushNotificationManager
+    {
+        /// <summary>No push notification reaches this machine, so no intent carries one to open.</summary>
+        public static void ProcessIntent(Android.App.Activity activity, Android.Content.Intent intent, bool enabled) { }
+    }
+
     public class PushNotificationOpenedEventArgs : EventArgs
     {
         public IDictionary<string, object> Data { get; init; }
