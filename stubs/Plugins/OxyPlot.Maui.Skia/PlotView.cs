@@ -1,23 +1,26 @@
-// Stand-in for OxyPlot.Maui.Skia (NuGet, not served here): PlotView holds the OxyPlot.Core PlotModel it
+// Stand-in for OxyPlot.Maui.Skia (NuGet, not served here): PlotView (on PlotViewBase) holds the OxyPlot.Core PlotModel it
 // is bound to; drawing it needs the platform's Skia canvas, which does not exist here.
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Hosting;
 
 namespace OxyPlot.Maui.Skia
 {
-    public class PlotView : View
+    public abstract class PlotViewBase : View
     {
         public static readonly BindableProperty ModelProperty =
-            BindableProperty.Create(nameof(Model), typeof(PlotModel), typeof(PlotView));
-
-        public static readonly BindableProperty DefaultTrackerTemplateProperty =
-            BindableProperty.Create(nameof(DefaultTrackerTemplate), typeof(ControlTemplate), typeof(PlotView));
+            BindableProperty.Create(nameof(Model), typeof(PlotModel), typeof(PlotViewBase));
 
         public PlotModel Model
         {
             get => (PlotModel)GetValue(ModelProperty);
             set => SetValue(ModelProperty, value);
         }
+    }
+
+    public class PlotView : PlotViewBase
+    {
+        public static readonly BindableProperty DefaultTrackerTemplateProperty =
+            BindableProperty.Create(nameof(DefaultTrackerTemplate), typeof(ControlTemplate), typeof(PlotView));
 
         public ControlTemplate DefaultTrackerTemplate
         {
