@@ -7,12 +7,15 @@ using Plugin.Fingerprint.Abstractions;
 
 namespace Plugin.Fingerprint.Abstractions
 {
-    /// <summary>0 none, 1 fingerprint, 2 face: the app reads these values as numbers.</summary>
+    /// <summary>0 none, 1 fingerprint, 2 face: the app reads these values as numbers, and names the
+    /// fingerprint and face sensors also TouchId and FaceId.</summary>
     public enum AuthenticationType
     {
         None,
         Fingerprint,
         Face,
+        TouchId = Fingerprint,
+        FaceId = Face,
     }
 
     public interface IFingerprint
