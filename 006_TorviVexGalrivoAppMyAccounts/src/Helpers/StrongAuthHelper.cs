@@ -9,7 +9,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.ForceResetPassword;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Email;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Authentication;

@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Services.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;

@@ -13,7 +13,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui;
 using Microsoft.Maui.Devices;
 using Microsoft.Extensions.DependencyInjection;
-using TorviVex.Galrivo.App.MyAccounts.Model.Config;
 using TorviVex.Galrivo.App.MyAccounts.Web.Registry;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.Adapters.Login.Email.Registration;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
@@ -17,7 +16,6 @@ using TorviVex.Galrivo.App.MyAccounts.Views;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Authentication;
-using TorviVex.Galrivo.App.MyAccounts.Web.CS.Common;
 using TorviVex.Galrivo.App.MyAccounts.Web.Security;
 using Microsoft.Extensions.DependencyInjection;
 

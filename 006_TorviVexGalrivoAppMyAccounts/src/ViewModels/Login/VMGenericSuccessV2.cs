@@ -2,7 +2,6 @@ using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.Main;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login;

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.Views.Main;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 
 

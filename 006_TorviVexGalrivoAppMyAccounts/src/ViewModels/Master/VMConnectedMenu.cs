@@ -12,10 +12,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
     using System.Collections.ObjectModel;
     using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
     using MesComptes.Model.Web.Menu;
-    using TorviVex.Galrivo.App.MyAccounts.Model.Shared;
     using TorviVex.Galrivo.App.MyAccounts.Web.PrivateArea;
     using TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea;
-    using TorviVex.Galrivo.App.MyAccounts.Views.Maintenance;
     using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
     using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
     using TorviVex.Galrivo.App.MyAccounts.Model.Common;

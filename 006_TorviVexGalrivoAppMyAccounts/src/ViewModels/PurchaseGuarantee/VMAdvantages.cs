@@ -8,8 +8,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Web.Accounts.Process;
-using TorviVex.Galrivo.App.MyAccounts.Web.Contracts.Process;
 using TorviVex.Galrivo.App.MyAccounts.Web.Products.Process;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using Microsoft.Extensions.DependencyInjection;

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Model.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;

@@ -1,14 +1,11 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers.Eligibility;
-using TorviVex.Galrivo.App.MyAccounts.Services.Application;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using TorviVex.Galrivo.App.MyAccounts.Services.User;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.GMP;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;

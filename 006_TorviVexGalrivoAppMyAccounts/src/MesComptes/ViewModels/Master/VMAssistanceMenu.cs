@@ -7,7 +7,6 @@ using MesComptes.Services.Dorroro;
 using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using System.ComponentModel;
-using TorviVex.Galrivo.App.MyAccounts.Services.Tracking.ATEvents.Screen;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;

@@ -1,8 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.HTMLOperations;
-using TorviVex.Galrivo.App.MyAccounts.Model.Account;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.CashAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.DepriciableAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;

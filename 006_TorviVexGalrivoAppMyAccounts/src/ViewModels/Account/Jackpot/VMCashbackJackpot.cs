@@ -1,10 +1,8 @@
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Collections;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.Model.Services;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;

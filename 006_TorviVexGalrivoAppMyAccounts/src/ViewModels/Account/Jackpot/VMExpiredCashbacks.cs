@@ -1,10 +1,8 @@
-using TorviVex.Galrivo.App.MyAccounts.Args;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.Views.Navigation;
 using System;
 using System.Collections.ObjectModel;
 using Microsoft.Maui.Controls;

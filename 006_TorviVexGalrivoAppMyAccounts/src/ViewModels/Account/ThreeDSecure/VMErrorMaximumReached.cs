@@ -1,6 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Services.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;

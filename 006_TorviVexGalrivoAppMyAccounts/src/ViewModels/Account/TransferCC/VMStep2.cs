@@ -21,7 +21,6 @@ using Microsoft.Maui.Controls.StyleSheets;
 using System.Globalization;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
-using TorviVex.Galrivo.App.MyAccounts.Services.Profile;
 using Microsoft.Maui.ApplicationModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using MesComptes.Techniques.Interfaces;
 using MesComptes.ViewModels.Common;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable

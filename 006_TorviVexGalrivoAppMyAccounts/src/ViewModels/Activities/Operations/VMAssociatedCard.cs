@@ -7,7 +7,6 @@ using MesComptes.ViewModels.Common;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;
-using TorviVex.Galrivo.App.MyAccounts.Services.ATInternet;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations
 {

@@ -3,7 +3,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Web.Activities.NextWithdrawals;
-using MesComptes.Helpers;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 using System;
 using System.Collections.Generic;

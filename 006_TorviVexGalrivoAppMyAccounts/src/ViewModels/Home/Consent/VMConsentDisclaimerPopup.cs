@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.Popups;
 using System.Collections.Generic;
 using Microsoft.Maui.Controls;
 

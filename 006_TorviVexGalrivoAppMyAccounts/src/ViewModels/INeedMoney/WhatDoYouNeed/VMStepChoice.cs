@@ -9,7 +9,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.Need;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.TCC;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.VNF;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.VPlus;

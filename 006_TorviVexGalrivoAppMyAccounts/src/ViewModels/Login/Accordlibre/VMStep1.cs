@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Services.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
@@ -13,7 +12,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Web.Security;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Web;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre.ForgotAccessCode;
 

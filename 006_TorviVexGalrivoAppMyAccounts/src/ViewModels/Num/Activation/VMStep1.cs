@@ -2,7 +2,6 @@ using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security.StrongAuthentication;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.FeatureToggle;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;

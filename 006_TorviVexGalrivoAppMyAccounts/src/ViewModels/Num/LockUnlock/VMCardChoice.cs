@@ -6,7 +6,6 @@ using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
-using TorviVex.Galrivo.App.MyAccounts.Services.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Card;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;

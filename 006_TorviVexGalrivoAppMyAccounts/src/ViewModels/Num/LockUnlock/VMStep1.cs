@@ -4,7 +4,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security.StrongAuthentication;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
-using TorviVex.Galrivo.App.MyAccounts.Services.CommonServices;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Security.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Services.Security.Notifications;

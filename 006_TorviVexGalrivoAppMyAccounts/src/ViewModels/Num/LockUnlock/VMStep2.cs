@@ -1,11 +1,9 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Services.CommonServices;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.Details;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.Options;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using Microsoft.AppCenter.Analytics;

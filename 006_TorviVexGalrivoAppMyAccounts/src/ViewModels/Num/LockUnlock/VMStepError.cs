@@ -1,15 +1,12 @@
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using TorviVex.Galrivo.App.MyAccounts.Services.CommonServices;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.Details;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.Options;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
-using TorviVex.Galrivo.App.MyAccounts.Views.Num.Common;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

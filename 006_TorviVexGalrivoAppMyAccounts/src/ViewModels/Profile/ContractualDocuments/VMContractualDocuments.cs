@@ -9,8 +9,6 @@ using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ContractualDocuments;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.Views.Tabs;
-using TorviVex.Galrivo.App.MyAccounts.App_Start;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login;
 using MesComptes.ViewModels.Shared.TabbedMenus;
 

@@ -12,22 +12,15 @@ using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
 using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Security;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Ocr;
-using TorviVex.Galrivo.App.MyAccounts.Web.Financing;
-using TorviVex.Galrivo.App.MyAccounts.Views.Financing;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
-using TorviVex.Galrivo.App.MyAccounts.Services.Registry;
-using TorviVex.Galrivo.App.MyAccounts.Customs.Holders;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security

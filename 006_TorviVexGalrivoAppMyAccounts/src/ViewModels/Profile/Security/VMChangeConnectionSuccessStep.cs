@@ -6,25 +6,20 @@ using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using SkiaSharp;
 using Microsoft.Maui.Graphics;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile.ConnectionSecurity;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
-using TorviVex.Galrivo.App.MyAccounts.Views.NativePopup.Profile.Security;
 using Microsoft.AppCenter.Analytics;
 
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Ocr;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 

@@ -10,7 +10,6 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
-using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ProfilePreferences;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Security;

@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.DepriciableAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.Model.Notifications;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.ContractInformationFrame;
 using Microsoft.Extensions.DependencyInjection;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using Microsoft.Maui;

@@ -4,7 +4,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Services.Web;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.ChangePhoneNumber;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
-using TorviVex.Galrivo.App.MyAccounts.Services.Logs;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;

@@ -5,7 +5,6 @@ using Microsoft.AppCenter.Analytics;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using TorviVex.Galrivo.App.MyAccounts.Views.Account.Cards;
 using System.Threading.Tasks;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
-using TorviVex.Galrivo.App.MyAccounts.Utils;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.Common.Helper;
-using TorviVex.Galrivo.App.MyAccounts.Model.Account;
-using TorviVex.Galrivo.App.MyAccounts.Model.AccountStates;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Services;
-using TorviVex.Galrivo.App.MyAccounts.Services.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using Microsoft.Maui.Controls;
 

@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Web;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;

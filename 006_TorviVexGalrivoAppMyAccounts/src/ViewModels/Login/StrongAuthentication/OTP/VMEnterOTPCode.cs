@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
-using TorviVex.Galrivo.App.MyAccounts.Controls.Keypad;
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;

@@ -8,7 +8,6 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.Login.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication;
 using TorviVex.Galrivo.App.MyAccounts.Web.Security;
 using System.Net;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using TorviVex.Galrivo.App.MyAccounts.Application.Interfaces;
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.FactoryServices;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using TorviVex.Galrivo.App.MyAccounts.Util;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Services.DataAccessLayer;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;

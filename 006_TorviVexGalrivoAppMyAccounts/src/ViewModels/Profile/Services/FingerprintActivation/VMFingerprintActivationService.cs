@@ -14,7 +14,6 @@ using TorviVex.Galrivo.App.MyAccounts.Web.Security;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
-using TorviVex.Galrivo.App.MyAccounts.Model.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Controls;

@@ -1,5 +1,4 @@
 using TorviVex.Galrivo.App.MyAccounts.Controls;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmail;
 using Microsoft.Maui.Controls.Xaml;
 using Mopups.Pages;
 using System.Windows.Input;
