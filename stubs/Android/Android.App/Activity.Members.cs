@@ -26,11 +26,11 @@ namespace Android.App
 
 		public bool IsFinishing { get; private set; }
 
-		protected virtual void OnCreate (Bundle savedInstanceState)
+		protected internal virtual void OnCreate (Bundle savedInstanceState)
 		{
 		}
 
-		protected virtual void OnResume ()
+		protected internal virtual void OnResume ()
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace Microsoft.Maui
 {
 	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
-		protected override void OnCreate (Bundle savedInstanceState)
+		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
@@ -29,7 +29,7 @@ namespace Microsoft.Maui
 			window.Created ();
 		}
 
-		protected override void OnResume ()
+		protected internal override void OnResume ()
 		{
 			base.OnResume ();
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;

@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Maui.MauiApplication (MAUI's Android platform layer): the Android
 // application that builds the MauiApp. OnCreate calls CreateMauiApp() and keeps its services,
-// also as IPlatformApplication.Current; the App itself is created by MauiAppCompatActivity.
+// also as IPlatformApplication.Current (the platform's Essentials and dispatcher are installed first); the App itself is created by MauiAppCompatActivity.
 using System;
 using Android.Runtime;
 using Microsoft.Maui.Hosting;
@@ -24,6 +24,7 @@ namespace Microsoft.Maui
 
 		public override void OnCreate ()
 		{
+			PlatformServices.Install ();
 			var mauiApp = CreateMauiApp ();
 			Services = mauiApp.Services;
 			IPlatformApplication.Current = this;

@@ -1,0 +1,16 @@
+// Stand-in for Android.App.Instrumentation (Mono.Android.dll): what Android itself does to start an
+// app, done here by the host (stubs/AndroidHost): create the application, then the launcher
+// activity, and call their lifecycle callbacks.
+using Android.OS;
+
+namespace Android.App
+{
+	public partial class Instrumentation
+	{
+		public void CallApplicationOnCreate (Application app) => app.OnCreate ();
+
+		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
+
+		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
+	}
+}

@@ -1,0 +1,60 @@
+// The short example that does Android's part and no more: it creates MainApplication and
+// MainActivity through the stand-in lifecycle (stubs/Android), so that MAUI creates the window and
+// the App and runs App.OnStart, then prints the page shown and its visible texts. It then reads
+// commands, one a line, and does what a finger would:
+//   type NAME TEXT   types TEXT into the entry named NAME
+//   tap WHAT         taps the element named WHAT, or the button or text that reads WHAT
+//   back             goes back
+//   show             prints the page again
+//   quit             ends
+// The app's settings (appsettings.json) point APIs.BasePath at the BankApi on 127.0.0.1.
+using Android.App;
+using Android.Runtime;
+using AndroidHost;
+using MesComptes;
+
+var android = new Instrumentation();
+var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+android.CallApplicationOnCreate(application);
+var activity = new MainActivity();
+android.CallActivityOnCreate(activity, null);
+android.CallActivityOnResume(activity);
+await Settle();
+Console.WriteLine(Screen.Describe());
+
+string line;
+while ((line = Console.ReadLine()) != null)
+{
+    var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+    if (parts.Length == 0) continue;
+    string problem = null;
+    switch (parts[0].ToLowerInvariant())
+    {
+        case "type" when parts.Length == 3: problem = Screen.Type(parts[1], parts[2]); break;
+        case "tap" when parts.Length >= 2: problem = Screen.Tap(string.Join(' ', parts.Skip(1))); break;
+        case "back": problem = await Screen.Back(); break;
+        case "show": break;
+        case "quit": return;
+        default: problem = "commands: type NAME TEXT | tap WHAT | back | show | quit"; break;
+    }
+    Console.WriteLine($"> {line.Trim()}");
+    if (problem != null) Console.WriteLine("  " + problem);
+    await Settle();
+    Console.WriteLine(Screen.Describe());
+}
+
+// The app works on its own tasks (web calls, navigation): wait until the shown page and its texts
+// stop changing for a moment, at most 20 seconds.
+static async Task Settle()
+{
+    string last = null;
+    var stable = 0;
+    for (var i = 0; i < 100 && stable < 4; i++)
+    {
+        await Task.Delay(200);
+        string now;
+        try { now = Screen.Describe(); } catch (Exception) { now = null; }
+        stable = now != null && now == last ? stable + 1 : 0;
+        last = now;
+    }
+}

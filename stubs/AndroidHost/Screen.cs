@@ -1,0 +1,151 @@
+// What a person sees and does on the phone, for the host: prints the shown page's visible texts and
+// does what a finger would (type into a named entry, tap a named button or a text, pick a list item,
+// go back).
+using System.Collections;
+using System.Reflection;
+using System.Text;
+using System.Windows.Input;
+
+namespace AndroidHost;
+
+public static class Screen
+{
+    public static Page Current()
+    {
+        Page page = Application.Current?.Windows.FirstOrDefault()?.Page ?? Application.Current?.MainPage;
+        while (true)
+        {
+            if (page?.Navigation?.ModalStack.Count > 0) { page = page.Navigation.ModalStack[^1]; continue; }
+            switch (page)
+            {
+                case NavigationPage nav when nav.CurrentPage != null: page = nav.CurrentPage; continue;
+                case FlyoutPage flyout when flyout.Detail != null: page = flyout.Detail; continue;
+                case TabbedPage tabs when tabs.CurrentPage != null: page = tabs.CurrentPage; continue;
+                default: return page;
+            }
+        }
+    }
+
+    public static string Describe()
+    {
+        var page = Current();
+        if (page == null) return "(no page)";
+        var sb = new StringBuilder();
+        sb.AppendLine($"== {page.GetType().FullName}{(string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")}");
+        foreach (var line in Texts(page)) sb.AppendLine("  " + line);
+        return sb.ToString();
+    }
+
+    static IEnumerable<string> Texts(Element root)
+    {
+        var seen = new HashSet<string>();
+        foreach (var el in Visible(root))
+        {
+            string line = el switch
+            {
+                Button b when !string.IsNullOrWhiteSpace(b.Text) => $"[{b.Text.Trim()}]{Name(b)}",
+                Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
+                Editor e => $"<editor{Name(e)} \"{e.Text}\">",
+                Label l => Text(l),
+                Span s => null,
+                _ => null,
+            };
+            if (!string.IsNullOrWhiteSpace(line)) yield return line;
+        }
+    }
+
+    static string Name(Element e) => string.IsNullOrEmpty(e.StyleId) ? "" : " #" + e.StyleId;
+
+    static string Text(Label l)
+    {
+        var text = l.FormattedText != null ? string.Concat(l.FormattedText.Spans.Select(s => s.Text)) : l.Text;
+        return string.IsNullOrWhiteSpace(text) ? null : text.Trim().Replace("\n", " ");
+    }
+
+    // Every visible element below root, items of lists included (made from their templates).
+    public static IEnumerable<Element> Visible(Element root)
+    {
+        if (root is VisualElement ve && !ve.IsVisible) yield break;
+        yield return root;
+        IEnumerable<Element> children = root switch
+        {
+            ContentPage p => new[] { p.Content },
+            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
+            Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
+                => Items(BindableLayout.GetItemsSource(layout), BindableLayout.GetItemTemplate(layout)),
+            _ => ((IElementController)root).LogicalChildren,
+        };
+        foreach (var child in children.Where(c => c != null))
+            foreach (var d in Visible(child)) yield return d;
+    }
+
+    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template)
+    {
+        if (source == null) yield break;
+        foreach (var item in source)
+        {
+            if (item is IEnumerable group && item is not string && template == null) continue;
+            var t = template is DataTemplateSelector sel ? sel.SelectTemplate(item, null) : template;
+            object content = t?.CreateContent();
+            if (content is ViewCell cell) content = cell.View;
+            if (content is not View view) { yield return new Label { Text = item?.ToString() }; continue; }
+            view.BindingContext = item;
+            yield return view;
+        }
+    }
+
+    // type NAME TEXT
+    public static string Type(string name, string text)
+    {
+        var target = Find(name);
+        switch (target)
+        {
+            case InputView input: input.Text = text; return null;
+            default: return $"no entry named {name}";
+        }
+    }
+
+    // tap NAME-or-TEXT
+    public static string Tap(string what)
+    {
+        var page = Current();
+        var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
+            ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what));
+        if (target == null) return $"nothing named or reading \"{what}\"";
+        for (var el = target; el != null && el != page; el = el.Parent)
+        {
+            if (el is Button button) { ((IButton)button).Clicked(); return null; }
+            if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
+            {
+                if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
+                typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
+                return null;
+            }
+            if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
+            {
+                list.SelectedItem = el.BindingContext;
+                if (list.SelectionChangedCommand is ICommand cmd) cmd.Execute(list.SelectionChangedCommandParameter ?? el.BindingContext);
+                return null;
+            }
+        }
+        return $"\"{what}\" does nothing when tapped";
+    }
+
+    public static async Task<string> Back()
+    {
+        var page = Current();
+        if (page?.Navigation.ModalStack.Count > 0) { await page.Navigation.PopModalAsync(); return null; }
+        if (page?.Navigation.NavigationStack.Count > 1) { await page.Navigation.PopAsync(); return null; }
+        return "nothing to go back to";
+    }
+
+    static Element Find(string name)
+    {
+        var page = Current();
+        return page?.FindByName(name) as Element ?? Visible(page).FirstOrDefault(e => e.StyleId == name || e.AutomationId == name);
+    }
+
+    static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
+}
