@@ -17,14 +17,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Data
         private readonly HttpClient mWebAPI;
 
         public DataService() : this(App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>(),
-                                    App.CurrentApp.Handler.MauiContext.Services.GetService<IRestService>().APIClient)
+                                    App.CurrentApp.Handler.MauiContext.Services.GetService<IRestService>())
         {
         }
 
-        public DataService(IDatabaseConnection database, HttpClient webAPI)
+        public DataService(IDatabaseConnection database, IRestService restService)
         {
             mDatabase = database;
-            mWebAPI = webAPI;
+            mWebAPI = restService.APIClient;
         }
 
         public async Task PullAllAsync()
