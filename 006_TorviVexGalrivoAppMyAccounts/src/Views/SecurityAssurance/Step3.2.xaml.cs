@@ -51,7 +51,7 @@ public partial class Step3 : ContentPage
         Resources.Add("ValueLabel", valueLabel);
 
         NavigationPage.SetHasNavigationBar(this, false);
-        SetBinding(TitleProperty, "Translations[SecurityAssuranceStep3_Title]");
+        this.SetBinding(TitleProperty, "Translations[SecurityAssuranceStep3_Title]");
         Style = (Style)FindResource("ContentPageStyle");
         SetValue(iOSPage.UseSafeAreaProperty, false);
 
