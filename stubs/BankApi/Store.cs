@@ -49,12 +49,12 @@ public class Store
 
     public Session Open()
     {
+        foreach (var expired in sessions.Values.Where(s => s.Expiry <= DateTime.Now).ToList())
+            sessions.Remove(expired.Token);
         var session = new Session { Token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()), Expiry = DateTime.Now + TokenLifetime };
         sessions[session.Token] = session;
         return session;
     }
-
-    public void Close(Session session) => sessions.Remove(session.Token);
 
     /// <summary>The live session whose token the call carries ("Bearer TOKEN", or the bare token).</summary>
     public Session Find(HttpContext http)
@@ -78,9 +78,9 @@ public class Store
         var offers = new Dictionary<string, (string simulate, string register)>
         {
             ["AvanceArgentOffer"] = ("simulateadvanceargent", "registeradvanceargent"),
-            ["VirementPlusRegularOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
-            ["VirementPlusPostponementOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
-            ["VirementPlusPromoOffer"] = ("simulateVirementPlus", "registerVirementPluse"),
+            ["VirementPlusRegularOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
+            ["VirementPlusPostponementOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
+            ["VirementPlusPromoOffer"] = ("simulateVirementPluse", "registerVirementPluse"),
             ["VirementNFoisOffer"] = ("SimulateVNF", "RegisterVNF"),
             ["TransfertComptantCreditOffer"] = ("simulateTransfertComptantCredit", "registerTransfertComptantCredit"),
         };

@@ -13,7 +13,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui;
 using Microsoft.Maui.Devices;
 using Microsoft.Extensions.DependencyInjection;
-using TorviVex.Galrivo.App.MyAccounts.Model.Config;
 using TorviVex.Galrivo.App.MyAccounts.Web.Registry;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
 using System.Collections.Generic;
@@ -272,7 +271,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FaireOpposition
                 // Set before pushing Login, so that a successful login can continue to Step1
                 // instead of returning here.
                 mSessionService.RedirectAfterLogin = typeof(Step1);
-                await Navigation.PushAsync(new Login());
+                await Navigation.PushAsync(new Views.Login.Login());
             }
         }
         #endregion

@@ -1,10 +1,8 @@
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Collections;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
-using TorviVex.Galrivo.App.MyAccounts.Model.Services;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
@@ -77,7 +75,7 @@ public class VMCashbackJackpot : PageViewModel
 
     private async Task LoadTranslationsAsync()
     {
-        Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(pageName: "CashbackJackpot");
+        Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(page: "CashbackJackpot");
     }
 
     private async Task GetCashBackJackpotAsync()

@@ -12,23 +12,15 @@ using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
 using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
-using TorviVex.Galrivo.App.MyAccounts.Helpers.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Security;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Input;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Financing;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups;
-using TorviVex.Galrivo.App.MyAccounts.Model.Web.Ocr;
-using TorviVex.Galrivo.App.MyAccounts.Web.Financing;
-using TorviVex.Galrivo.App.MyAccounts.Views.Financing;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
-using TorviVex.Galrivo.App.MyAccounts.Services.Registry;
-using TorviVex.Galrivo.App.MyAccounts.Customs.Holders;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
@@ -451,7 +443,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 }
                 else
                 {
-                    var translationService = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>();
+                    var translationService = App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>();
                     var dicGlobal = await translationService.GetPageTranslationsDictionaryAsync("Global");
                     // The error title and message come from this page's dictionary and the OK
                     // label from the shared Global one.
@@ -462,7 +454,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
 
         private async Task LoadTranslationsAsync()
         {
-            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep1");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<MyAccounts.Services.Translations.ITranslationService>().GetPageTranslationsDictionaryAsync("UpdateConnectionPasswordStep1");
 
             VMTitleBar = new VMTitleBar(mNavigation, Translations["UpdateConnectionPasswordStep1_Title"]);
 
