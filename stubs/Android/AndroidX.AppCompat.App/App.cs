@@ -5,7 +5,7 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.App
 {
-	public class AppCompatActivity : Android.App.Activity
+	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 	}
 
