@@ -6,6 +6,7 @@ using Android.Views;
 namespace AndroidX.AppCompat.App
 {
 	public partial class AppCompatActivity : Android.App.Activity
+	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 	}
 
