@@ -1,11 +1,13 @@
 // Stand-in for Microsoft.Maui.MauiAppCompatActivity (MAUI's Android platform layer): the activity
 // that makes MAUI create the App and its window. OnCreate resolves IApplication from the
 // MauiApplication's services, gives it an application handler with a MauiContext, creates the
-// window and tells it it was created, so MAUI runs the App's OnStart.
+// window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
+// lifecycle event is raised first, as MAUI does.
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Handlers;
+using Microsoft.Maui.LifecycleEvents;
 
 namespace Microsoft.Maui
 {
@@ -17,6 +19,8 @@ namespace Microsoft.Maui
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
 
 			var services = IPlatformApplication.Current.Services;
+			services.GetService<ILifecycleEventService> ()?.InvokeEvents<AndroidLifecycle.OnCreate> (nameof (AndroidLifecycle.OnCreate), del => del (this, savedInstanceState));
+
 			var application = services.GetRequiredService<IApplication> ();
 			var mauiContext = new MauiContext (services);
 			var handler = new PlainApplicationHandler ();
