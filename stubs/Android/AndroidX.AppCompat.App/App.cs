@@ -5,8 +5,7 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.App
 {
-	public partial class AppCompatActivity : Android.App.Activity
-	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
+	public partial class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 	}
 

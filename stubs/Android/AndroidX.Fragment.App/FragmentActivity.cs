@@ -13,13 +13,13 @@ namespace AndroidX.Fragment.App
 
 		public AndroidX.Lifecycle.Lifecycle Lifecycle => lifecycle;
 
-		protected override void OnCreate (Bundle savedInstanceState)
+		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Created);
 		}
 
-		protected override void OnResume ()
+		protected internal override void OnResume ()
 		{
 			base.OnResume ();
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Resumed);
