@@ -1,22 +1,26 @@
 // Stand-in for Microsoft.Maui.MauiAppCompatActivity (MAUI's Android platform layer): the activity
 // that makes MAUI create the App and its window. OnCreate resolves IApplication from the
 // MauiApplication's services, gives it an application handler with a MauiContext, creates the
-// window and tells it it was created, so MAUI runs the App's OnStart.
+// window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
+// lifecycle event is raised first, as MAUI does.
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Handlers;
+using Microsoft.Maui.LifecycleEvents;
 
 namespace Microsoft.Maui
 {
 	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
-		protected override void OnCreate (Bundle savedInstanceState)
+		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
 
 			var services = IPlatformApplication.Current.Services;
+			services.GetService<ILifecycleEventService> ()?.InvokeEvents<AndroidLifecycle.OnCreate> (nameof (AndroidLifecycle.OnCreate), del => del (this, savedInstanceState));
+
 			var application = services.GetRequiredService<IApplication> ();
 			var mauiContext = new MauiContext (services);
 			var handler = new PlainApplicationHandler ();
@@ -29,7 +33,7 @@ namespace Microsoft.Maui
 			window.Created ();
 		}
 
-		protected override void OnResume ()
+		protected internal override void OnResume ()
 		{
 			base.OnResume ();
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
