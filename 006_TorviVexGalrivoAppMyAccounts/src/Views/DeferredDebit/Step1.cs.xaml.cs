@@ -1,4 +1,4 @@
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.CashAccount;
 using Microsoft.Extensions.DependencyInjection;

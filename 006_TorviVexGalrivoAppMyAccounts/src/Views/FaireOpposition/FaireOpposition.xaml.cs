@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.FaireOpposition;
 
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;

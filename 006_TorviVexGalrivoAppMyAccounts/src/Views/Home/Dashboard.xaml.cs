@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Home;
 

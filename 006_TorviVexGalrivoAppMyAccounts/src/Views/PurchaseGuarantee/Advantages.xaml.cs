@@ -4,7 +4,7 @@ using CommunityToolkit.Maui.Core.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers.Eligibility;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.PurchaseGuarantee;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

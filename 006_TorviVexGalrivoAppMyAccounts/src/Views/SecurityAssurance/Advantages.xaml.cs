@@ -3,7 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Customers.Eligibility;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 using Microsoft.Extensions.DependencyInjection;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.Dropout;
 

@@ -1,5 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers.Eligibility;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance

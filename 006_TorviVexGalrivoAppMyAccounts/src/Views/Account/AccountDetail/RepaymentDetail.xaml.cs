@@ -2,7 +2,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using Microsoft.Extensions.DependencyInjection;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 

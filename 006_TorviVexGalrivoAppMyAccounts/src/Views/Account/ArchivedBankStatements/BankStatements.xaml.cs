@@ -1,5 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStatements;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 

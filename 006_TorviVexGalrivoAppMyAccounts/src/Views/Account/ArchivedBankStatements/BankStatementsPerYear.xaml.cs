@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStatements;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.ArchivedBankStatements;
 

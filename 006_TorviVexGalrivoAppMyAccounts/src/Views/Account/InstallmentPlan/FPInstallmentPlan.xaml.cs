@@ -2,7 +2,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.DepriciableAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.InstallmentPlan;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.InstallmentPlan;

@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Options.InternetPayment;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.InternetPayment;

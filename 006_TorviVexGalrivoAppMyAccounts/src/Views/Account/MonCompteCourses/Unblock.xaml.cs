@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 

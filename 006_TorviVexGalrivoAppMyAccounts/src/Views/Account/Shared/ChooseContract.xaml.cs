@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Shared;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.Shared
 {

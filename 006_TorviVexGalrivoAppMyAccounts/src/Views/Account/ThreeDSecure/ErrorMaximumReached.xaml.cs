@@ -1,7 +1,7 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure;
 
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 public partial class ErrorMaximumReached : ContentPage
 {

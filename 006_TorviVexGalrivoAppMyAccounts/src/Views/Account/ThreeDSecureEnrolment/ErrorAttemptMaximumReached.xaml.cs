@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecureEnrolment;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecureEnrolment;

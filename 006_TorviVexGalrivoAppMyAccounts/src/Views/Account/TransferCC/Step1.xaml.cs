@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;

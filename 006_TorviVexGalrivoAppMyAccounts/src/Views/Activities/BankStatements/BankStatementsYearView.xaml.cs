@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.BankStatements;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Activities.BankStatements;
 public partial class BankStatementsYearView : ContentPage

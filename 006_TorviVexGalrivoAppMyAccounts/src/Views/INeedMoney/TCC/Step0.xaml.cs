@@ -1,7 +1,7 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.TCC;
 
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.TCC;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;

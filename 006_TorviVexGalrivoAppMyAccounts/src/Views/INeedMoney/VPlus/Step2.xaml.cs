@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.VPlus;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;

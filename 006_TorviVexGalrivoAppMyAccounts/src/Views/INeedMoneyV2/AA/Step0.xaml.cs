@@ -7,7 +7,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using Microsoft.Extensions.DependencyInjection;
 using ViewModels.INeedMoneyV2.AA;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class Step0

@@ -3,8 +3,8 @@ using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using TorviVex.Galrivo.App.MyAccounts.Views;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 
 public partial class Step0 : ContentPage
 {

@@ -5,7 +5,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using ViewModels.INeedMoneyV2.VPlus;
-using static ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static ViewModels.Common.PageViewModel;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class Step1

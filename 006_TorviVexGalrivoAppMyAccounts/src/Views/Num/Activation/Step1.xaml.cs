@@ -2,7 +2,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Num.Activation;
 
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.Activation;
 using Microsoft.Extensions.DependencyInjection;
 

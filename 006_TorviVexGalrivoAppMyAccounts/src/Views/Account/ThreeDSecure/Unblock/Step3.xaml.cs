@@ -2,7 +2,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.Unblock;
 
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Unblock;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using Microsoft.Extensions.DependencyInjection;
 
 public partial class Step3 : ContentPage

@@ -4,7 +4,7 @@ using TorviVex.Galrivo.App.MyAccounts.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Accordlibre;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre.ForgotAccessCode;

@@ -1,5 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding.ChoosePassword;
 
 using Microsoft.Extensions.DependencyInjection;

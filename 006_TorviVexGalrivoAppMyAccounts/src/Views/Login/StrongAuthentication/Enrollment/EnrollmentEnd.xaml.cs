@@ -1,6 +1,6 @@
 using CommunityToolkit.Maui.Behaviors;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.Enrollment;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Devices;

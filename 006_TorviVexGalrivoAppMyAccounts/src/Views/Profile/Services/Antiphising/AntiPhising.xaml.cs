@@ -1,6 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
+using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Antiphising;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
