@@ -1,33 +1,45 @@
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TitleBar = TorviVex.Galrivo.App.MyAccounts.Views.Shared.TitleBar;
+using VNFStep3 = TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.VNF.Step3;
 
 namespace MyAccounts.Tests.Views;
 
 /// <summary>
 /// Creates the app's compiled views with their view models. The views look their colours up in the
-/// application's resources, so an Application holding the app's colour dictionary
-/// (MesComptes_Android/Resources/Styles/Colors.xaml) stands for the app.
+/// application's resources, which hold the colours of the app's colour dictionary
+/// (MesComptes_Android/Resources/Styles/Colors.xaml).
 /// </summary>
 public class PagesTests
 {
     private static readonly object Gate = new();
+    private static bool colorsAdded;
 
+    /// <summary>
+    /// The application of the view-model tests (TestApp), completed with the colours of the app's
+    /// colour dictionary that it lacks.
+    /// </summary>
     private static void EnsureApplication()
     {
+        MyAccounts.Tests.ViewModels.TestApp.EnsureResources();
         lock (Gate)
         {
-            if (Application.Current != null)
+            if (colorsAdded)
             {
                 return;
             }
 
-            var assembly = typeof(TitleBar).Assembly;
-            var colors = assembly.GetCustomAttributes(typeof(XamlResourceIdAttribute), false).Cast<XamlResourceIdAttribute>()
+            var colors = typeof(TitleBar).Assembly.GetCustomAttributes(typeof(XamlResourceIdAttribute), false).Cast<XamlResourceIdAttribute>()
                 .Single(a => a.Path.EndsWith("Resources/Styles/Colors.xaml"));
-            var application = new Application();
-            application.Resources.MergedDictionaries.Add((ResourceDictionary)Activator.CreateInstance(colors.Type));
-            Application.Current = application;
+            var resources = Application.Current.Resources;
+            foreach (var (key, value) in (ResourceDictionary)Activator.CreateInstance(colors.Type))
+            {
+                if (!resources.ContainsKey(key))
+                {
+                    resources.Add(key, value);
+                }
+            }
+            colorsAdded = true;
         }
     }
 
@@ -44,4 +56,36 @@ public class PagesTests
         Assert.True(titleLabel.IsVisible);
         Assert.False(largeLabel.IsVisible);
     }
+
+    [Fact]
+    public void VNFStep3_ListsTheRepaymentsWithTheFirstOneInGreen()
+    {
+        EnsureApplication();
+        var page = new VNFStep3
+        {
+            BindingContext = new
+            {
+                RepaymentList = new[]
+                {
+                    new { RepayDuration = "1 mensualité", RepayValue = "120,00 €", IsFirstElement = true },
+                    new { RepayDuration = "11 mensualités", RepayValue = "95,00 €", IsFirstElement = false }
+                }
+            }
+        };
+
+        var labels = Descendants(page).OfType<Label>().ToList();
+        var first = labels.Single(l => l.Text == "1 mensualité");
+        var next = labels.Single(l => l.Text == "11 mensualités");
+
+        Assert.Single(labels, l => l.Text == "95,00 €");
+        Assert.Equal(FontAttributes.Bold, first.FontAttributes);
+        Assert.NotEqual(FontAttributes.Bold, next.FontAttributes);
+        Application.Current.Resources.TryGetValue("green100", out var green);
+        Assert.Equal(green, first.TextColor);
+        Assert.Equal(green, labels.Single(l => l.Text == "120,00 €").TextColor);
+        Assert.NotEqual(green, next.TextColor);
+    }
+
+    private static IEnumerable<Element> Descendants(Element element) =>
+        ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(child => Descendants(child).Prepend(child));
 }
