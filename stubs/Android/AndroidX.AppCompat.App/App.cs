@@ -5,7 +5,7 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.App
 {
-	public partial class AppCompatActivity : Android.App.Activity
+	public partial class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 	}
 
