@@ -19,14 +19,13 @@ var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "bankapi-data.json
 var gate = new SemaphoreSlim(1);
 
 // One call at a time on the store. Download links are built as BasePath + "/contracts/...", so a doubled
-// slash is folded. The routes answer under the "api/" of the app's APIs.BasePath as well as at the root.
+// slash is folded.
 app.Use(async (http, next) =>
 {
     http.Request.Path = new PathString(Regex.Replace(http.Request.Path.Value ?? "", "/{2,}", "/"));
     await gate.WaitAsync();
     try { await next(); } finally { gate.Release(); }
 });
-app.UsePathBase("/api");
 app.UseRouting();
 
 // Every call but JWTToken/? carries the token JWTToken/? gave; the customer's routes need it signed in.

@@ -22,8 +22,7 @@ public sealed class BankApiServer : IDisposable
         var port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
-        // As the app's APIs.BasePath names it.
-        BaseAddress = new Uri($"http://127.0.0.1:{port}/api/");
+        BaseAddress = new Uri($"http://127.0.0.1:{port}/");
         using var client = new HttpClient { BaseAddress = BaseAddress };
         for (var i = 0; i < 100; i++)
         {
