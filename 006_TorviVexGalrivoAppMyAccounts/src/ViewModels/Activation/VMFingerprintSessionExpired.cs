@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Resources.Localization;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model;
 using TorviVex.Galrivo.App.MyAccounts.Model.FAQ;

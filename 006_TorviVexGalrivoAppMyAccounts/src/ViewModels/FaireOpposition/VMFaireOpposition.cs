@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Resources.Strings;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;

@@ -14,7 +14,6 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Login.Email;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using MesComptes.Views.Login;
-using static TorviVex.Galrivo.App.MyAccounts.Model.Common.Enumerations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;

@@ -31,7 +31,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Login
                 HasCloseButton = false,
                 PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("LoginAccordlibreBlockedAccount", "LoginAccordlibreBlockedAccountTitle"),
             };
-            BindingContext = new VMBlockedAccount(Navigation, this, fromAccordlibre, authenticationType, titleBarDTO);
+            BindingContext = new VMBlockedAccount(Navigation, this, fromAccordlibre, (VMBlockedAccount.AuthenticationType)authenticationType, titleBarDTO);
 
             // Only iOS gets a bold title; other platforms keep the label's default weight.
             if(DeviceInfo.Platform == DevicePlatform.iOS)

@@ -1,3 +1,6 @@
+using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
+
 namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance;
 
 public partial class Documents : ContentPage

@@ -1,3 +1,4 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.NextWithdrawalsSectionBlock;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.DepriciableAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;

@@ -3,7 +3,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.PrivateArea;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Styles;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;

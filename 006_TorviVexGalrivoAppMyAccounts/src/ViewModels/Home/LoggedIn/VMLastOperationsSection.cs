@@ -1,10 +1,10 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Views.Activities.Operations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Style;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System;

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Strings;
-using TorviVex.Galrivo.App.MyAccounts.Resources.Theme;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;

@@ -21,7 +21,6 @@ using TorviVex.Galrivo.App.MyAccounts.Web.Products.Process;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
-using IMGearCostOption = TorviVex.Galrivo.App.MyAccounts.Model.Web.Products.IMGearCostOption;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.TCC
 {

@@ -6,10 +6,8 @@ using AppCenterAnalytics = Microsoft.AppCenter.Analytics.Analytics;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.Views.Login.Login;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using MesComptes.ViewModels.Shared.TabbedMenus;
-using LimitException = TorviVex.Galrivo.App.MyAccounts.Model.Helpers.LimitException;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.LegalInformation.LegalInformation;

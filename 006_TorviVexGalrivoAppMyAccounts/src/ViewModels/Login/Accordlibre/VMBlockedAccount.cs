@@ -34,6 +34,17 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Accordlibre
         #region Commands
         public ICommand UnlockAccountCommand { get; set; }
         #endregion
+        /// <summary>
+        /// How the user signs in: the fingerprint plugin's authentication type cast to int, where
+        /// none (0) means the access code.
+        /// </summary>
+        public enum AuthenticationType
+        {
+            AccessCode = 0,
+            TouchId = 1,
+            FaceId = 2,
+        }
+
         public VMBlockedAccount(Microsoft.Maui.Controls.INavigation navigation,
             Microsoft.Maui.Controls.Page page,
             bool fromAccordlibre,

@@ -19,7 +19,6 @@ using Color = Microsoft.Maui.Graphics.Color;
 using Application = Microsoft.Maui.Controls.Application;
 using APP_SERVICES = TorviVex.Galrivo.App.MyAccounts.Services;
 using APP_HELPERS = TorviVex.Galrivo.App.MyAccounts.Helpers;
-using APP_TECHNICAL_EXCEPTION = TorviVex.Galrivo.App.MyAccounts.Exceptions.TechnicalException;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock;
 

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Threading.Tasks;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.AbstractHeaderTitleBarViewModel;
-using ContractsFacadeResponses = TorviVex.Galrivo.App.MyAccounts.Model.Web.User.ContractsFacadeResponses;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
 {

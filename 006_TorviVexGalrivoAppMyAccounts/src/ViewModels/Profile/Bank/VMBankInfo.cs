@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts.BankingInformation;
 using TorviVex.Galrivo.App.MyAccounts.Model.Profile;

@@ -9,7 +9,6 @@ using SkiaSharp;
 using Microsoft.Maui.Graphics;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
-using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;

@@ -10,7 +10,6 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.ConnectionSecurity;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Profile;
-using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;

@@ -6,6 +6,8 @@ using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using ViewModels.INeedMoneyV2.VPlus;
 using static ViewModels.Common.PageViewModel;
+using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
+using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class Step1

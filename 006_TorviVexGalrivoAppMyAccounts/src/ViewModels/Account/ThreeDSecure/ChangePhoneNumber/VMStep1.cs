@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Cards;
-using TorviVex.Galrivo.App.MyAccounts.Resources;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;

@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.Constants;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
