@@ -2,12 +2,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
 {
     /// <summary>
     /// Entry with a floating hint (the placeholder moves above the text once typed), an underline
-    /// that can be hidden, inner top and left padding, and the keyboard's return key.
+    /// that can be hidden and its colours (hex) while not focused and while focused, inner top and
+    /// left padding, and the keyboard's return key.
     /// </summary>
     public class CustomEntry : Entry
     {
         public static readonly BindableProperty FloatingHintEnabledProperty = BindableProperty.Create(nameof(FloatingHintEnabled), typeof(bool), typeof(CustomEntry), false);
         public static readonly BindableProperty HideUnderlineProperty = BindableProperty.Create(nameof(HideUnderline), typeof(bool), typeof(CustomEntry), false);
+        public static readonly BindableProperty HexColorDefaultProperty = BindableProperty.Create(nameof(HexColorDefault), typeof(string), typeof(CustomEntry), null);
+        public static readonly BindableProperty HexColorSelectedProperty = BindableProperty.Create(nameof(HexColorSelected), typeof(string), typeof(CustomEntry), null);
         public static readonly BindableProperty PaddingTopProperty = BindableProperty.Create(nameof(PaddingTop), typeof(int), typeof(CustomEntry), 0);
         public static readonly BindableProperty PaddingLeftProperty = BindableProperty.Create(nameof(PaddingLeft), typeof(int), typeof(CustomEntry), 0);
         public static readonly BindableProperty ReturnKeyTypeProperty = BindableProperty.Create(nameof(ReturnKeyType), typeof(ReturnKeyTypes), typeof(CustomEntry), ReturnKeyTypes.Done);
@@ -22,6 +25,18 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
         {
             get { return (bool)GetValue(HideUnderlineProperty); }
             set { SetValue(HideUnderlineProperty, value); }
+        }
+
+        public string HexColorDefault
+        {
+            get { return (string)GetValue(HexColorDefaultProperty); }
+            set { SetValue(HexColorDefaultProperty, value); }
+        }
+
+        public string HexColorSelected
+        {
+            get { return (string)GetValue(HexColorSelectedProperty); }
+            set { SetValue(HexColorSelectedProperty, value); }
         }
 
         public int PaddingTop

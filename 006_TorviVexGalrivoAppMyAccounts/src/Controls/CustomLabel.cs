@@ -1,8 +1,9 @@
 namespace TorviVex.Galrivo.App.MyAccounts.Controls
 {
     /// <summary>
-    /// Label with an underline flag and a line spacing multiplier (1 = normal spacing). The Android
-    /// renderer (CustomLabelRenderer) shows the text as HTML and applies both.
+    /// Label with an underline flag, a line spacing multiplier (1 = normal spacing) and a letter
+    /// spacing (in em). The Android renderer (CustomLabelRenderer) shows the text as HTML and
+    /// applies them; the underline and the line spacing also apply to the label itself.
     /// </summary>
     public class CustomLabel : Label
     {
@@ -11,6 +12,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
 
         public static readonly BindableProperty LineSpacingProperty = BindableProperty.Create(nameof(LineSpacing), typeof(double), typeof(CustomLabel), 1d,
             propertyChanged: (bindable, oldValue, newValue) => ((CustomLabel)bindable).LineHeight = (double)newValue);
+
+        public static readonly BindableProperty LetterSpacingProperty = BindableProperty.Create(nameof(LetterSpacing), typeof(float), typeof(CustomLabel), 0f);
 
         public bool IsUnderlined
         {
@@ -22,6 +25,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
         {
             get { return (double)GetValue(LineSpacingProperty); }
             set { SetValue(LineSpacingProperty, value); }
+        }
+
+        public float LetterSpacing
+        {
+            get { return (float)GetValue(LetterSpacingProperty); }
+            set { SetValue(LetterSpacingProperty, value); }
         }
     }
 }

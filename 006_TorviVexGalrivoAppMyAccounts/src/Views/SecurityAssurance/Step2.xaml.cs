@@ -16,7 +16,7 @@ public partial class Step2
         {
             HasBackButton = true,
             HasCloseButton = false,
-            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslation(nameof(Translations.Translations.TranslationFamily.SecurityAssuranceStep2), nameof(Translations.Translations.Locale.SecurityAssuranceStep2_Title))
+            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslation("SecurityAssuranceStep2", "SecurityAssuranceStep2_Title")
         };
 
         // LabelWithLink is passed in because the view model works on the named label directly, not
@@ -28,7 +28,7 @@ public partial class Step2
         // web view is set from this background thread once the lookup completes.
         Task.Run(async () =>
         {
-            string doc = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslationAsync(nameof(Translations.Translations.TranslationFamily.SecurityAssuranceStep2), nameof(Translations.Translations.Locale.SecurityAssuranceStep2_URI_WebViewDoc));
+            string doc = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslationAsync("SecurityAssuranceStep2", "SecurityAssuranceStep2_URI_WebViewDoc");
             // Android sets the custom Uri property while other platforms set Source; both take the
             // configured repository path with the translated document path appended.
             if (DevicePlatform.Android == Microsoft.Maui.Devices.DeviceInfo.Platform)

@@ -434,7 +434,7 @@ public partial class Step1 : ContentPage
             BackgroundColor = Resource<Color>("blue10"),
             VerticalOptions = LayoutOptions.FillAndExpand
         };
-        infoFrame.SetBinding(MarginProperty, "BottomFrameMargin");
+        infoFrame.SetBinding(View.MarginProperty, "BottomFrameMargin");
 
         var infoLabel = new Label
         {

@@ -28,7 +28,7 @@ public partial class Step0 : ContentPage
             CloseButtonCallback = async () =>
             {
                 DropoutNeedMoneyBottomSheet bottomSheet =
-                    new DropoutNeedMoneyBottomSheet(this.Navigation, ClearNeedMoneyData: false);
+                    new DropoutNeedMoneyBottomSheet(this.Navigation, sendDropout: false);
                 await bottomSheet.ShowAsync(true);
             }
         };

@@ -21,7 +21,7 @@ public partial class Step1 : ContentPage
         {
             HasBackButton = true,
             HasCloseButton = false,
-            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation(pageName: "ProfileContactInfo", label: "ProfileContactInfo_Title_NewEmail")
+            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation(page: "ProfileContactInfo", label: "ProfileContactInfo_Title_NewEmail")
         };
 
         // Set after InitializeComponent so the XAML bindings resolve against VMStep1.
