@@ -1,4 +1,3 @@
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.NextWithdrawalsSectionBlock;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.DepriciableAccount;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Activities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
