@@ -14,6 +14,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Login.Email;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using MesComptes.Views.Login;
+using static TorviVex.Galrivo.App.MyAccounts.Model.Common.Enumerations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
@@ -210,10 +211,10 @@ internal class VMLogin : PageViewModel
 
     private async Task CancelAction()
     {
-        if (Platform.CurrentActivity.CurrentFocus != null)
+        if (Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus != null)
         {
-            Platform.CurrentActivity.HideKeyboard(Platform.CurrentActivity.CurrentFocus);
-            Platform.CurrentActivity.CurrentFocus.ClearFocus();
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.HideKeyboard(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus);
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus.ClearFocus();
         }
     }
 

@@ -8,6 +8,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
+using static TorviVex.Galrivo.App.MyAccounts.Model.Common.Enumerations;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login;
 
