@@ -40,7 +40,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
         /// </summary>
         /// <param name="eventName">Client defined event name</param>
         /// <param name="eventParams">The event params.</param>
-        void TrackEvent(string eventName, Dictionary<AppsFlyerEventParam, object> eventParams);
+        void TrackEvent(string eventName, Dictionary<AppsFlyerEventParam, object> eventParams = null);
 
         /// <summary>
         /// Set Apps Flyer to opt out or not.
