@@ -46,7 +46,7 @@ public static class FileHelper
 
 		if(response.IsSuccessStatusCode)
 		{
-            string initialPath = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            string initialPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             string directoryPath = initialPath; //sets the directory for saving file
 
             //read the file content to save the file
