@@ -2,8 +2,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
 {
     /// <summary>
     /// Entry with a floating hint (the placeholder moves above the text once typed), an underline
-    /// that can be hidden and its colours (hex) while not focused and while focused, inner top and
-    /// left padding, and the keyboard's return key.
+    /// that can be hidden and its colours in hex (HexColorDefault while the entry has the focus,
+    /// HexColorSelected once it has left it), inner top and left padding, the keyboard's return key,
+    /// and an OnBackspace event raised when backspace is pressed in an empty entry (the renderer
+    /// calls OnBackspacePressed).
     /// </summary>
     public class CustomEntry : Entry
     {
@@ -14,6 +16,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
         public static readonly BindableProperty PaddingTopProperty = BindableProperty.Create(nameof(PaddingTop), typeof(int), typeof(CustomEntry), 0);
         public static readonly BindableProperty PaddingLeftProperty = BindableProperty.Create(nameof(PaddingLeft), typeof(int), typeof(CustomEntry), 0);
         public static readonly BindableProperty ReturnKeyTypeProperty = BindableProperty.Create(nameof(ReturnKeyType), typeof(ReturnKeyTypes), typeof(CustomEntry), ReturnKeyTypes.Done);
+
+        public event EventHandler OnBackspace;
+
+        public void OnBackspacePressed()
+        {
+            OnBackspace?.Invoke(this, EventArgs.Empty);
+        }
 
         public bool FloatingHintEnabled
         {

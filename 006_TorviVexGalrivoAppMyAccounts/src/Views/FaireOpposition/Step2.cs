@@ -30,7 +30,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FaireOpposition {
 		/// <summary>
 		/// Tapping the left padding beside the date field does nothing.
 		/// </summary>
-		private void DatePicker_Tapped(object sender, TappedEventArgs e) {
+		private void DatePicker_Tapped(object sender, EventArgs e) {
 		}
 	}
 }

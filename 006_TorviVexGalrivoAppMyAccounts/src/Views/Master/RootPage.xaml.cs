@@ -17,6 +17,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.Email;
+using Email = TorviVex.Galrivo.App.MyAccounts.Views.Login.Email.Email;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Web.Accounts;

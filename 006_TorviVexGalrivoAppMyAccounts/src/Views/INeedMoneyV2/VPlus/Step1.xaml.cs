@@ -6,6 +6,7 @@ using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using ViewModels.INeedMoneyV2.VPlus;
 using static ViewModels.Common.PageViewModel;
+using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 
