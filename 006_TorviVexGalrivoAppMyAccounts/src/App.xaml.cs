@@ -378,7 +378,7 @@ namespace TorviVex.Galrivo.App.MyAccounts
             }
             if (Plugin.Connectivity.CrossConnectivity.Current.IsConnected)
             {
-                var refreshToken = Handler.MauiContext.Services.GetService<ICredentialsService>().RenewModified();
+                Handler.MauiContext.Services.GetService<ICredentialsService>().RenewModified();
             }
 
             var publicSession = Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Model.Common.ISessionService>();

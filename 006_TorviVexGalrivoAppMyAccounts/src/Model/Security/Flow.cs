@@ -22,5 +22,5 @@ public class Flow
         /// Newtonsoft turns nested objects in an object array into JToken instances, not typed
         /// models.
         /// </summary>
-        public object[] ExtraData { get; set; }
+        public dynamic[] ExtraData { get; set; }
     }

@@ -7,6 +7,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Security
     public enum IdentifierStatus
     {
         OK,
-        UpdatePassword
+        UpdatePassword,
+        NotApplicable
     }
 }

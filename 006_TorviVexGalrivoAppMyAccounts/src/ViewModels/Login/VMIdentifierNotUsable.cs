@@ -57,7 +57,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login
 
         private async Task ExecuteShowLoginAsync()
         {
-            ((App)Microsoft.Maui.Controls.Application.Current).Handler.MauiContext.Services.GetService<ICredentialsService>().UpdateCredentialSettings(mEmail);
+            var credentials = ((App)Microsoft.Maui.Controls.Application.Current).Handler.MauiContext.Services.GetService<ICredentialsService>();
+            credentials.UpdateCredentialSettings(mEmail, credentials.FingerprintActivationCounter, credentials.Password, credentials.IsFingerprintActivated, credentials.HasFingerprintBeenActivatedBefore);
             ((App)Microsoft.Maui.Controls.Application.Current).Handler.MauiContext.Services.GetService<ICredentialsService>().InvalidatePassword();
             await mNavigation.PushAsync(new Views.Login.Login(mEmail));
         }

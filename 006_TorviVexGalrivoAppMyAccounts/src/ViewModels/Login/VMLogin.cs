@@ -96,7 +96,7 @@ internal class VMLogin : PageViewModel
     {
         if (!mCredentialsService.IsUserAgreementValid())
         {
-            await Navigation.PushAsync(new ConsentForm(isMandatory: false, isSecondPass: true));
+            await Navigation.PushAsync(new ConsentForm(false, true, null));
         }
 
         // The staff-login flag is only known after the page appears. Before that, a '$' identifier
@@ -210,10 +210,10 @@ internal class VMLogin : PageViewModel
 
     private async Task CancelAction()
     {
-        if (Platform.CurrentActivity.CurrentFocus != null)
+        if (Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus != null)
         {
-            Platform.CurrentActivity.HideKeyboard(Platform.CurrentActivity.CurrentFocus);
-            Platform.CurrentActivity.CurrentFocus.ClearFocus();
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.HideKeyboard(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus);
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.CurrentFocus.ClearFocus();
         }
     }
 
@@ -309,12 +309,12 @@ internal class VMLogin : PageViewModel
 
         if (isIAD)
         {
-            await Navigation.PushAsync(new Accordlibre(mUsername, FingerprintActivationCounter,
+            await Navigation.PushAsync(new Views.Login.Accordlibre.Accordlibre(mUsername, FingerprintActivationCounter,
                 IsFingerprintActivated, Password, authType, HasFingerprintBeenActivatedBefore));
         }
         else
         {
-            await Navigation.PushAsync(new Email(mUsername, FingerprintActivationCounter,
+            await Navigation.PushAsync(new Views.Login.Email.Email(mUsername, FingerprintActivationCounter,
                 IsFingerprintActivated, Password, authType, HasFingerprintBeenActivatedBefore));
         }
     }

@@ -34,6 +34,6 @@ public partial class GenericSuccessV2
 
 		// The view model receives this page and its Navigation, plus the title bar built above, so
 		// it must be created after InitializeComponent and after titleBar exists.
-		BindingContext = new VMGenericSuccessV2(this.Navigation, this, pageName: pageName, pageTag: pageTag, returnCommand: returnCommand, secondaryButtonCommand: secondaryButtonCommand, titleBar: titleBar, legalMentions: legalMentions, isSecondaryButtonVisible: isSecondaryButtonVisible, alteredTranslations: alteredTranslations);
+		BindingContext = new VMGenericSuccessV2(this.Navigation, this, pageName: pageName, pageTag: pageTag, returnCommand: returnCommand, secondaryButtonCommand: secondaryButtonCommand, titleBarInfo: titleBar, legalMentions: legalMentions, isSecondaryButtonVisible: isSecondaryButtonVisible, alteredTranslations: alteredTranslations);
 	}
 }

@@ -318,7 +318,7 @@ namespace MesComptes.ViewModels.Login
                 {
                     // Track the login event.
                     App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>()
-                        .TrackEvent("login");
+                        .TrackEvent("login", null);
 
                     // Only the NotApplicable identifier status redirects to the home screen. For
                     // other statuses this method does nothing further after the login event.

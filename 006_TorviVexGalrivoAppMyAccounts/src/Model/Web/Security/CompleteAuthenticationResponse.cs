@@ -15,6 +15,6 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Web.Security
 
         public GetTokenResponse TokenResponse { set; get; }
 
-        public object[] ExtraData { set; get; }
+        public dynamic[] ExtraData { set; get; }
     }
 }

@@ -101,7 +101,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Accordlibre
             App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.CONNEXION_LOGIN_BLOCKED_EVENT, GestureAction.Navigate, mPageTagArgs);
             // IsAppDisabledAsync is awaited and its Value read before the page is built; a null
             // result would throw here. appDisabled is passed as true regardless of that value.
-            await Navigation.PushAsync(new Views.Home.Home((await AppAvailability.IsAppDisabledAsync()).Value, appDisabled: true));
+            await Navigation.PushAsync(new Views.Home.Home((await AppAvailability.IsAppDisabledAsync()).Value));
         }
 
         private async Task OnAppearingAsync()

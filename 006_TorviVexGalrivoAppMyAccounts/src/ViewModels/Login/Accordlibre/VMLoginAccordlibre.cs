@@ -479,7 +479,7 @@ public class VMLoginAccordlibre : PageViewModel
             else if (result?.LoginStatus == LoginStatus.Successful)
             {
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent("login", (Dictionary<AppsFlyerEventParam, object>) null);
-                if (result.IdentifierStatus == IdentifierStatus.IdentifierOK)
+                if (result.IdentifierStatus == IdentifierStatus.OK)
                 {
                     string identifier = this.NumericId;
                     this.mFingerprintActivationCounter = this.mCredentialsService.FingerprintActivationCounter;

@@ -358,7 +358,7 @@ internal class VMLoginEmail : PageViewModel
 		{
 			await ShowLoaderAsync();
 			string username = mCredentialsService.UserName ?? "";
-			initSARes = await StrongAuthHelper.InitStrongAuthAsync(username, shouldUpdateFlow: false);
+			initSARes = await StrongAuthHelper.InitStrongAuthAsync(username);
 			if (initSARes?.Header != null && initSARes.Header.IsSuccess)
 			{
 				App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().IdentifierUsedForLogin = username;

@@ -141,7 +141,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding
             {
                 // Global translations are loaded before validation because every error popup below
                 // needs the OK label.
-                var globalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(nameof(Global));
+                var globalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("Global");
                 // The format is checked again at tap time because Email could change between
                 // enabling and the tap.
                 if (ValidationOperations.IsEmailValid(Email))
@@ -232,7 +232,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding
             try
             { 
                 var translationService = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>();
-                Translations = await translationService.GetPageTranslationsDictionaryAsync(nameof(OnboardingChooseEmail));
+                Translations = await translationService.GetPageTranslationsDictionaryAsync("OnboardingChooseEmail");
 
                 VMIdentifierFieldEntry = new VMCustomEntryFieldV2()
                 {

@@ -398,7 +398,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
             else
             {
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent(
-                "login_strong_auth");
+                "login_strong_auth", null);
                 SetPageTagging(ATInternetTags.STRONG_AUTH_AUTHENTICATION, "mdp");
             }
         }
@@ -637,7 +637,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
                         // the normal post-login redirect.
                         if (string.IsNullOrEmpty(App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().UserConsent))
                         {
-                            await mNavigation.PushAsync(new ConsentForm(isFromStrongAuth: true));
+                            await mNavigation.PushAsync(new ConsentForm(false, true, null));
                         }
                         else
                         {

@@ -194,7 +194,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
 			// A null response or header counts as failure and leads to the error page.
 			if (resultPushRes?.Header != null && resultPushRes.Header.IsSuccess)
             {
-                await mNavigation.PushAsync(new GenericSuccess("", "TransactionRefused", result: null, continueCommand: new Command(async () => await NavigateFromButton())));
+                await mNavigation.PushAsync(new GenericSuccess("", "TransactionRefused", returnCommand: new Command(async () => await NavigateFromButton())));
             }
             else
             {
@@ -210,7 +210,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
             // With no parsable id the refusal is shown as successful without contacting the
             // server.
             await HideLoaderAsync();
-            await mNavigation.PushAsync(new GenericSuccess("", "TransactionRefused", result: null, continueCommand: new Command(async () => await NavigateFromButton())));
+            await mNavigation.PushAsync(new GenericSuccess("", "TransactionRefused", returnCommand: new Command(async () => await NavigateFromButton())));
         }
     }
 
@@ -223,7 +223,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
         if (App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentUser != null)
             await mNavigation.PushAsync(new Dashboard("", ""));
         else
-            await mNavigation.PushAsync(new Views.Home.Home(isPasswordRecoveryPopup: false, fromLogout: true, isPasswordExpired: false, changedLang: false));
+            await mNavigation.PushAsync(new Views.Home.Home(false, isLogoutSelected: true));
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ public class VMStrongAuthTransactionDetails : PageViewModel
                 errorTag = ATInternetTags.STRONG_AUTH_DESYNC_EVENT;
             }
 
-            await mNavigation.PushAsync(new GenericError(new Command(() => mNavigation.PushAsync(new Views.Home.Home(isPasswordRecoveryPopup: isAppDisabled, fromLogout: true, isPasswordExpired: false, changedLang: false))), errorMessage, "", errorTag, result: null));
+            await mNavigation.PushAsync(new GenericError(new Command(() => mNavigation.PushAsync(new Views.Home.Home(isAppDisabled, isLogoutSelected: true))), errorMessage, "", errorTag));
         }
     }
     #endregion

@@ -86,7 +86,7 @@ public class VMViewAndEditPhoneName : PageViewModel
         mCredentialsService = App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>();
         // The stored nickname wins over the device name; the device name is only a default when no
         // nickname is set.
-        PhoneName = string.IsNullOrEmpty(mCredentialsService.DeviceNickname) ? App.CurrentApp.Handler.MauiContext.Services.GetService<IDeviceInfo>().GetDeviceName() : mCredentialsService.DeviceNickname;
+        PhoneName = string.IsNullOrEmpty(mCredentialsService.DeviceNickname) ? App.CurrentApp.Handler.MauiContext.Services.GetService<Views.IDeviceInfo>().GetDeviceName() : mCredentialsService.DeviceNickname;
         // The page starts in edit mode only when neither source gave a name; otherwise it shows
         // the name read-only with an edit icon.
         IsEditing = string.IsNullOrEmpty(PhoneName);

@@ -136,7 +136,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
 
             XamarinOperations.ClearStack(Navigation);
 
-            await mNavigation.PushAsync(new Home(false, true, false, false));
+            await mNavigation.PushAsync(new Views.Home.Home(false, true, false, false));
         }
 
         private async Task OnAppearingAsync()

@@ -1,4 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding.ChoosePassword;
 

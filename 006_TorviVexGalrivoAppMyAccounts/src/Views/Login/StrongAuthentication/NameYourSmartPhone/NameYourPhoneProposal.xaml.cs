@@ -16,7 +16,7 @@ public partial class NameYourPhoneProposal : ContentPage
 
         // The title bar shows only the translated title, with no back or close button, so this
         // step offers no way back.
-        var titleBarDTO = new Common.PageViewModel.TitleBarDTO
+        var titleBarDTO = new ViewModels.Common.PageViewModel.TitleBarDTO
         {
             HasBackButton = false,
             HasCloseButton = false,
