@@ -46,7 +46,7 @@ public static class FileHelper
 
 		if(response.IsSuccessStatusCode)
 		{
-            string initialPath = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            string initialPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             string directoryPath = initialPath; //sets the directory for saving file
 
             //read the file content to save the file
@@ -169,7 +169,7 @@ public static class FileHelper
         if (!string.IsNullOrEmpty(saveFileAs.FilePath))
         {
             //open the file
-            var mimeType = MesComptes.MimeTypes.GetMimeType(saveFileAs.FilePath);
+            var mimeType = MimeTypes.GetMimeType(saveFileAs.FilePath);
             await Launcher.OpenAsync(new OpenFileRequest
             {
                 File = new ReadOnlyFile(saveFileAs.FilePath, mimeType)

@@ -180,7 +180,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 										// it holds the detail page of the contract that matched,
 										// or of the last one checked if none matched; it is pushed
 										// only if redirectionPage is set.
-										mPageToPushBefore = new Detail(contract);
+										mPageToPushBefore = new Views.Account.AccountDetail.Detail(contract);
 
 										if (revolvingAccountResponse?.RevolvingAccount != null)
 										{

@@ -136,7 +136,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                 if(terminateCommand == null)
                     terminateCommand = new Command(async () => await ExecuteOKErrorAsync(navigation));
 
-                await navigation.PushAsync(new GenericError(errorCommand: terminateCommand));
+                await navigation.PushAsync(new GenericError(terminateCommand));
             }
             else
             {

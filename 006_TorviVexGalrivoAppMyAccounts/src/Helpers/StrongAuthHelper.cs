@@ -186,7 +186,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                 var username = App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().UserName;
                 if (username != null && username.Contains("@"))
                 {
-                    await navigation.PushAsync(new Email(username, false));
+                    await navigation.PushAsync(new Views.Login.Email.Email(username, false));
                 }
                 else
                 {

@@ -104,9 +104,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
 
                     textview.SetTextSize(Android.Util.ComplexUnitType.Sp, 17);
                 }
-                else if (toolbar.GetChildAt(i) is ImageButton)
+                else if (toolbar.GetChildAt(i) is Android.Widget.ImageButton)
                 {
-                    var imgButton = toolbar.GetChildAt(i) as ImageButton;
+                    var imgButton = toolbar.GetChildAt(i) as Android.Widget.ImageButton;
                     if (imgButton?.Drawable is DrawerArrowDrawable)
                     {
                         if (Element != null && Element.CurrentPage != null && NavigationPage.GetHasBackButton(Element.CurrentPage))

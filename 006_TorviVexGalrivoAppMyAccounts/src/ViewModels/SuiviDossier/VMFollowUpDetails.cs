@@ -321,7 +321,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SuiviDossier
                 var appStateResponse = await AppAvailability.IsAppDisabledAsync();
                 // Home is pushed on top of the stack instead of popping, and told it came from
                 // this flow.
-                await navigation.PushAsync(new Home(appStateResponse.Value, isFromSuiviDossier: true));
+                await navigation.PushAsync(new Views.Home.Home(appStateResponse.Value));
             }
         }
 

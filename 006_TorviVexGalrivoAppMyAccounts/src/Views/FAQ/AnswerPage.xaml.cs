@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
             // zero-width.
             if(Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage; ;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource; ;
             }
             BindingContext = answer;
             // Runs on every Appearing, so returning to this page re-sends both view events.

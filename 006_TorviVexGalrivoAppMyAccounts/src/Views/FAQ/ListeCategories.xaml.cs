@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
 			Title = category.CategoryTitle;
 			// Only tablets get the blurred background; phones keep the page style's background,
 			// matching the XAML's wider centred panel on tablets.
-			if (Device.Idiom == TargetIdiom.Tablet) BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+			if (Device.Idiom == TargetIdiom.Tablet) BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             BindingContext = new VMCategories(Navigation, this, false, category); 
         }
 	}

@@ -21,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
             // Only tablets get the blurred background; phones keep the page style's default.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
 
             // A non-numeric CategoryId becomes a null category id rather than throwing. The page

@@ -16,7 +16,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.FAQ
             BindingContext = new VMResultatsDeRecherche(Navigation, this, searchedString);
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
 
             // The left padding focuses the entry without the top-of-stack check that the right

@@ -167,7 +167,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking
         {
             if (mConfigService.Configuration.Environment == Model.Common.Environment.DEV)
             {
-                Debugger.Create(Platform.CurrentActivity, GetConfiguredTracker());
+                Debugger.Create(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity, GetConfiguredTracker());
             }
         }
 

@@ -87,7 +87,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
             Microsoft.AppCenter.Analytics.Analytics.TrackEvent(this.GetType().FullName);
             SetPageTagging(ATInternetTags.AA1_TAG);
             var appsFlyerTracker = App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>();
-            appsFlyerTracker.TrackEvent("aa_1");
+            appsFlyerTracker.TrackEvent("aa_1", null);
         }
 
         // Set commands

@@ -979,7 +979,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
 
             if (!IsClassic)
             {
-                var step2Page = new Step2(mAccount, CurrencySymbol, AmountDesiredValue,
+                var step2Page = new Views.Account.TransferPlus.Step2(mAccount, CurrencySymbol, AmountDesiredValue,
                     AmountMonthlyValue, mContract.TypeCode, mSimulation, mOfferType, mAccountOffer, _rateScaleCode);
                 step2Page.Disappearing += Step2_Disappearing;
                 await Navigation.PushAsync(step2Page);
@@ -1007,7 +1007,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                     var linkToUse = mContract.Links
                         .FirstOrDefault(l => l.Rel == "revolving_account");
                     var nextPage =
-                        new Step2(mAccount, CurrencySymbol, AmountDesiredValue, AmountMonthlyValue, mContract.TypeCode, mSimulationVNF, mOfferType, mAccountOffer, linkToUse.Guid, updatedMonthly.LegalMentions);
+                        new Views.Account.TransferPlus.Step2(mAccount, CurrencySymbol, AmountDesiredValue, AmountMonthlyValue, mContract.TypeCode, mSimulationVNF, mOfferType, mAccountOffer, linkToUse.Guid, updatedMonthly.LegalMentions);
                     nextPage.Disappearing += Step2_Disappearing;
                     await Navigation.PushAsync(nextPage);
                 }
@@ -1023,7 +1023,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
             IsContinueClicked = false;
 
             // This assumes the sender is a Step2 whose BindingContext is a VMStep2.
-            if (((VMStep2) ((Step2) sender).BindingContext).IsContinueClicked)
+            if (((VMStep2) ((Views.Account.TransferPlus.Step2) sender).BindingContext).IsContinueClicked)
             {
                 return;
             }

@@ -159,7 +159,7 @@ public class VMStep2 : PageViewModel
 
         // Passes the original amount, duration and simulation unchanged, so the next step shows
         // the same simulated figures.
-        await Navigation.PushAsync(new Step3(_revolvingAccount, _amountRequested, _duration,_simTcc));
+        await Navigation.PushAsync(new Views.INeedMoneyV2.TCC.Step3(_revolvingAccount, _amountRequested, _duration,_simTcc));
     }
 
     #endregion

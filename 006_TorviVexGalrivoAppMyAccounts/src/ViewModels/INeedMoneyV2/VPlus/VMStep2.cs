@@ -298,7 +298,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VPlus
             }
 
             // Step3 receives the normalized offer type and the same amounts this page displayed.
-            await Navigation.PushAsync(new Step3(_revolvingAccount, _offerType, _accountOffer, _amountRequested, _amountToBePaid));
+            await Navigation.PushAsync(new Views.INeedMoneyV2.VPlus.Step3(_revolvingAccount, _offerType, _accountOffer, _amountRequested, _amountToBePaid));
         }
     }
 }

@@ -73,7 +73,7 @@ public class VMAccountAccessList : Common.PageViewModel
     public System.Collections.ObjectModel.ObservableCollection<VMAccountAccessBlock> AccountAccessBlocks
     {
       get { return this.mAccountAccessBlocks; }
-      set { _ = this.SetPropertyValue(ref this.mAccountAccessBlocks, value); }
+      set { this.SetPropertyValue(ref this.mAccountAccessBlocks, value); }
     }
     #endregion
 
@@ -112,7 +112,7 @@ public class VMAccountAccessList : Common.PageViewModel
       // positive toast and drops the block; failure shows a negative toast and keeps it.
       if(((VMAccountAccessDetails)page.BindingContext).IsDeleted && ((VMAccountAccessDetails)page.BindingContext).DeletionSuccess)
       {
-        _ = await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ToastPopup(this.Navigation, string.Format(Translations["AccountAccessList_Popup_Label_Success"], ((VMAccountAccessDetails)page.BindingContext).AccessName), true);
+        await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ToastPopup(this.Navigation, string.Format(Translations["AccountAccessList_Popup_Label_Success"], ((VMAccountAccessDetails)page.BindingContext).AccessName), true);
 
         // Blocks are matched by AccessID, which LoadTranslationsAsync fills from
         // Grant.ExternalMerchantId.
@@ -125,7 +125,7 @@ public class VMAccountAccessList : Common.PageViewModel
       }
       else if(((VMAccountAccessDetails)page.BindingContext).IsDeleted && !((VMAccountAccessDetails)page.BindingContext).DeletionSuccess)
       {
-        _ = await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ToastPopup(this.Navigation, string.Format(Translations["AccountAccessList_Popup_Label_Failure"], ((VMAccountAccessDetails)page.BindingContext).AccessName), false);
+        await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ToastPopup(this.Navigation, string.Format(Translations["AccountAccessList_Popup_Label_Failure"], ((VMAccountAccessDetails)page.BindingContext).AccessName), false);
       }
     }
 

@@ -402,7 +402,7 @@ public class VMChangeConnectionAccessCodeStep1 : Common.PageViewModel
       }
       else
       {
-        _ = await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.mNavigation,
+        await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.mNavigation,
           new Shared.Popups.VMConfirmDialog(GlobalTranslations["Global_Label_Oups"],
             Translations["UpdatePinCodeStep2_Label_ErrorDifferentCodes"],
               GlobalTranslations["OKButton"],

@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance
             // phones never show this background.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             if (Device.Idiom == TargetIdiom.Desktop)
             {
                 // Desktop only: other idioms keep the XAML background.
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }

@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 			{
 				// Tablet layouts leave the outer grid columns empty, so this blurred background
 				// shows around the centred content.
-				BackgroundImage = DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
+				BackgroundImageSource = DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImageSource;
 			}
 		}
 	}

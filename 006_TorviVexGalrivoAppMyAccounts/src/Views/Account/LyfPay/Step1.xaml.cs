@@ -18,7 +18,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             // gives them.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
             webview.Navigating += async (s,e)
                 => await InfoPopup_NavigatingAsync(s,e);

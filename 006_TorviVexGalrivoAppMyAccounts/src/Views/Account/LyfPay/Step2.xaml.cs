@@ -20,7 +20,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 
             // Only tablets get the session's blurred background; other idioms keep the page's own.
             if (Device.Idiom == TargetIdiom.Tablet)
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
         }
     }
 }

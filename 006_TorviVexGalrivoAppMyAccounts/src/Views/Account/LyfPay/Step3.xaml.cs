@@ -18,7 +18,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 
             // Only the tablet layout has visible side columns where this background shows.
             if (Device.Idiom == TargetIdiom.Tablet)
-                BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
         }
     }
 }

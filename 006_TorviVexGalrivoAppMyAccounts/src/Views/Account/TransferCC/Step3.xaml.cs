@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC
             // zero width and the white content fills the page.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImage = Microsoft.Maui.Controls.DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImage;
+                BackgroundImageSource = Microsoft.Maui.Controls.DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }

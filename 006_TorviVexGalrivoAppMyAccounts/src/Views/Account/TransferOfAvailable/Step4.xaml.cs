@@ -35,10 +35,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable
 
             // set page background image when on tablet
             if (Device.Idiom == TargetIdiom.Tablet)
-                BackgroundImage = DependencyService
+                BackgroundImageSource = DependencyService
                     .Get<ISessionService>()
                     .Settings
-                    .BlurredBackgroundImage;
+                    .BlurredBackgroundImageSource;
         }
 
         #endregion

@@ -21,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus
             if (Device.Idiom == TargetIdiom.Tablet)
             {
                 var sessionService = DependencyService.Get<ISessionService>();
-                this.BackgroundImage = sessionService.Settings.BlurredBackgroundImage;
+                this.BackgroundImageSource = sessionService.Settings.BlurredBackgroundImageSource;
             }
         }
 	}

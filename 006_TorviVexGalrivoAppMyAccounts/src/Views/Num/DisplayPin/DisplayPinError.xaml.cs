@@ -17,7 +17,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin
             // are zero-width on phones.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                this.BackgroundImage = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImage;
+                this.BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }

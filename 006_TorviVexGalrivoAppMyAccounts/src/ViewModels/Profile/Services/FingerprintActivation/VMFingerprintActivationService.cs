@@ -246,7 +246,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Fingerprin
 
                     // Both the header and LoginStatus must report success, since a successful
                     // header can still carry a login status other than Success.
-                    if (result != null && result.Header.IsSuccess && result.LoginStatus == LoginStatus.Success)
+                    if (result != null && result.Header.IsSuccess && result.LoginStatus == Model.Security.LoginStatus.Successful)
                     {
                         mSessionService.Password = Password;
                         await HideLoaderAsync();
