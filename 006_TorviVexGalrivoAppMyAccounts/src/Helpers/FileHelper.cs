@@ -169,7 +169,7 @@ public static class FileHelper
         if (!string.IsNullOrEmpty(saveFileAs.FilePath))
         {
             //open the file
-            var mimeType = MesComptes.MimeTypes.GetMimeType(saveFileAs.FilePath);
+            var mimeType = MimeTypes.GetMimeType(saveFileAs.FilePath);
             await Launcher.OpenAsync(new OpenFileRequest
             {
                 File = new ReadOnlyFile(saveFileAs.FilePath, mimeType)

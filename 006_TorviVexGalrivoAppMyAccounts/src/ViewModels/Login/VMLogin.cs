@@ -97,7 +97,7 @@ internal class VMLogin : PageViewModel
     {
         if (!mCredentialsService.IsUserAgreementValid())
         {
-            await Navigation.PushAsync(new ConsentForm(isMandatory: false, isSecondPass: true));
+            await Navigation.PushAsync(new ConsentForm(false, true, null));
         }
 
         // The staff-login flag is only known after the page appears. Before that, a '$' identifier
@@ -310,12 +310,12 @@ internal class VMLogin : PageViewModel
 
         if (isIAD)
         {
-            await Navigation.PushAsync(new Accordlibre(mUsername, FingerprintActivationCounter,
+            await Navigation.PushAsync(new Views.Login.Accordlibre.Accordlibre(mUsername, FingerprintActivationCounter,
                 IsFingerprintActivated, Password, authType, HasFingerprintBeenActivatedBefore));
         }
         else
         {
-            await Navigation.PushAsync(new Email(mUsername, FingerprintActivationCounter,
+            await Navigation.PushAsync(new Views.Login.Email.Email(mUsername, FingerprintActivationCounter,
                 IsFingerprintActivated, Password, authType, HasFingerprintBeenActivatedBefore));
         }
     }
