@@ -137,7 +137,6 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                     terminateCommand = new Command(async () => await ExecuteOKErrorAsync(navigation));
 
                 await navigation.PushAsync(new GenericError(terminateCommand: terminateCommand));
-                await navigation.PushAsync(new GenericError(terminateCommand));
             }
             else
             {

@@ -16,5 +16,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Utilities
                 return false;
             return address.Address == email && address.Host.Contains('.');
         }
+
+        /// <summary>
+        /// A file number is typed on the numeric keyboard: digits only, at least one.
+        /// </summary>
+        public static bool IsFileNumberValid(string fileNumber)
+        {
+            return !string.IsNullOrEmpty(fileNumber) && fileNumber.All(char.IsDigit);
+        }
     }
 }
