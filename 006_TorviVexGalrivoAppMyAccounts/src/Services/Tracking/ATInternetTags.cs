@@ -298,6 +298,10 @@ public static class ATInternetTags
     /// </summary>
     public static readonly string FAQ_ACCUEIL = TYPE_CLIENT_PLACEHOLDER + "::FAQ::accueil";
 
+    public static readonly string FAQ_RÉPONSE = TYPE_CLIENT_PLACEHOLDER + "::FAQ::reponse";
+
+    public static readonly string FAQ_RÉSULTAT_DE_RECHERCHE = TYPE_CLIENT_PLACEHOLDER + "::FAQ::resultat-de-recherche";
+
 
     /// <summary>
     /// Interpolation happens once at type initialisation, so the value still holds the placeholder

@@ -191,7 +191,7 @@ public class VMBankStatementsYearView : PageViewModel
 
         if (generateUrl != null)
         {
-            var getDepriciableAccountInstallmentPlanRequest = new GetDepriciableAccountInstallmentPlanRequest();
+            var getDepriciableAccountInstallmentPlanRequest = new Model.Web.Activities.GetDepriciableAccountInstallmentPlanRequest();
 
             getDepriciableAccountInstallmentPlanRequest.Guid = generateUrl.Guid;
             getDepriciableAccountInstallmentPlanRequest.InstallmentPlanType = InstallmentType;

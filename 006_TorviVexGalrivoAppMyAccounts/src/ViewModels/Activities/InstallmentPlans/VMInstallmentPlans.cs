@@ -342,7 +342,7 @@ public class VMInstallmentPlans : PageViewModel
 		var Installment = DA.Links?.Where(l => l.Rel == "installment_plan")?.FirstOrDefault();
 		if (Installment != null)
 		{
-			var req = new GetDepriciableAccountInstallmentPlanRequest() { 
+			var req = new Model.Web.Activities.GetDepriciableAccountInstallmentPlanRequest() { 
 				Guid = Installment.Guid , 
 				InstallmentPlanType = InstallmentType,
 				Href = Installment.Href
