@@ -298,6 +298,10 @@ public static class ATInternetTags
     /// </summary>
     public static readonly string FAQ_ACCUEIL = TYPE_CLIENT_PLACEHOLDER + "::FAQ::accueil";
 
+    public static readonly string FAQ_LISTE_DES_CATÉGORIES = TYPE_CLIENT_PLACEHOLDER + "::FAQ::liste-des-categories";
+
+    public static readonly string FAQ_LISTE_DES_QUESTIONS = TYPE_CLIENT_PLACEHOLDER + "::FAQ::liste-des-questions";
+
     public static readonly string FAQ_RÉPONSE = TYPE_CLIENT_PLACEHOLDER + "::FAQ::reponse";
 
     public static readonly string FAQ_RÉSULTAT_DE_RECHERCHE = TYPE_CLIENT_PLACEHOLDER + "::FAQ::resultat-de-recherche";
@@ -1406,6 +1410,8 @@ public static class ATInternetTags
     /// Récapitulatif de la demande de virement.
     /// </summary>
     public static readonly string VIREMENT_DEMANDEOK_TAG = "client::form-virement::ok";
+
+    public static readonly string VIREMENT_ACL_DEMANDEOK_TAG = "client::form-acl::ok";
     /// <summary>
     /// One argument for the summary page.
     /// </summary>
@@ -1551,6 +1557,8 @@ public static class ATInternetTags
     /// <summary>
     /// Fixed click tag.
     /// </summary>
+    public static readonly string VIREMENT_VNF_DEMANDE2_RETOUR = "client::form-vnf::2::retour";
+
     public static readonly string VIREMENT_VNF_DEMANDE2_VALIDER = "client::form-vnf::2::valider";
 
     /// <summary>

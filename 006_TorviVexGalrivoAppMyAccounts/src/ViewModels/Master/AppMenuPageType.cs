@@ -93,7 +93,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
         /// </summary>
         WebViewPage,
         BrowserPage,
-        DorroroPage
+        DorroroPage,
+
+        /// <summary>
+        /// A contract's security assurance without a level: the same detail page as
+        /// SecurityAssuranceDetail, opened with the contract.
+        /// </summary>
+        [Description("TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance.Detail")]
+        SecurityAssuranceNoLevel
     }
 }
 #endregion

@@ -5,7 +5,7 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.Jackpot;
-#if NET7_0
+#if NET7_0_OR_GREATER
 /// <summary>
 /// Vue de la page de statement des cashback d'un compte
 /// </summary>

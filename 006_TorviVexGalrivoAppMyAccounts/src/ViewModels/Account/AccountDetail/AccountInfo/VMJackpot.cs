@@ -93,7 +93,7 @@ public class VMJackpot : VMAccountInfoBase
     async Task ExecuteViewStatements()
     {
         Contract currentContract = App.CurrentApp.Handler.MauiContext!.Services.GetService<ISessionService>().CurrentContract;
-        await mNavigation.PushAsync(new Statements(mTabbedMenu), false);
+        await mNavigation.PushAsync(new Views.Account.Jackpot.Statements(mTabbedMenu), false);
     }
 
 
