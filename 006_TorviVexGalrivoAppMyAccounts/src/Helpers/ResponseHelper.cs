@@ -16,13 +16,13 @@ using Mopups.Services;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 {
-    public class ResponseHelper
+    public static class ResponseHelper
     {
         /// <summary>
         /// Returns true when a popup or redirect was triggered for the response, and false only
         /// when the response is non-null, has a header and reports success.
         /// </summary>
-        public static async Task<bool> ProcessUnsuccessfulResponseAsync(ResponseBase res, INavigation navigation, string popupTitle = "", string popupErrorMsg = "")
+        public static async Task<bool> ProcessUnsuccessfulResponseAsync(this ResponseBase res, INavigation navigation, string popupTitle = "", string popupErrorMsg = "")
         {
             bool flagErrorManaged = false;
 
@@ -115,7 +115,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
             return flagErrorManaged;
         }
 
-        public static async Task ProcessResponseAsync(ResponseBase res, INavigation navigation, string popupTitle = "", string popupErrorMsg = "")
+        public static async Task ProcessResponseAsync(this ResponseBase res, INavigation navigation, string popupTitle = "", string popupErrorMsg = "")
         {
             // res.Header is read without a null check, so a response with a null header throws
             // here rather than reaching the generic handling.

@@ -200,7 +200,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferCC
                 // is cleared.
                 App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().RemoveDropOutProcess(OperationType.TCC.ToString());
 
-                await Navigation.PushAsync(new GenericSuccessV2("TCCStep3", genericSuccessLegalMentions: legalMentions));
+                await Navigation.PushAsync(new GenericSuccessV2("TCCStep3", legalMentions: legalMentions));
             }
             IsBusy = false;
         }

@@ -479,7 +479,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                     // The drop-out marker is cleared only after a successful registration, so a
                     // failed attempt can still be resumed.
                     App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().RemoveDropOutProcess("VPLUS");
-                    await Navigation.PushAsync(new GenericSuccessV2("TransferPlusStep3", legalMentionsPage: legalMentions));
+                    await Navigation.PushAsync(new GenericSuccessV2("TransferPlusStep3", legalMentions: legalMentions));
                 }
             }
             else
@@ -512,7 +512,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                  )
                 {
                     App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().RemoveDropOutProcess("VPLUS");
-                    await Navigation.PushAsync(new GenericSuccessV2("TransferPlusStep3", legalMentionsPage: legalMentions));
+                    await Navigation.PushAsync(new GenericSuccessV2("TransferPlusStep3", legalMentions: legalMentions));
 
                 }
             }

@@ -229,7 +229,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VNF
                 // After a successful registration the stored drop-out state for "VPLUS" is cleared
                 // before the success page is pushed.
                 credService.RemoveDropOutProcess("VPLUS");
-                await Navigation.PushAsync(new GenericSuccessV2(resourceCode: "INeedMoneyVPlusStep4", tagName: ATInternetTags.INEEDMONEY_VNFSTEP4_TAG, onCloseButtonClicked: null, onBackButtonClicked: null));
+                await Navigation.PushAsync(new GenericSuccessV2("INeedMoneyVPlusStep4", ATInternetTags.INEEDMONEY_VNFSTEP4_TAG));
             }
             else {
                 await Navigation.PushAsync(new ErrorScreen());

@@ -193,7 +193,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocument
         public VMContractualDocuments(INavigation navigation, Page page, TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
             _navigation = navigation;
-            MauiContext mauiContext = ((Element)App.CurrentApp).Handler.MauiContext;
+            IMauiContext mauiContext = ((Element)App.CurrentApp).Handler.MauiContext;
             mTranslationService = mauiContext.Services.GetService<ITranslationService>();
             SetEventHandlers(page);
         }

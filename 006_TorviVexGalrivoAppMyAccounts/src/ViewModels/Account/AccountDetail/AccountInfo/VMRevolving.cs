@@ -177,7 +177,7 @@ public class VMRevolving : VMAccountInfoBase
                 }
                 else {
                 var nativeService = App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>();
-                await nativeService.ToastPopup(mNavigation, Translations["AccountDetail_Toast_Popup_Label_Augmentation_Error"]);
+                await nativeService.ToastPopup(mNavigation, Translations["AccountDetail_Toast_Popup_Label_Augmentation_Error"], false);
                  }
             }
         }
