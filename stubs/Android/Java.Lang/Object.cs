@@ -78,6 +78,11 @@ namespace Java.Lang
 			return new Boolean (value);
 		}
 
+		public static implicit operator Object (double value)
+		{
+			return new Double (value);
+		}
+
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{

@@ -3,6 +3,7 @@ using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using Microsoft.Extensions.DependencyInjection;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 

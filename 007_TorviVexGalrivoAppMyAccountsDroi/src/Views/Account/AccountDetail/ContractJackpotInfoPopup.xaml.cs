@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Rg.Plugins.Popup.Pages;
-using Rg.Plugins.Popup.Services;
+using Mopups.Pages;
+using Mopups.Services;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail
 {
@@ -45,9 +45,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail
         {
             // Removing a page that is not on the popup stack would fail, so a repeated tap does
             // nothing.
-            if (PopupNavigation.Instance.PopupStack.Contains(this))
+            if (MopupService.Instance.PopupStack.Contains(this))
             {
-                await PopupNavigation.Instance.RemovePageAsync(this);
+                await MopupService.Instance.RemovePageAsync(this);
             }
         }
     }
