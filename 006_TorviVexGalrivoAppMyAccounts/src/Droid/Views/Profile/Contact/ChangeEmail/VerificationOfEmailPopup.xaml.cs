@@ -1,3 +1,4 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmail;
 using TorviVex.Galrivo.App.MyAccounts.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Mopups.Pages;
