@@ -1,3 +1,4 @@
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 

@@ -6,6 +6,7 @@ using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.Web.Helpers;
+using TorviVex.Galrivo.App.MyAccounts.Web.Products.Process;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;

@@ -2,6 +2,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.General;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.General;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 using Style = Microsoft.Maui.Controls.Style;

@@ -1,6 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.VPlus;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VPlus;
 using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts;
@@ -23,6 +24,6 @@ public partial class StepChoice : ContentPage {
 
 		// The view model is assigned only after InitializeComponent has built the XAML tree, so
 		// every binding in the page resolves against this instance.
-		BindingContext = new VMStepChoice(Navigation, this, account, offerType, accountOffer, requestedAmount, amoutToBePaied : amoutToBePaied, titleBarDTO);
+		BindingContext = new VMStepChoice(Navigation, this, account, offerType, accountOffer, requestedAmount, amoutToBePaied, titleBarDTO);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.HowMuch;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
