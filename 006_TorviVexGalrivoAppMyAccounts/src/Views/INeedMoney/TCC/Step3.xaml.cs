@@ -2,6 +2,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.TCC;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.TCC;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -1,7 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VNF;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.VNF;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 using Microsoft.Extensions.DependencyInjection;
 using ScrollView = Microsoft.Maui.Controls.ScrollView;
