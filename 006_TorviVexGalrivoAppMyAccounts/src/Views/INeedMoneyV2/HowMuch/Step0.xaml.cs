@@ -3,6 +3,7 @@ using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Model.Accounts.RevolvingAccount;
 using static TorviVex.Galrivo.App.MyAccounts.ViewModels.Common.PageViewModel;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.HowMuch;
 using TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.General;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.HowMuch;
