@@ -38,6 +38,9 @@ namespace Android.Views
 
 		public Java.Lang.Object Tag { get; set; }
 
+		// No Java view behind it: nothing listens for the click.
+		public virtual bool PerformClick () => false;
+
 		public Android.OS.IBinder WindowToken => null;
 
 		public Drawable Background { get; set; }

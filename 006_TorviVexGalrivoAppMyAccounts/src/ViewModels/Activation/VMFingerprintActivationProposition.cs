@@ -68,11 +68,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activation
         }
 
         /// <summary>
-        /// Always passes fromSettings false, since this screen is reached from the sign-in flow.
+        /// Always passes verifyAccessCode false, since this screen is reached from the sign-in flow.
         /// </summary>
         async Task ShowActivatePageAsync()
         {
-            await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().FingerprintActivationAdvantages(Navigation, fromSettings: false, mPageNumber, mFromAccordlibre, false, true);
+            await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().FingerprintActivationAdvantages(Navigation, verifyAccessCode: false, mPageNumber, mFromAccordlibre, false, true);
 
         }
 

@@ -200,10 +200,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared
         {
             IsDateChosen = true;
             // Shows the date with spaced slashes, e.g. 5 March 1990 gives "05 / 03 / 1990".
-            IdentifierValue = mDatePicker.Date.ToString("dd / MM / yyyy");
+            IdentifierValue = mDatePicker.Date.Value.ToString("dd / MM / yyyy");
             // Set after the displayed text, so listeners on DateChosen find IdentifierValue
             // already updated.
-            DateChosen = mDatePicker.Date;
+            DateChosen = mDatePicker.Date.Value;
         }
     }
 }

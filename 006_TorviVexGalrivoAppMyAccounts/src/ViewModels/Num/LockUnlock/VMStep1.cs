@@ -221,7 +221,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
                         await OnAppearingAfterSuccessAsync();
                     };
                     mPage.Appearing += mAppearingAfterSuccess;
-                    await StrongAuthHelper.GoToNextStep(Navigation, key: "unlock");
+                    await StrongAuthHelper.GoToNextStep(Navigation, comingFromNumScreen: "unlock");
                 }
 
                 await HideLoaderAsync();

@@ -35,7 +35,7 @@ public partial class Step1
         // The view model gets this page's Navigation and the page itself, so it must be built
         // after InitializeComponent; the title bar data is passed in here rather than set later.
         this.mVMStep1 = new VMStep1(
-            navigationService: this.Navigation, page: this, account: account, currency: currency, titleBarToSet:
+            navigation: this.Navigation, page: this, account: account, currency: currency, titleBarInfo:
             titleBarToSet);
         // Every binding in the XAML (Amount, NewAmount, Currency, Translations, VMTitleBar)
         // resolves against this view model, so it stays the page's only binding context.

@@ -28,8 +28,8 @@ public partial class Step4 : ContentPage
         // VMStep4 receives this page's Navigation.
         BindingContext = new VMStep4(
             navigation: Navigation,
-            stepPage: this,
+            page: this,
             isSingleCard: isSingleCard,
-            titleBarDTO: _titleBarDTO);
+            titleBarInfo: _titleBarDTO);
     }
 }

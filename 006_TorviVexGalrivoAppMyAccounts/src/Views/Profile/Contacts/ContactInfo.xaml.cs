@@ -25,8 +25,8 @@ public partial class ContactInfo : ContentPage
         BindingContext = new VMContactInfo
         (
             navigation: Navigation,
-            currentPage: this,
-            titleBarDTO: titleBarDTO
+            page: this,
+            titleBarInfo: titleBarDTO
         );
     }
 }
