@@ -19,8 +19,8 @@ public partial class FingerprintActivationConfirmation : ContentPage
         var translationKeyTitle = string.Empty;
         var translationKeyView = string.Empty;
 
-        translationKeyTitle = nameof(Translation.FingerprintActivationConfirmation_Title_Activate);
-        translationKeyView = nameof(TranslationViews.FingerprintActivationConfirmation);
+        translationKeyTitle = "FingerprintActivationConfirmation_Title_Activate";
+        translationKeyView = "FingerprintActivationConfirmation";
 
         var titleBarDTO = new PageViewModel.TitleBarDTO()
         {
