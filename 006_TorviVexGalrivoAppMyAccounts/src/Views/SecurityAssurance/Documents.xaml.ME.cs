@@ -1,7 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
-using TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance;
 
