@@ -1,6 +1,7 @@
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Views;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmail;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Views.Profile.Contacts.ChangeEmail;
@@ -15,7 +16,7 @@ public partial class Step2 : ContentPage
         {
             HasBackButton = true,
             HasCloseButton = false,
-            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>()
+            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Services.Translations.ITranslationService>()
 				.GetTranslation("ProfileContactInfo", "ProfileContactInfo_Title_NewEmail"),
         };
 
