@@ -189,7 +189,7 @@ namespace TorviVex.Galrivo.App.MyAccounts
             mauiAppBuilder.Services.AddSingleton<IRevolvingAccountService, RevolvingAccountService>();
             mauiAppBuilder.Services.AddSingleton<ICashAccountService, CashAccountService>();
             mauiAppBuilder.Services.AddSingleton<IDepriciableAccountService, DepriciableAccountService>();
-            mauiAppBuilder.Services.AddSingleton<IJailbreakDetector, banditoth.MAUI.JailbreakDetector.JailberakDetectorService>();
+            mauiAppBuilder.Services.AddSingleton<IJailbreakDetector, JailberakDetectorService>();
             mauiAppBuilder.Services.AddSingleton<IContractualDocumentsService, ContractualDocumentsService>();
             // Registered under the declared type of ScreenSecurity.Default, so consumers must ask
             // for that type.
