@@ -19,7 +19,7 @@ public partial class ChangePostalAddress : ContentPage
         {
             HasBackButton = true,
             HasCloseButton = false,
-            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslation("ModifyPostalAddress", "ModifyPostalAddress_Title_Modify")
+            PageTranslation = App.CurrentApp.Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Services.Translations.ITranslationService>().GetTranslation("ModifyPostalAddress", "ModifyPostalAddress_Title_Modify")
         };
 
         // The phone number is shown as HTML in the web view, so a tapped "tel:" link arrives here
