@@ -7,6 +7,7 @@ namespace MyAccounts.Tests.ViewModels;
 /// The rules of the shared blocks the flows put on their pages: the step indicator, the code
 /// entry with stars and the slider.
 /// </summary>
+[Collection("App")]
 public class SharedBlocksTests
 {
     [Fact]

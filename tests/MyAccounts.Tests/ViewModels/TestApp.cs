@@ -26,6 +26,10 @@ static class TestApp
     }
 }
 
+/// <summary>Tests that share Application.Current and its resources run one after another.</summary>
+[CollectionDefinition("App", DisableParallelization = true)]
+public class AppCollection { }
+
 class RecordingNavigation : INavigation
 {
     public int Pops { get; private set; }

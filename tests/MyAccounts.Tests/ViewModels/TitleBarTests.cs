@@ -7,6 +7,7 @@ namespace MyAccounts.Tests.ViewModels;
 /// <summary>
 /// How the TitleBarDTO a page gives its view model becomes the title bar it binds to.
 /// </summary>
+[Collection("App")]
 public class TitleBarTests
 {
     static VMAccountOptionBase OptionWith(INavigation navigation, PageViewModel.TitleBarDTO dto)

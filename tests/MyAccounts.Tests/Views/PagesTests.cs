@@ -10,6 +10,7 @@ namespace MyAccounts.Tests.Views;
 /// application's resources, which hold the colours of the app's colour dictionary
 /// (MesComptes_Android/Resources/Styles/Colors.xaml).
 /// </summary>
+[Collection("App")]
 public class PagesTests
 {
     private static readonly object Gate = new();

@@ -46,5 +46,3 @@ public static class AppHost
     }
 }
 
-[CollectionDefinition("App", DisableParallelization = true)]
-public class AppCollection { }
