@@ -1,3 +1,4 @@
+using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using Microsoft.AppCenter.Analytics;
@@ -22,7 +23,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         {
             mErrorCode = errorCode;
             Analytics.TrackEvent(GetType().FullName);
-            ReturnCommand = new Command(async () => await Navigation.PopAsync());
+            SetPageTagging(ATInternetTags.LYF_PAY_KO);
+            ReturnCommand = new Command(async () =>
+            {
+                DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_KO_EVENT, GestureAction.Navigate, "retour");
+                await Navigation.PopAsync();
+            });
             page.Appearing += async (sender, e) => await OnAppearingAsync();
         }
 
