@@ -1,5 +1,6 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmail;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 
