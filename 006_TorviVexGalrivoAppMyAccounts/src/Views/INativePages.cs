@@ -33,6 +33,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views
         Task FingerprintDeactivate(INavigation navigation, ICommand deactivateCommand, ICommand continueCommand);
         Task ContractInfoPopup(INavigation navigation, string title, string text);
         Task ContractJackpotInfoPopup(INavigation navigation, string title, string text);
+        Task LyfPayInfoPopup(INavigation navigation);
         Task LoginNoAccountPopup(INavigation navigation, string title, string text);
         Task UpdateApplicationPopup(INavigation navigation, Dictionary<string, string> translations);
         Task NotificationPermissionPopup(INavigation navigation);

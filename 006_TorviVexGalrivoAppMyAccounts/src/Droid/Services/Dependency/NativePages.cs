@@ -1,5 +1,6 @@
 using Android.App;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.AccountDetail;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.LyfPay;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login;
@@ -131,6 +132,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Dependency
         {
             var popupview = new ContractJackpotInfoPopup(title, source);
             await MopupService.Instance.PushAsync(popupview);
+        }
+
+        public async Task LyfPayInfoPopup(INavigation navigation)
+        {
+            await MopupService.Instance.PushAsync(new LyfPayInfoPopup());
         }
 
         public async Task LoginNoAccountPopup(INavigation navigation, string title, string source)

@@ -1,16 +1,16 @@
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
 using MesComptes.Model;
-using Rg.Plugins.Popup.Services;
+using Mopups.Services;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.LyfPay
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class LyfPayInfoPopup : Rg.Plugins.Popup.Pages.PopupPage
+    public partial class LyfPayInfoPopup : Mopups.Pages.PopupPage
     {
         public LyfPayInfoPopup ()
         {
@@ -29,8 +29,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Account.LyfPay
         async void InfoPopup_Close(object sender, EventArgs e)
         {
             // Taps after the popup has left the stack do nothing.
-            if (PopupNavigation.Instance.PopupStack.Contains(this))
-                await PopupNavigation.Instance.RemovePageAsync(this);
+            if (MopupService.Instance.PopupStack.Contains(this))
+                await MopupService.Instance.RemovePageAsync(this);
         }
     }
 }

@@ -9,6 +9,7 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Colors;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Contacts.ChangeEmail;
 using TorviVex.Galrivo.App.MyAccounts.Web.Profile.Contact;
@@ -45,6 +46,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeEmai
         private Color mValidateButtonColour;
         private VMStepsContainer mVMStepsContainer;
         private bool mIsRunning;
+
+        /// <summary>
+        /// Text colours of the commercial-offer choices (selected, not selected), read by the XAML
+        /// through x:Static.
+        /// </summary>
+        public static VMBackgroundColor TextColors { get; set; } = new VMBackgroundColor((Color)Application.Current.Resources["brightOlive"], (Color)Application.Current.Resources["warmGrey"]);
 
         public VMStep1(INavigation navigation, Page page, bool isUpdate, TitleBarDTO titleBar) : base(navigation, page, titleBar)
         {
