@@ -115,7 +115,6 @@ public static class Screen
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {
-            if (el is Button button) { ((IButton)button).Clicked(); return null; }
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
             {
                 if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
@@ -123,6 +122,7 @@ public static class Screen
                     ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
                 return null;
             }
+            if (el is Button button) { ((IButton)button).Clicked(); return null; }
             if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
                 list.SelectedItem = el.BindingContext;

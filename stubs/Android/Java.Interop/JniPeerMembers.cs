@@ -1,7 +1,9 @@
 // Stand-in for Java.Interop.JniPeerMembers (Java.Interop.dll): the per-class cache through which a
 // binding calls Java methods and reads Java fields. No JVM runs here: calls return default values,
-// a new instance gets a fresh stand-in handle, and a static object field keeps one handle per field,
-// so the wrapper read from it is the same on every read.
+// a new instance gets a fresh stand-in handle, a method that returns an object of the bound library's
+// own classes gives a fresh, empty one (so the library's fluent calls can go on, doing nothing), and
+// a static object field keeps one handle per field, so the wrapper read from it is the same on
+// every read.
 using System;
 using Android.Runtime;
 
@@ -35,6 +37,18 @@ namespace Java.Interop
 		public JniInstanceFields InstanceFields { get; }
 		public JniStaticFields StaticFields { get; }
 
+		/// <summary>
+		/// What a method returns: null for Java's and Android's own classes, strings and arrays; a
+		/// fresh stand-in handle for an object of the bound library's classes.
+		/// </summary>
+		static JniObjectReference Returned (string encodedMember)
+		{
+			var returnType = encodedMember.Substring (encodedMember.LastIndexOf (')') + 1);
+			if (!returnType.StartsWith ("L") || returnType.StartsWith ("Ljava/") || returnType.StartsWith ("Landroid"))
+				return default;
+			return new JniObjectReference (JNIEnv.NewHandle ());
+		}
+
 		public sealed unsafe class JniInstanceMethods
 		{
 			readonly JniPeerMembers members;
@@ -60,17 +74,17 @@ namespace Java.Interop
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
 
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
 
 			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -84,7 +98,7 @@ namespace Java.Interop
 
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => false;
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Returned (encodedMember);
 		}
 
 		public sealed class JniInstanceFields

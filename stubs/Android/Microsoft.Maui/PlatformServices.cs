@@ -24,6 +24,8 @@ namespace Microsoft.Maui
 			Set (typeof (Preferences), "SetDefault", new HostPreferences ());
 			Set (typeof (FileSystem), "SetCurrent", new HostFileSystem ());
 			Set (typeof (Launcher), "SetDefault", new HostLauncher ());
+			// On Android the personal (documents) folder is the app's files folder.
+			Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", FileSystem.AppDataDirectory);
 		}
 
 		static void Set (Type essential, string setter, object implementation) =>

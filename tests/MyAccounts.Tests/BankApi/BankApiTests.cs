@@ -11,15 +11,20 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 namespace MyAccounts.Tests.BankApi;
 
 /// <summary>The BankApi stand-in, started on 127.0.0.1 with a free port for the tests of this class.</summary>
-public sealed class BankApiServer : IDisposable
+public class BankApiServer : IDisposable
 {
     readonly Process process;
 
-    public BankApiServer()
+    public BankApiServer() : this(0)
     {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
+    }
+
+    /// <summary>On the given port, or a free one for 0.</summary>
+    protected BankApiServer(int port)
+    {
+        var listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
-        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
         BaseAddress = new Uri($"http://127.0.0.1:{port}/");
