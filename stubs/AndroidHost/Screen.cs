@@ -13,9 +13,10 @@ public static class Screen
     public static Page Current()
     {
         Page page = Application.Current?.Windows.FirstOrDefault()?.Page ?? Application.Current?.MainPage;
+        // The modal stack is the window's: its top page is over everything else.
+        if (page?.Navigation?.ModalStack.Count > 0) page = page.Navigation.ModalStack[^1];
         while (true)
         {
-            if (page?.Navigation?.ModalStack.Count > 0) { page = page.Navigation.ModalStack[^1]; continue; }
             switch (page)
             {
                 case NavigationPage nav when nav.CurrentPage != null: page = nav.CurrentPage; continue;

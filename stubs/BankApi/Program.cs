@@ -127,7 +127,7 @@ Post(open, "security/auth/identifier/postaccesscodereedition", (req, session) =>
 {
     if (!IdentifiedByBirthdate(req))
         return Api.Fail(BadRequest, "unknown_customer");
-    store.Customer["AccessCode"] = RandomNumberGenerator.GetInt32(0, 1000000).ToString("D6");
+    store.Customer["AccessCode"] = RandomNumberGenerator.GetInt32(0, 100000).ToString("D5");
     Console.WriteLine($"BankApi: new access code sent by {(string)req["CodeMedia"]}: {store.Customer["AccessCode"]}");
     return Api.Ok();
 });

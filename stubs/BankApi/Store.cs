@@ -43,8 +43,21 @@ public class Store
     public static Store Load(string path)
     {
         var store = new Store { Data = JObject.Parse(File.ReadAllText(path)) };
+        store.ExpandTranslations();
         store.AddLinks();
         return store;
+    }
+
+    /// <summary>The data file holds the translations as language → page → label → text; the app
+    /// receives them as rows (Model.Translations.Translation).</summary>
+    void ExpandTranslations()
+    {
+        var rows = new JArray();
+        foreach (var language in ((JObject)Data["Translations"]).Properties())
+            foreach (var page in ((JObject)language.Value).Properties())
+                foreach (var label in ((JObject)page.Value).Properties())
+                    rows.Add(new JObject { ["Id"] = rows.Count + 1, ["LangCode"] = language.Name, ["PageName"] = page.Name, ["LabelName"] = label.Name, ["Text"] = label.Value });
+        Data["Translations"] = rows;
     }
 
     public Session Open()

@@ -88,7 +88,8 @@ namespace Microsoft.Maui
 
 		sealed class HostFileSystem : IFileSystem
 		{
-			static readonly string Root = Path.Combine (Path.GetTempPath (), "MyAccountsHost");
+			// Each run is a fresh install: its own folder.
+			static readonly string Root = Path.Combine (Path.GetTempPath (), "MyAccountsHost", Environment.ProcessId.ToString ());
 			public string CacheDirectory => Directory.CreateDirectory (Path.Combine (Root, "cache")).FullName;
 			public string AppDataDirectory => Directory.CreateDirectory (Path.Combine (Root, "files")).FullName;
 			public Task<Stream> OpenAppPackageFileAsync (string filename) => Task.FromResult<Stream> (File.OpenRead (Path.Combine (AppContext.BaseDirectory, filename)));

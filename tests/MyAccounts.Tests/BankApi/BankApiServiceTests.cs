@@ -17,7 +17,7 @@ public class BankApiServiceTests(BankApiServer server) : IClassFixture<BankApiSe
     {
         AppHost.Start(server.BaseAddress.ToString());
 
-        var signIn = await new TokenService().GetTokenAsync(new GetTokenRequest { Username = "12345678", Password = "246810" });
+        var signIn = await new TokenService().GetTokenAsync(new GetTokenRequest { Username = "123456789", Password = "24681" });
         var dashboard = await new DashboardService().GetDashboardAsync(new GetDashboardRequest());
 
         Assert.Equal(LoginStatus.Successful, signIn.LoginStatus);
@@ -31,7 +31,7 @@ public class BankApiServiceTests(BankApiServer server) : IClassFixture<BankApiSe
     {
         AppHost.Start(server.BaseAddress.ToString());
 
-        var refusal = await new TokenService().GetTokenAsync(new GetTokenRequest { Username = "12345678", Password = "000000" });
+        var refusal = await new TokenService().GetTokenAsync(new GetTokenRequest { Username = "123456789", Password = "000000" });
 
         Assert.False(refusal.Header.IsSuccess);
         Assert.Equal(LoginStatus.Failed, refusal.LoginStatus);

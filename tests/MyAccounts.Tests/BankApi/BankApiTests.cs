@@ -62,8 +62,8 @@ public class BankApiTests(BankApiServer server) : IClassFixture<BankApiServer>
     async Task SignIn()
     {
         await OpenSession();
-        var init = await Post<GetInitTokenResponse>("security/auth/token/init", new { FactorType = "IAD", FactorValue = "12345678" });
-        var signIn = await Post<GetTokenResponse>("security/auth/token/?", new { Username = "12345678", Password = "246810", init.FlowId, StepType = init.Steps[0].Type });
+        var init = await Post<GetInitTokenResponse>("security/auth/token/init", new { FactorType = "IAD", FactorValue = "123456789" });
+        var signIn = await Post<GetTokenResponse>("security/auth/token/?", new { Username = "123456789", Password = "24681", init.FlowId, StepType = init.Steps[0].Type });
         Assert.Equal(LoginStatus.Successful, signIn.LoginStatus);
     }
 
@@ -84,7 +84,7 @@ public class BankApiTests(BankApiServer server) : IClassFixture<BankApiServer>
     {
         await OpenSession();
 
-        var refusal = await Post<GetTokenResponse>("security/auth/token/?", new { Username = "12345678", Password = "000000" });
+        var refusal = await Post<GetTokenResponse>("security/auth/token/?", new { Username = "123456789", Password = "000000" });
         var registry = await Post<JObject>("registry/GetString", new { Key = "ISAACIntegration_Failed_Login_Codes" });
 
         Assert.False(refusal.Header.IsSuccess);
