@@ -19,7 +19,7 @@ android.CallApplicationOnCreate(application);
 var activity = new MainActivity();
 android.CallActivityOnCreate(activity, null);
 android.CallActivityOnResume(activity);
-await Settle();
+await Screen.Settle();
 Console.WriteLine(Screen.Describe());
 
 string line;
@@ -39,22 +39,6 @@ while ((line = Console.ReadLine()) != null)
     }
     Console.WriteLine($"> {line.Trim()}");
     if (problem != null) Console.WriteLine("  " + problem);
-    await Settle();
+    await Screen.Settle();
     Console.WriteLine(Screen.Describe());
-}
-
-// The app works on its own tasks (web calls, navigation): wait until the shown page and its texts
-// stop changing for a moment, at most 20 seconds.
-static async Task Settle()
-{
-    string last = null;
-    var stable = 0;
-    for (var i = 0; i < 100 && stable < 4; i++)
-    {
-        await Task.Delay(200);
-        string now;
-        try { now = Screen.Describe(); } catch (Exception) { now = null; }
-        stable = now != null && now == last ? stable + 1 : 0;
-        last = now;
-    }
 }

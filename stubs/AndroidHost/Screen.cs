@@ -149,4 +149,20 @@ public static class Screen
     }
 
     static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    // The app works on its own tasks (web calls, navigation): wait until the shown page and its texts
+    // stop changing for a moment, at most 20 seconds.
+    public static async Task Settle()
+    {
+        string last = null;
+        var stable = 0;
+        for (var i = 0; i < 100 && stable < 4; i++)
+        {
+            await Task.Delay(200);
+            string now;
+            try { now = Describe(); } catch (Exception) { now = null; }
+            stable = now != null && now == last ? stable + 1 : 0;
+            last = now;
+        }
+    }
 }

@@ -10,42 +10,6 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Web.Security;
 
 namespace MyAccounts.Tests.BankApi;
 
-/// <summary>The BankApi stand-in, started on 127.0.0.1 with a free port for the tests of this class.</summary>
-public class BankApiServer : IDisposable
-{
-    readonly Process process;
-
-    public BankApiServer() : this(0)
-    {
-    }
-
-    /// <summary>On the given port, or a free one for 0.</summary>
-    protected BankApiServer(int port)
-    {
-        var listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Start();
-        port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
-        BaseAddress = new Uri($"http://127.0.0.1:{port}/");
-        using var client = new HttpClient { BaseAddress = BaseAddress };
-        for (var i = 0; i < 100; i++)
-        {
-            try { client.GetAsync("JWTToken/?").Result.EnsureSuccessStatusCode(); return; }
-            catch (AggregateException) { Thread.Sleep(100); }
-        }
-        throw new TimeoutException("BankApi did not start");
-    }
-
-    public Uri BaseAddress { get; }
-
-    public void Dispose()
-    {
-        process.Kill();
-        process.Dispose();
-    }
-}
-
 public class BankApiTests(BankApiServer server) : IClassFixture<BankApiServer>
 {
     HttpClient client = new() { BaseAddress = server.BaseAddress };
