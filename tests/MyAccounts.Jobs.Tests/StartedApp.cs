@@ -8,8 +8,8 @@ using TorviVex.Galrivo.App.MyAccounts;
 
 namespace MyAccounts.Jobs.Tests;
 
-/// <summary>The BankApi where the app's settings (appsettings.json) point: 127.0.0.1:5080.</summary>
-public sealed class SettingsBankApiServer() : BankApiServer(5080);
+/// <summary>The BankApi where the app's settings (appsettings.json, APIs.BasePath) point.</summary>
+public sealed class SettingsBankApiServer() : BankApiServer(new Uri(new TorviVex.Galrivo.App.MyAccounts.Services.Data.ConfigurationService().Configuration.APIs.BasePath).Port);
 
 /// <summary>
 /// The app started as the host starts it (MainApplication, then MainActivity through the
