@@ -1,6 +1,7 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
-// system stands behind them: a system service is null, names and paths are empty.
+// system stands behind them: a system service is null, names and paths are empty; the package
+// manager knows the one installed package, whose version name is the app assembly's version.
 using System;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -18,7 +19,7 @@ namespace Android.Content
 
 		public virtual Resources Resources => resources ??= new Resources ();
 
-		public virtual PackageManager PackageManager => null;
+		public virtual PackageManager PackageManager => new InstalledPackage (GetType ().Assembly.GetName ().Version);
 
 		public virtual AssetManager Assets => null;
 
@@ -31,5 +32,10 @@ namespace Android.Content
 		public virtual void StartActivity (Intent intent)
 		{
 		}
+	}
+
+	sealed class InstalledPackage (Version version) : PackageManager (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	{
+		public override PackageInfo GetPackageInfo (string packageName, int flags) => new PackageInfo { VersionName = version.ToString (3) };
 	}
 }
