@@ -72,6 +72,7 @@ public static class Screen
         {
             ContentPage p => new[] { p.Content },
             ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
             Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
                 => Items(BindableLayout.GetItemsSource(layout), BindableLayout.GetItemTemplate(layout)),
@@ -93,6 +94,17 @@ public static class Screen
             if (content is not View view) { yield return new Label { Text = item?.ToString() }; continue; }
             view.BindingContext = item;
             yield return view;
+        }
+    }
+
+    // A grouped list: each group's header, then its items.
+    static IEnumerable<Element> Groups(ListView lv)
+    {
+        foreach (var group in lv.ItemsSource ?? Array.Empty<object>())
+        {
+            foreach (var header in Items(new[] { group }, lv.GroupHeaderTemplate)) yield return header;
+            if (group is IEnumerable items)
+                foreach (var item in Items(items, lv.ItemTemplate)) yield return item;
         }
     }
 

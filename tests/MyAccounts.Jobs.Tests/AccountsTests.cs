@@ -1,0 +1,38 @@
+using AndroidHost;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn;
+using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+
+namespace MyAccounts.Jobs.Tests;
+
+[Collection("Started app")]
+public class AccountsTests(StartedApp app)
+{
+    /// <summary>On the dashboard once it has loaded its operations, with the card-conditions popup
+    /// (shown once, a moment after the first dashboard) closed as a person would.</summary>
+    internal static async Task OnDashboard(StartedApp app)
+    {
+        await app.Dashboard();
+        for (var i = 0; i < 100 && Screen.Current() is Dashboard { BindingContext: VMDashboard { LastOperationSection.IsLoading: not false } }; i++)
+            await Task.Delay(200);
+        if (Screen.Current() is DocumentPopup)
+            await app.Do("back");
+    }
+
+    [Fact]
+    public async Task Opening_the_revolving_contract_shows_its_amounts_and_monthly_installment()
+    {
+        await OnDashboard(app);
+
+        // fr-FR groups thousands with a narrow no-break space.
+        var detail = (await app.Do("tap Accord libre")).Replace('\u202F', ' ');
+
+        Assert.IsType<Detail>(Screen.Current());
+        Assert.Contains("Crédit renouvelable Accord libre", detail);
+        Assert.Contains("1 500,", detail);
+        Assert.Contains("2 500,", detail);
+        Assert.Contains("Mensualité en cours depuis le 01/12/2026", detail);
+        Assert.Contains("60,00 €", detail);
+    }
+}
