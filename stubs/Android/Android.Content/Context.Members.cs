@@ -1,6 +1,7 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
-// system stands behind them: a system service is null, names and paths are empty.
+// system stands behind them: a system service is null, names and paths are empty; the package
+// manager knows this one app, version 1.0.
 using System;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -13,12 +14,13 @@ namespace Android.Content
 		public const string NotificationService = "notification";
 
 		Resources resources;
+		PackageManager packageManager;
 
 		public virtual string PackageName => string.Empty;
 
 		public virtual Resources Resources => resources ??= new Resources ();
 
-		public virtual PackageManager PackageManager => null;
+		public virtual PackageManager PackageManager => packageManager ??= new AppPackageManager ();
 
 		public virtual AssetManager Assets => null;
 
@@ -30,6 +32,15 @@ namespace Android.Content
 
 		public virtual void StartActivity (Intent intent)
 		{
+		}
+
+		sealed class AppPackageManager : PackageManager
+		{
+			public AppPackageManager () : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			{
+			}
+
+			public override PackageInfo GetPackageInfo (string packageName, int flags) => new PackageInfo { VersionName = "1.0" };
 		}
 	}
 }
