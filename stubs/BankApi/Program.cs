@@ -761,7 +761,7 @@ Post(signed, "mob/connectionsecurity/getconnectionsecurity", (req, session) => A
 Post(signed, "mob/connectionsecurity/registerupdateaccesscode", (req, session) =>
 {
     var code = (string)req["Password"] ?? "";
-    if (!Regex.IsMatch(code, @"^\d{6}$"))
+    if (!Regex.IsMatch(code, @"^\d{5}$"))
         return Api.Fail(BadRequest, "invalid_access_code");
     store.Customer["AccessCode"] = code;
     return Api.Ok();
@@ -817,7 +817,7 @@ Post(signed, "mob/communication/updateexpensessubscription", (req, session) =>
 });
 Post(signed, "mob/communication/updatenewslettersubscription", (req, session) =>
 {
-    store.Profile[(bool?)req["IsGalrivo"] == true ? "LenGalrivoFlag" : "LenPartnerFlag"] = (bool?)req["Subscribe"] == true ? "O" : "N";
+    store.Profile[(bool?)req["IsGalrivo"] == true ? "LenGalrivoFlag" : "LenPartnerFlag"] = (bool?)req["Subscribe"] == true ? "ACCEPTED" : "REFUSED";
     return Api.Ok();
 });
 Post(signed, "mob/banksubscription/updatebanksubscription", (req, session) =>
