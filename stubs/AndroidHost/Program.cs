@@ -2,7 +2,7 @@
 // MainActivity through the stand-in lifecycle (stubs/Android), so that MAUI creates the window and
 // the App and runs App.OnStart, then prints the page shown and its visible texts. It then reads
 // commands, one a line, and does what a finger would:
-//   type NAME TEXT   types TEXT into the entry named NAME
+//   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy)
 //   tap WHAT         taps the element named WHAT, or the button or text that reads WHAT
 //   back             goes back
 //   show             prints the page again

@@ -270,8 +270,9 @@ Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
 {
     MenuItems = store.Data["Menus"]["AppMenu"], AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
 }));
-Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
-Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
+// The assistance and legal-information menus are shown on Home, before sign-in.
+Post(open, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
+Post(open, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));
 // Signs the token out; it stays good for the calls that need no customer until it expires.
 Post(signed, "mob/logout", (req, session) =>
 {
@@ -704,7 +705,8 @@ Post(signed, "customers/updatemonpointdepensessubscription", (req, session) =>
 });
 Post(signed, "customers/eligibility", (req, session) => Api.Ok(new { Eligibilities = store.Data["Eligibilities"] }));
 Post(signed, "customers/websiteurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/espace-client/{(string)req["ProductTypeCode"] ?? "accueil"}?ref={(string)req["ExternalReference"]}" }));
-Post(signed, "subscriptions/followup", (req, session) =>
+// A file is followed up by its number and the holder's birth date, signed in or not (Home's assistance menu).
+Post(open, "subscriptions/followup", (req, session) =>
 {
     var file = store.Customer["FollowUps"].FirstOrDefault(f => (string)f["FileNumber"] == (string)req["FileNumber"]);
     return file != null && Date(req["Birthdate"]).Date == Date(store.Customer["Birthdate"]).Date ? Api.Ok(new { FollowUp = file }) : NotFound();

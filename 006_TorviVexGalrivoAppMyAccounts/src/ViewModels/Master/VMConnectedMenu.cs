@@ -229,7 +229,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
 
             var app = Application.Current;
             var appDisabledInfo = await Helpers.AppAvailability.IsAppDisabledAsync();
-            app.MainPage = new NavigationPage(new Views.Home.Home(true, true, appDisabledInfo.Value));
+            app.MainPage = new NavigationPage(new Views.Home.Home(appDisabledInfo.Value, true, true));
         }
 
         private async Task BuildMenuAsync()
