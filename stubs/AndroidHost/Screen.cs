@@ -119,12 +119,7 @@ public static class Screen
         for (var el = target; el != null && el != page; el = el.Parent)
         {
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
-            {
-                if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
-                typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
-                return null;
-            }
+                return TapOn(v, tap);
             if (el is Button button) { ((IButton)button).Clicked(); return null; }
             if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
@@ -133,12 +128,29 @@ public static class Screen
                 return null;
             }
         }
+        // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
+        for (var el = target.Parent; el != null && el != page; el = el.Parent)
+        {
+            var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
+            if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
+            if (taps.Count > 1) break;
+        }
         return $"\"{what}\" does nothing when tapped";
+    }
+
+    static string TapOn(View v, TapGestureRecognizer tap)
+    {
+        if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
+        typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
+        return null;
     }
 
     public static async Task<string> Back()
     {
         var page = Current();
+        // Back on a popup closes it through the popup library, as its back handling does.
+        if (page is Mopups.Pages.PopupPage popup) { await Mopups.Services.MopupService.Instance.RemovePageAsync(popup); return null; }
         if (page?.Navigation.ModalStack.Count > 0) { await page.Navigation.PopModalAsync(); return null; }
         if (page?.Navigation.NavigationStack.Count > 1) { await page.Navigation.PopAsync(); return null; }
         return "nothing to go back to";

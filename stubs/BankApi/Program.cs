@@ -442,7 +442,9 @@ JObject StopOrder(JObject req)
 {
     if (CardOf(req) is not JObject card)
         return NotFound();
-    if (Date(req["Birthdate"]).Date != Date(store.Customer["Birthdate"]).Date)
+    // The app sends the birth date as dd/MM/yyyy.
+    var birthdate = req["Birthdate"]?.Type == JTokenType.String && DateTime.TryParseExact((string)req["Birthdate"], "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out var d) ? d : Date(req["Birthdate"]);
+    if (birthdate.Date != Date(store.Customer["Birthdate"]).Date)
         return Api.Fail(BadRequest, "invalid_birthdate");
     var id = "SO-" + Guid.NewGuid().ToString("N")[..8].ToUpperInvariant();
     card["StopOrder"]["StatusCode"] = "REGISTERED";
@@ -467,7 +469,7 @@ JObject ConfirmOtp(JObject req, Session session, Action<JObject> apply)
     if ((string)req["OTPReferenceCode"] != session.OtpReference || (string)req["OTP"] != (string)store.Customer["OtpCode"])
         return Api.Fail(BadRequest, "invalid_otp");
     session.OtpReference = null;
-    var secure = (JObject)card["ThreeDSecure"];
+    var secure = (JObject)card["3dsecure"];
     apply(secure);
     if ((string)req["PhoneNumber"] is string phone)
     {
@@ -499,7 +501,7 @@ bool Locked(JObject card) => (string)card["StatusCode"] == "LOCKED";
 JObject CardByPan(JObject req) => store.Items("Cards").FirstOrDefault(c => (string)c["PanId"] == (string)req["PanId"] || (string)c["PublicRepresentation"] == (string)req["PublicRepresentation"]);
 // The options open on the contract's cards, by Type, each with the cards it applies to.
 bool Active(JObject card) => (string)card["StatusCode"] == "ACTIVE";
-bool Subscribed3DS(JObject card) => (string)card["ThreeDSecure"]["SubscriptionStatusCode"] == "SUBSCRIBED";
+bool Subscribed3DS(JObject card) => (string)card["3dsecure"]["SubscriptionStatusCode"] == "SUBSCRIBED";
 Post(signed, "mob/cardoptions/all", (req, session) =>
 {
     var dc = store.Contract((string)req["ExternalReference"]) ?? store.Contract((string)req["Guid"]);
@@ -510,8 +512,8 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
     var options = new Dictionary<string, Func<JObject, bool>>
     {
         ["LockCard"] = Active, ["UnlockCard"] = Locked, ["Opposition"] = c => !(bool)c["IsDisabled"], ["ActivateCard"] = c => (string)c["StatusCode"] == "TO_ACTIVATE",
-        ["PinDisplay"] = Active, ["Contactless"] = Active, ["InternetPayment"] = Active,
-        ["ThreeDSEnrolment"] = c => Active(c) && !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = c => Active(c) && Subscribed3DS(c),
+        ["PinDisplay"] = Active, ["Contactless"] = c => c["ContactlessOption"] != null, ["InternetPayment"] = c => c["WebPurchasesOption"] != null,
+        ["ThreeDSEnrolment"] = c => !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = Subscribed3DS,
     }.Select(o => (type: o.Key, guids: cards.Where(o.Value).Select(c => (string)c["Guid"]).ToList())).Where(o => o.guids.Count > 0).Select(o => new
     {
         Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
@@ -688,7 +690,7 @@ Post(signed, "customers/updatecontactdetails", (req, session) =>
     foreach (var (type, value) in details)
         SetContact(type, (string)value);
     var newMobile = (string)Contact("MOBILE")?["Value"];
-    return Api.Ok(new { Update3DSNumber = oldMobile != newMobile && store.Items("Cards").Any(c => (string)c["ThreeDSecure"]["PhoneNumber"] == oldMobile) });
+    return Api.Ok(new { Update3DSNumber = oldMobile != newMobile && store.Items("Cards").Any(c => (string)c["3dsecure"]["PhoneNumber"] == oldMobile) });
 });
 Post(signed, "customers/updatecustomer", (req, session) =>
 {

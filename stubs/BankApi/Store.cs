@@ -113,6 +113,10 @@ public class Store
                 card["WebPurchasesOption"]["Links"] = new JArray(Link("update_web_purchases_option", "contracts/cards/UpdateWebPurchaseOption", cardGuid));
                 card["StopOrder"]["Links"] = new JArray(Link("register_stop_order", "contracts/cards/StopOrderOption", cardGuid));
                 card["Lyfpay"]["Links"] = new JArray(Link("lyfpay_enrolment", "cards/" + cardGuid, cardGuid));
+                card["3dsecure"]["Links"] = new JArray(
+                    Link("3dsecure_enrolment_otp", "contracts/cards/Get3DSEnrolmentOTP", cardGuid), Link("3dsecure_enrolment", "contracts/cards/Post3DSEnrolment", cardGuid),
+                    Link("3dsecure_phone_number_update_otp", "contracts/cards/Get3DSUpdatePhoneOTP", cardGuid), Link("3dsecure_phone_number_update", "contracts/cards/Post3DSUpdatePhone", cardGuid),
+                    Link("3dsecure_unblocking_otp", "contracts/cards/Get3DSUnblockingOTP", cardGuid), Link("3dsecure_unblocking", "contracts/cards/Post3DSUnblocking", cardGuid));
             }
             if (dc["RevolvingAccount"] is JObject revolving)
             {
