@@ -107,12 +107,13 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT
+    // tap NAME-or-TEXT (or an image's file, such as a + or − button drawn as a picture)
     public static string Tap(string what)
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
-            ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what));
+            ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
+            ?? Visible(page).FirstOrDefault(e => e is Image { Source: FileImageSource file } && Same(file.File, what));
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {

@@ -906,13 +906,21 @@ Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
 });
 Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 
-// I need money: the offers of the first revolving account with availability; without any, a transfer of
-// cash payments to credit (tcc) where an account offers it.
+// I need money: the offers of the first revolving account with availability, named in the process type the
+// app routes on ("tcc" where cash payments can move to credit, "virement", "vnf", "aa"); without any
+// availability, a transfer of cash payments to credit (tcc) where an account offers it.
+string ProcessType(JObject revolving) => string.Join("_", new[]
+{
+    (double?)revolving["TransfertComptantCreditOffer"]?["DeferredCashPaymentOutstanding"] > 0 ? "tcc" : null,
+    (double?)revolving["VirementPlusAvailability"]?["Amount"] > 0 ? "virement" : null,
+    revolving["VirementNFoisOffer"] is JObject ? "vnf" : null,
+    revolving["AvanceArgentOffer"] is JObject ? "aa" : null,
+}.Where(t => t != null));
 Post(signed, "mob/ineedmoney", (req, session) =>
 {
     var dc = store.Contracts.FirstOrDefault(c => Availability(c) > 0);
     var tcc = store.Contracts.FirstOrDefault(c => c["RevolvingAccount"]?["TransfertComptantCreditOffer"] is JObject);
-    return dc != null ? Api.Ok(new { ProcessType = "vplus", RevolvingAccount = dc["RevolvingAccount"], ShowNeedMoreLink = true })
+    return dc != null ? Api.Ok(new { ProcessType = ProcessType((JObject)dc["RevolvingAccount"]), RevolvingAccount = dc["RevolvingAccount"], ShowNeedMoreLink = tcc != null })
         : tcc != null ? Api.Ok(new { ProcessType = "tcc", RevolvingAccount = tcc["RevolvingAccount"], ShowNeedMoreLink = false })
         : Api.Fail(HttpStatusCode.NotFound, "no_offer");
 });
