@@ -1,8 +1,9 @@
 // Stand-in for Microsoft.Maui.Controls.Compatibility (NuGet, not served here): UseMauiCompatibility and
 // AddCompatibilityRenderer. A compatibility renderer draws Android views, which do not exist here, so
-// none is registered. As the package does, UseMauiCompatibility lets the compatibility layouts
-// (RelativeLayout…) of Microsoft.Maui.Controls be created; that switch is internal, hence the reflection.
+// none is registered. As the package does, UseMauiCompatibility lets the compatibility layouts that
+// Microsoft.Maui.Controls holds (RelativeLayout…) be created.
 using System;
+using System.Reflection;
 using Microsoft.Maui.Hosting;
 
 namespace Microsoft.Maui.Controls.Compatibility.Hosting
@@ -11,9 +12,8 @@ namespace Microsoft.Maui.Controls.Compatibility.Hosting
     {
         public static MauiAppBuilder UseMauiCompatibility(this MauiAppBuilder builder)
         {
-            typeof(Element).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck")
-                .GetMethod("UseCompatibility", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
-                .Invoke(null, null);
+            typeof(Layout).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck")
+                .GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null);
             return builder;
         }
 
