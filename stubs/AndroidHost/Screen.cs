@@ -120,13 +120,13 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT (or an image's picture name, e.g. picto_gry_close)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close)
     public static string Tap(string what)
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
-            ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && Same(Path.GetFileNameWithoutExtension(f.File), what));
+            ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {
