@@ -71,7 +71,7 @@ public static class Screen
         IEnumerable<Element> children = root switch
         {
             ContentPage p => new[] { p.Content },
-            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate, iv),
             ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
             Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
@@ -82,7 +82,10 @@ public static class Screen
             foreach (var d in Visible(child)) yield return d;
     }
 
-    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template)
+    // The list each item view was made for (an item view made here has no parent).
+    static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, ItemsView> ListOf = new();
+
+    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template, ItemsView list = null)
     {
         if (source == null) yield break;
         foreach (var item in source)
@@ -93,6 +96,7 @@ public static class Screen
             if (content is ViewCell cell) content = cell.View;
             if (content is not View view) { yield return new Label { Text = item?.ToString() }; continue; }
             view.BindingContext = item;
+            if (list != null) ListOf.AddOrUpdate(view, list);
             yield return view;
         }
     }
@@ -136,7 +140,7 @@ public static class Screen
                 return null;
             }
             if (el is Button button) { ((IButton)button).Clicked(); return null; }
-            if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
+            if ((el.Parent ?? (ListOf.TryGetValue(el, out var owner) ? owner : null)) is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
                 list.SelectedItem = el.BindingContext;
                 if (list.SelectionChangedCommand is ICommand cmd) cmd.Execute(list.SelectionChangedCommandParameter ?? el.BindingContext);
