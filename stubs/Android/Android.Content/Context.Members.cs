@@ -1,6 +1,7 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
-// system stands behind them: a system service is null, names and paths are empty.
+// system stands behind them: a system service is null, names and paths are empty; the external files
+// folder of a type (e.g. Download) is that folder beside the app's files folder, as a device gives one.
 using System;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -26,7 +27,8 @@ namespace Android.Content
 
 		public virtual Java.Lang.Object GetSystemService (string name) => null;
 
-		public virtual Java.IO.File GetExternalFilesDir (string type) => null;
+		public virtual Java.IO.File GetExternalFilesDir (string type) =>
+			new (System.IO.Directory.CreateDirectory (System.IO.Path.Combine (System.IO.Path.GetDirectoryName (Microsoft.Maui.Storage.FileSystem.AppDataDirectory), "external", type ?? string.Empty)).FullName);
 
 		public virtual void StartActivity (Intent intent)
 		{
