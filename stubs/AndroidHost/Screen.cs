@@ -47,6 +47,7 @@ public static class Screen
                 Button b when !string.IsNullOrWhiteSpace(b.Text) => $"[{b.Text.Trim()}]{Name(b)}",
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
+                Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
                 _ => null,
@@ -108,7 +109,8 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT (or an image's picture name, e.g. picto_gry_close)
+    // tap NAME-or-TEXT (or an image's picture name, e.g. picto_gry_close; a text beside a switch
+    // toggles that switch)
     public static string Tap(string what)
     {
         var page = Current();
@@ -132,6 +134,12 @@ public static class Screen
                 if (list.SelectionChangedCommand is ICommand cmd) cmd.Execute(list.SelectionChangedCommandParameter ?? el.BindingContext);
                 return null;
             }
+        }
+        // A text beside a switch (the switch of its row): the finger taps that switch.
+        if (target.Parent is Layout row && row.Children.OfType<Switch>().Count() == 1 && row.Children.OfType<Switch>().Single() is { IsEnabled: true } toggle)
+        {
+            toggle.IsToggled = !toggle.IsToggled;
+            return null;
         }
         return $"\"{what}\" does nothing when tapped";
     }

@@ -13,7 +13,7 @@ using MyApp = TorviVex.Galrivo.App.MyAccounts.App;
 namespace MyAccounts.Jobs.Tests;
 
 /// <summary>The menus and the help jobs: the file follow-up, the FAQ, sign-out, the legal
-/// information before sign-in, and a wrong access code.</summary>
+/// information and the cookie choices before sign-in, and a wrong access code.</summary>
 [Collection("Started app")]
 public class HelpTests(StartedApp app)
 {
@@ -97,6 +97,27 @@ public class HelpTests(StartedApp app)
         await app.Do("back", "tap Protection des données");
         Assert.IsType<DataProtectionNotice>(Screen.Current());
         await app.Do("back", "back");
+    }
+
+    [Fact]
+    public async Task The_cookie_choices_personalised_from_Homes_legal_information_are_kept_and_shown_again()
+    {
+        await OnDashboard();
+        await SignOut();
+        var credentials = Service<ICredentialsService>();
+        var analytics = credentials.UserAgreementAnalytics;
+        const string personalise = "tap Vous pouvez modifier vos choix à tout moment : Personnaliser";
+
+        await app.Do("tap Informations légales", "tap Gestion des cookies", personalise);
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentChoices>(Screen.Current());
+        await app.Do("tap Mesure d'audience", "tap Valider mes choix");
+
+        Assert.IsType<Home>(Screen.Current());
+        Assert.Equal(!analytics, credentials.UserAgreementAnalytics);
+        var lines = (await app.Do("tap Informations légales", "tap Gestion des cookies", personalise)).Split('\n').Select(l => l.Trim()).ToList();
+        Assert.Equal(analytics ? "<switch off>" : "<switch on>", lines[lines.IndexOf("Mesure d'audience") + 1]);
+        await app.Do("back", "back", "back");
+        Assert.IsType<Home>(Screen.Current());
     }
 
     [Fact]
