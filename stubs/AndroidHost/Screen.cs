@@ -96,24 +96,25 @@ public static class Screen
         }
     }
 
-    // type NAME TEXT
+    // type NAME TEXT (a date picker takes dd/MM/yyyy)
     public static string Type(string name, string text)
     {
         var target = Find(name);
         switch (target)
         {
             case InputView input: input.Text = text; return null;
+            case DatePicker picker: picker.Date = DateTime.ParseExact(text, "dd/MM/yyyy", null); return null;
             default: return $"no entry named {name}";
         }
     }
 
-    // tap NAME-or-TEXT (or an image's file, such as a + or − button drawn as a picture)
+    // tap NAME-or-TEXT (or an image's picture name, e.g. picto_gry_close)
     public static string Tap(string what)
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
-            ?? Visible(page).FirstOrDefault(e => e is Image { Source: FileImageSource file } && Same(file.File, what));
+            ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && Same(Path.GetFileNameWithoutExtension(f.File), what));
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {

@@ -336,11 +336,12 @@ JObject SimulateAA(JObject offer, double amount)
     var plan = Schedule(amount, Rate(offer), 1);
     return JObject.FromObject(new { RequestedAmount = amount, EffectiveAnnualPercentageRate = Rate(offer), InterestAmount = Math.Round(Total(plan) - amount, 2), TotalAmount = Total(plan), InstallmentPlan = plan });
 }
+// Monthly payments between the offer's longest and shortest durations (48 and 6 months where it names none).
 JObject SimulateVPlus(JObject offer, double amount) => JObject.FromObject(new
 {
-    ProposedMonthlyInstallment = (double)Schedule(amount, Rate(offer), 24)[0]["TotalAmount"],
-    MinimumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), 48)[0]["TotalAmount"],
-    MaximumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), 6)[0]["TotalAmount"],
+    ProposedMonthlyInstallment = (double)Schedule(amount, Rate(offer), Months(offer, 24))[0]["TotalAmount"],
+    MinimumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), (int?)offer["MaximumPossibleDurationInMonth"] ?? 48)[0]["TotalAmount"],
+    MaximumPossibleMonthlyInstallment = (double)Schedule(amount, Rate(offer), (int?)offer["MinimumPossibleDurationInMonth"] ?? 6)[0]["TotalAmount"],
 });
 JObject SimulateVNF(JObject offer, double amount, int? duration)
 {
@@ -946,7 +947,8 @@ Post(signed, "mob/ineedmoney/howmuchstepchoice", (req, session) =>
 {
     var amount = (double?)req["Amount"] ?? 0;
     var aa = store.Contract((string)req["AAGuid"])?["RevolvingAccount"]?["AvanceArgentOffer"] as JObject;
-    var vplus = store.Contract((string)req["VPlusGuid"])?["RevolvingAccount"]?[VPlusOfferName(req)] as JObject;
+    // The transfer is in several times (VNF) where the process offers it, as the app then sends that offer.
+    var vplus = store.Contract((string)req["VPlusGuid"])?["RevolvingAccount"]?[((string)req["OfferType"] ?? "").Contains("vnf") ? "VirementNFoisOffer" : VPlusOfferName(req)] as JObject;
     return Api.Ok(new { AASimulation = InRange(aa, amount) ? SimulateAA(aa, amount) : null, VPlusSimulation = InRange(vplus, amount) ? SimulateVPlus(vplus, amount) : null });
 });
 Post(signed, "mob/gha/subscription", (req, session) => Api.Ok(new { URL = $"https://127.0.0.1/garantie-achats?person={(string)req["PersonNumber"] ?? (string)store.Customer["PersonNumber"]}" }));

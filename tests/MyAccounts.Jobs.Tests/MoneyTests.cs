@@ -6,14 +6,14 @@ namespace MyAccounts.Jobs.Tests;
 public class MoneyTests(StartedApp app)
 {
     /// <summary>The dashboard once its "I need money" block has loaded (the first sign-in's card
-    /// document popup closed by its button).</summary>
+    /// document popup closed).</summary>
     async Task<string> DashboardWithNeedMoney()
     {
         for (var i = 0; i < 50; i++)
         {
             var page = await app.Dashboard();
             if (AndroidHost.Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups.DocumentPopup)
-                await app.Do("tap Label Card Pop In Card Button");
+                await app.Do("tap picto_gry_close");
             else if (page.Contains("J'ai besoin d'argent"))
                 return page;
             await Task.Delay(200);
@@ -32,14 +32,35 @@ public class MoneyTests(StartedApp app)
     /// <summary>French amounts group thousands with a narrow no-break space; read as a space.</summary>
     static string Plain(string text) => text.Replace('\u202F', ' ').Replace('\u00A0', ' ');
 
+    /// <summary>The Accord libre account's available amount on the dashboard (its second amount, after the
+    /// monthly payment), in whole euros.</summary>
+    static int Available(string dashboard)
+    {
+        var lines = dashboard.Split('\n').Select(l => l.Trim()).SkipWhile(l => l != "Accord libre").Where(l => l.EndsWith(','));
+        return int.Parse(lines.ElementAt(1).TrimEnd(',').Replace(" ", ""));
+    }
+
+    /// <summary>The dashboard reloaded after a request, once its available amount differs from <paramref name="before"/>.</summary>
+    static async Task<int> AvailableAfter(int before)
+    {
+        for (var i = 0; i < 50; i++)
+        {
+            var now = Plain(AndroidHost.Screen.Describe());
+            if (now.Contains("Accord libre") && Available(now) != before)
+                return Available(now);
+            await Task.Delay(200);
+        }
+        return before;
+    }
+
     [Fact]
     public async Task I_need_money_advance_amount_chosen_simulated_from_the_seeded_rate_registered_and_taken_from_the_availability()
     {
-        await DashboardWithNeedMoney();
+        var available = Available(Plain(await DashboardWithNeedMoney()));
 
         await app.Do("tap J'ai besoin d'argent", "tap Commencer");
         // 2 500 € (the top of the offer) less 20 slices of 50 €.
-        await app.Do(Enumerable.Repeat("tap picto_btn_minuscircle.png", 20).ToArray());
+        await app.Do(Enumerable.Repeat("tap picto_btn_minuscircle", 20).ToArray());
         var choice = Plain(await app.Do("tap Button Continue"));
         Assert.Contains("Vous demandez 1 500,00 €", choice);
         // One month at the offer's 19.8 %: 1 500 × (1 + 0.198 / 12).
@@ -52,7 +73,32 @@ public class MoneyTests(StartedApp app)
 
         await app.Do("tap Fermer");
         Assert.IsType<Dashboard>(AndroidHost.Screen.Current());
-        // The dashboard reads the account again: 2 500 € available before, 1 000 € now.
-        Assert.Contains("1 000,", Plain(await Shown("1 000,")));
+        // The dashboard reads the account again: the advance is taken from the available amount.
+        Assert.Equal(available - 1500, await AvailableAfter(available));
+    }
+
+    [Fact]
+    public async Task I_need_money_transfer_in_several_times_duration_chosen_monthly_payments_from_the_seeded_offer_registered()
+    {
+        var available = Available(Plain(await DashboardWithNeedMoney()));
+
+        await app.Do("tap J'ai besoin d'argent", "tap Commencer");
+        // 2 500 € less 30 slices of 50 €.
+        await app.Do(Enumerable.Repeat("tap picto_btn_minuscircle", 30).ToArray());
+        var choice = Plain(await app.Do("tap Button Continue"));
+        // The transfer in several times is free (0 %) over 3 to 10 months.
+        Assert.Contains("De 100,00 € à 333,33 € par mois", choice);
+
+        // Three months at first, one more.
+        var duration = await app.Do("tap Virement", "tap Continuer", "tap picto_btn_pluscircle");
+        Assert.Contains("4 mois", duration);
+        var simulation = Plain(await app.Do("tap Continuer", "tap Voir la simulation"));
+        Assert.Contains("4 mensualités de", simulation);
+        Assert.Contains("250,00 €", simulation);
+
+        await app.Do("tap Confirmer");
+        Assert.Contains("Votre demande de virement est enregistrée", await app.Do());
+        await app.Do("tap Fermer");
+        Assert.Equal(available - 1000, await AvailableAfter(available));
     }
 }
