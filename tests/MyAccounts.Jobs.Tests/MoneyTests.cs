@@ -59,22 +59,22 @@ public class MoneyTests(StartedApp app)
         var available = Available(Plain(await DashboardWithNeedMoney()));
 
         await app.Do("tap J'ai besoin d'argent", "tap Commencer");
-        // 2 500 € (the top of the offer) less 20 slices of 50 €.
-        await app.Do(Enumerable.Repeat("tap picto_btn_minuscircle", 20).ToArray());
+        // 2 500 € (the top of the offer) less 30 slices of 50 €.
+        await app.Do(Enumerable.Repeat("tap picto_btn_minuscircle", 30).ToArray());
         var choice = Plain(await app.Do("tap Button Continue"));
-        Assert.Contains("Vous demandez 1 500,00 €", choice);
-        // One month at the offer's 19.8 %: 1 500 × (1 + 0.198 / 12).
-        Assert.Contains("Remboursée en une fois : 1 524,75 €", choice);
+        Assert.Contains("Vous demandez 1 000,00 €", choice);
+        // One month at the offer's 19.8 %: 1 000 × (1 + 0.198 / 12).
+        Assert.Contains("Remboursée en une fois : 1 016,50 €", choice);
 
         var detail = Plain(await app.Do("tap Avance d'argent", "tap Continuer", "tap Voir le détail"));
-        Assert.Contains("1 524,75 €", detail);
+        Assert.Contains("1 016,50 €", detail);
         await app.Do("tap Confirmer");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.AA.Step3>(AndroidHost.Screen.Current());
 
         await app.Do("tap Fermer");
         Assert.IsType<Dashboard>(AndroidHost.Screen.Current());
         // The dashboard reads the account again: the advance is taken from the available amount.
-        Assert.Equal(available - 1500, await AvailableAfter(available));
+        Assert.Equal(available - 1000, await AvailableAfter(available));
     }
 
     [Fact]
@@ -100,5 +100,46 @@ public class MoneyTests(StartedApp app)
         Assert.Contains("Votre demande de virement est enregistrée", await app.Do());
         await app.Do("tap Fermer");
         Assert.Equal(available - 1000, await AvailableAfter(available));
+    }
+
+    /// <summary>From the dashboard to the first step of the transfer of cash payments to credit, offered
+    /// under the operations list.</summary>
+    async Task<int> TransferToCreditStep1()
+    {
+        var available = Available(Plain(await DashboardWithNeedMoney()));
+        await Shown("Last Operations Go To Last Operation");
+        await app.Do("tap Last Operations Go To Last Operation");
+        await Shown("Transférer en crédit");
+        await app.Do("tap Transférer en crédit", "tap Faire une demande");
+        return available;
+    }
+
+    [Fact]
+    public async Task Transfer_of_cash_payments_to_credit_amount_typed_simulated_over_twelve_months_registered()
+    {
+        var available = await TransferToCreditStep1();
+        Assert.Contains("Entre 100,00 € et 1 000,00 €", Plain(await app.Do()));
+
+        var simulation = Plain(await app.Do("type customTransferValueEntry 500", "tap Simuler"));
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Step2>(AndroidHost.Screen.Current());
+        // 500 € over the offer's longest duration at 19.8 %: 12 payments of 46,27 €, 55,24 € of interest.
+        Assert.Contains("12 mois", simulation);
+        Assert.Contains("46,27 €", simulation);
+        Assert.Contains("55,24 €", simulation);
+
+        Assert.Contains("Votre demande de transfert est enregistrée", await app.Do("tap Valider"));
+        await app.Do("tap Retour à mes comptes");
+        Assert.Equal(available - 500, await AvailableAfter(available));
+    }
+
+    [Fact]
+    public async Task Transfer_of_cash_payments_to_credit_refuses_an_amount_beyond_the_offer()
+    {
+        await TransferToCreditStep1();
+
+        var refused = await app.Do("type customTransferValueEntry 5000", "tap Simuler");
+        Assert.Contains("Montant hors des limites de l'offre", refused);
+        await app.Do("tap picto_gry_close");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Step1>(AndroidHost.Screen.Current());
     }
 }
