@@ -266,9 +266,17 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
+// The offers' pages (purchase guarantee, security assurance) open on the customer's eligibilities.
+JToken AppMenu()
+{
+    var menu = store.Data["Menus"]["AppMenu"].DeepClone();
+    foreach (var item in menu.SelectTokens("$..Level2Items[?(@.PageType == 'PurchaseGuarantee' || @.PageType == 'SecurityAssuranceAdvantages')]"))
+        item["PageParams"] = new JArray(store.Data["Eligibilities"].DeepClone());
+    return menu;
+}
 Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
 {
-    MenuItems = store.Data["Menus"]["AppMenu"], AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
+    MenuItems = AppMenu(), AppVersionLabel = (string)store.Data["Menus"]["AppVersionLabel"], LogoutLabel = (string)store.Data["Menus"]["LogoutLabel"]
 }));
 Post(signed, "mob/appmenu/getassistancemenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["AssistanceMenu"] }));
 Post(signed, "mob/appmenu/getlegalinfomenu", (req, session) => Api.Ok(new { MenuItems = store.Data["Menus"]["LegalInfoMenu"] }));

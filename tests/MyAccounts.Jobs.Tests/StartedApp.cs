@@ -63,7 +63,7 @@ public sealed class StartedApp : IDisposable
     /// <summary>Signed in as the seeded customer, on the dashboard.</summary>
     public async Task<string> Dashboard()
     {
-        if ((App.CurrentApp.MainPage as Microsoft.Maui.Controls.NavigationPage)?.RootPage is not TorviVex.Galrivo.App.MyAccounts.Views.Master.RootPage)
+        if ((App.CurrentApp.MainPage as Microsoft.Maui.Controls.NavigationPage)?.RootPage is not TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard)
         {
             await Do("tap home_button_login");
             if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)

@@ -362,9 +362,9 @@ public class VMDetail : PageViewModel
                 var debitFeeAmount = Contract.DebitFeeAmount.Split('.');
                 DebitFeeAmountCents = debitFeeAmount[1] == "0" ? "00" : debitFeeAmount[1];
 
-                // The annual fee is built with a comma and the currency attached, for example
-                // "24.0" and "€" give "24,00€".
-                AnnualFeeAmount = annualFeeAmount[0] + "," + AnnualFeeAmountCents + CurrencySymbol;
+                // The annual fee ends with a comma, like the debit amount; the page adds its cents
+                // and currency, for example "24.0" and "€" show "24,00 €".
+                AnnualFeeAmount = annualFeeAmount[0] + ",";
                 // The debit amount ends with a comma here; its cents and currency are appended
                 // later in PaymentType.
                 DebitFeeAmount = debitFeeAmount[0] + ",";
