@@ -107,8 +107,8 @@ public class MoneyTests(StartedApp app)
     async Task<int> TransferToCreditStep1()
     {
         var available = Available(Plain(await DashboardWithNeedMoney()));
-        await Shown("Last Operations Go To Last Operation");
-        await app.Do("tap Last Operations Go To Last Operation");
+        await Shown("Voir toutes mes opérations");
+        await app.Do("tap Voir toutes mes opérations");
         await Shown("Transférer en crédit");
         await app.Do("tap Transférer en crédit", "tap Faire une demande");
         return available;
