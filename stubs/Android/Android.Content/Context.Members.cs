@@ -1,7 +1,9 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
-// system stands behind them: a system service is null, names and paths are empty; the external files
-// folder of a type (e.g. Download) is that folder beside the app's files folder, as a device gives one.
+// system stands behind them: a system service is null, names and paths are empty; the package
+// manager knows the one installed package, whose version name is the app assembly's version; the
+// external files folder of a type (e.g. Download) is that folder beside the app's files folder, as a
+// device gives one.
 using System;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -19,7 +21,7 @@ namespace Android.Content
 
 		public virtual Resources Resources => resources ??= new Resources ();
 
-		public virtual PackageManager PackageManager => null;
+		public virtual PackageManager PackageManager => new InstalledPackage (GetType ().Assembly.GetName ().Version);
 
 		public virtual AssetManager Assets => null;
 
@@ -33,5 +35,10 @@ namespace Android.Content
 		public virtual void StartActivity (Intent intent)
 		{
 		}
+	}
+
+	sealed class InstalledPackage (Version version) : PackageManager (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	{
+		public override PackageInfo GetPackageInfo (string packageName, int flags) => new PackageInfo { VersionName = version.ToString (3) };
 	}
 }

@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Maui.Controls.Compatibility (NuGet, not served here): UseMauiCompatibility and
 // AddCompatibilityRenderer. A compatibility renderer draws Android views, which do not exist here, so
-// none is registered. UseMauiCompatibility turns on MAUI's compatibility check (its internal
-// CompatibilityCheck.UseCompatibility, as the package does), which the legacy layouts' constructors ask.
+// none is registered. As the package does, UseMauiCompatibility lets the compatibility layouts that
+// Microsoft.Maui.Controls holds (RelativeLayout…) be created.
 using System;
 using System.Reflection;
 using Microsoft.Maui.Hosting;
@@ -12,8 +12,8 @@ namespace Microsoft.Maui.Controls.Compatibility.Hosting
     {
         public static MauiAppBuilder UseMauiCompatibility(this MauiAppBuilder builder)
         {
-            typeof(Microsoft.Maui.Controls.Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck")
-                ?.GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(null, null);
+            typeof(Layout).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck")
+                .GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null);
             return builder;
         }
 
