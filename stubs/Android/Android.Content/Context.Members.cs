@@ -1,9 +1,8 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
 // system stands behind them: a system service is null, names and paths are empty; the package
-// manager knows the one installed package, whose version name is the app assembly's version; the
-// external files folder of a type (e.g. Download) is that folder beside the app's files folder, as a
-// device gives one.
+// manager knows the one installed package, whose version name is the app assembly's version. The external files
+// folder of a type (e.g. Download) is that folder beside the app's files folder, as a device gives one.
 using System;
 using Android.Content.PM;
 using Android.Content.Res;
