@@ -96,10 +96,10 @@ public static class Screen
         }
     }
 
-    // type NAME TEXT
+    // type NAME TEXT (NAME may also be the kind of an unnamed field, e.g. Editor: the first shown)
     public static string Type(string name, string text)
     {
-        var target = Find(name);
+        var target = Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
         switch (target)
         {
             case InputView input: input.Text = text; return null;

@@ -124,4 +124,37 @@ public class ProfileTests(StartedApp app)
         Assert.True(preferences.IsGalrivoCommercialOfferRejected);
         Assert.True(preferences.IsPartnerCommercialOfferRejected);
     }
+
+    [Fact]
+    public async Task Changing_the_anti_phishing_memo_shows_the_new_memo()
+    {
+        await Profile("Sécurité");
+        var memo = await app.Do("tap Label Antiphishing Heading");
+        Assert.Contains("Chat roux", memo);
+
+        await app.Do("tap Label Edit", "type Editor Tournesol bleu", "tap Button Register");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Profile.Services.Antiphising.UpdateAntiPhishingMemoStep2>(Screen.Current());
+
+        await Profile("Sécurité");
+        memo = await app.Do("tap Label Antiphishing Heading");
+        Assert.Contains("Tournesol bleu", memo);
+        Assert.DoesNotContain("Chat roux", memo);
+    }
+
+    [Fact]
+    public async Task Removing_an_account_access_takes_it_off_the_list()
+    {
+        await Profile("Sécurité");
+        var grants = await app.Do("tap Label Account Access Heading");
+        Assert.IsType<AccountAccessList>(Screen.Current());
+        Assert.Contains("Agregateur Budget", grants);
+
+        await app.Do("tap Agregateur Budget", "tap Label Remove Permission", "tap CONFIRMATION POPUP OK");
+        Assert.Contains("Popup Label Success", Screen.Describe());
+
+        await Profile("Sécurité");
+        grants = await app.Do("tap Label Account Access Heading");
+        Assert.DoesNotContain("Agregateur Budget", grants);
+        Assert.Contains("Compta Facile", grants);
+    }
 }

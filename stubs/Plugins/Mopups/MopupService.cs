@@ -1,5 +1,6 @@
 // Stand-in for Mopups (NuGet, not served here): MopupService.Instance keeps the stack of popups shown,
-// pushing each as a modal page on the main page's navigation and popping it when removed.
+// pushing each as a modal page on the main page's navigation and popping it when removed. A popup that
+// leaves the modal stack otherwise (the back button) leaves PopupStack too, as Mopups pops it on back.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -16,8 +17,15 @@ namespace Mopups.Services
 
         public IReadOnlyList<PopupPage> PopupStack => popupStack;
 
+        Application watched;
+
         public async Task PushAsync(PopupPage page, bool animate = true)
         {
+            if (watched != Application.Current)
+            {
+                watched = Application.Current;
+                watched.ModalPopped += (sender, e) => popupStack.Remove(e.Modal as PopupPage);
+            }
             page.Host = Application.Current.MainPage.Navigation;
             popupStack.Add(page);
             await page.Host.PushModalAsync(page, animate);
