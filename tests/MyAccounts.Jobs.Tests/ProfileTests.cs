@@ -157,4 +157,18 @@ public class ProfileTests(StartedApp app)
         Assert.DoesNotContain("Agregateur Budget", grants);
         Assert.Contains("Compta Facile", grants);
     }
+
+    [Fact]
+    public async Task A_confirmation_that_differs_from_the_new_access_code_is_refused()
+    {
+        await Profile("Sécurité");
+        await app.Do("tap Label Access Code");
+
+        var refusal = await app.Do("1357913578".Select(digit => $"tap {digit}").Append("tap Button Validate").ToArray());
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        Assert.Contains("Les deux codes saisis sont différents.", refusal);
+
+        await app.Do("tap Ok");
+        Assert.IsType<ChangeConnectionAccessCodeStep1>(Screen.Current());
+    }
 }
