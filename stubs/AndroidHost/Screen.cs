@@ -15,6 +15,8 @@ public static class Screen
         Page page = Application.Current?.Windows.FirstOrDefault()?.Page ?? Application.Current?.MainPage;
         // The modal stack is the window's: its top page is over everything else.
         if (page?.Navigation?.ModalStack.Count > 0) page = page.Navigation.ModalStack[^1];
+        // A popup is drawn over all of it.
+        if (Mopups.Services.MopupService.Instance.PopupStack.Count > 0) return Mopups.Services.MopupService.Instance.PopupStack[^1];
         while (true)
         {
             switch (page)

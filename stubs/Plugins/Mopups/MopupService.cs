@@ -1,8 +1,8 @@
-// Stand-in for Mopups (NuGet, not served here): MopupService.Instance keeps the stack of popups shown,
-// pushing each as a modal page on the main page's navigation and popping it when removed. A popup that
-// leaves the modal stack otherwise (the back button) leaves PopupStack too, as Mopups pops it on back.
+// Stand-in for Mopups (NuGet, not served here): MopupService.Instance keeps the stack of popups shown.
+// As on a phone, a popup is drawn over the window's page without navigating: the page below stays
+// where it is (no Disappearing, and no Appearing when the popup goes), while the popup itself appears
+// and disappears. The host shows the top popup over the page.
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using Mopups.Pages;
@@ -17,18 +17,13 @@ namespace Mopups.Services
 
         public IReadOnlyList<PopupPage> PopupStack => popupStack;
 
-        Application watched;
-
-        public async Task PushAsync(PopupPage page, bool animate = true)
+        public Task PushAsync(PopupPage page, bool animate = true)
         {
-            if (watched != Application.Current)
-            {
-                watched = Application.Current;
-                watched.ModalPopped += (sender, e) => popupStack.Remove(e.Modal as PopupPage);
-            }
-            page.Host = Application.Current.MainPage.Navigation;
+            // The application's resources and the window's services reach the popup through it.
+            page.Parent = Application.Current;
             popupStack.Add(page);
-            await page.Host.PushModalAsync(page, animate);
+            page.SendAppearing();
+            return Task.CompletedTask;
         }
 
         public Task PopAsync(bool animate = true) =>
@@ -49,13 +44,8 @@ namespace Mopups.Services
                 return;
             }
             await page.OnDisappearingAnimationBeginAsync();
-            // MAUI pops only the top modal page: a popup with another modal page above it leaves
-            // PopupStack but stays in the modal stack.
-            if (page.Host.ModalStack.LastOrDefault() == page)
-            {
-                await page.Host.PopModalAsync(animate);
-            }
-            page.Host = null;
+            page.SendDisappearing();
+            page.Parent = null;
         }
     }
 }

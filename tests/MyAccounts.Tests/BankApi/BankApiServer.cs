@@ -21,6 +21,8 @@ public class BankApiServer : IDisposable
         port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
+        // A test run that crashes (the app's unhandled exception) stops its server too.
+        AppDomain.CurrentDomain.UnhandledException += (_, _) => Dispose();
         BaseAddress = new Uri($"http://127.0.0.1:{port}/");
         using var client = new HttpClient { BaseAddress = BaseAddress };
         for (var i = 0; i < 100; i++)
@@ -35,7 +37,7 @@ public class BankApiServer : IDisposable
 
     public void Dispose()
     {
-        process.Kill();
-        process.Dispose();
+        if (!process.HasExited)
+            process.Kill(entireProcessTree: true);
     }
 }
