@@ -73,6 +73,7 @@ public static class Screen
         {
             ContentPage p => new[] { p.Content },
             ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
             Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
                 => Items(BindableLayout.GetItemsSource(layout), BindableLayout.GetItemTemplate(layout)),
@@ -97,6 +98,17 @@ public static class Screen
         }
     }
 
+    // A grouped list: each group's header, then its items.
+    static IEnumerable<Element> Groups(ListView lv)
+    {
+        foreach (var group in lv.ItemsSource ?? Array.Empty<object>())
+        {
+            foreach (var header in Items(new[] { group }, lv.GroupHeaderTemplate)) yield return header;
+            if (group is IEnumerable items)
+                foreach (var item in Items(items, lv.ItemTemplate)) yield return item;
+        }
+    }
+
     // type NAME TEXT (a date picker takes dd/MM/yyyy)
     public static string Type(string name, string text)
     {
@@ -109,24 +121,19 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT (or an image's picture name, e.g. picto_gry_close; a text beside a switch
-    // toggles that switch)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a text beside a
+    // switch toggles that switch)
     public static string Tap(string what)
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
-            ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && Same(Path.GetFileNameWithoutExtension(f.File), what));
+            ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
-            {
-                if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
-                typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
-                return null;
-            }
+                return TapOn(v, tap);
             if (el is Button button) { ((IButton)button).Clicked(); return null; }
             if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
@@ -141,12 +148,29 @@ public static class Screen
             toggle.IsToggled = !toggle.IsToggled;
             return null;
         }
+        // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
+        for (var el = target.Parent; el != null && el != page; el = el.Parent)
+        {
+            var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
+            if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
+            if (taps.Count > 1) break;
+        }
         return $"\"{what}\" does nothing when tapped";
+    }
+
+    static string TapOn(View v, TapGestureRecognizer tap)
+    {
+        if (tap.Command != null) { tap.Command.Execute(tap.CommandParameter); return null; }
+        typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
+        return null;
     }
 
     public static async Task<string> Back()
     {
         var page = Current();
+        // Back on a popup closes it through the popup library, as its back handling does.
+        if (page is Mopups.Pages.PopupPage popup) { await Mopups.Services.MopupService.Instance.RemovePageAsync(popup); return null; }
         if (page?.Navigation.ModalStack.Count > 0) { await page.Navigation.PopModalAsync(); return null; }
         if (page?.Navigation.NavigationStack.Count > 1) { await page.Navigation.PopAsync(); return null; }
         return "nothing to go back to";
