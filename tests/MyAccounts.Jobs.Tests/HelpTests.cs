@@ -19,15 +19,11 @@ public class HelpTests(StartedApp app)
 {
     static T Service<T>() => MyApp.CurrentApp.Handler.MauiContext.Services.GetService<T>();
 
-    // Signed in, on the dashboard. Once signed in, the dashboard replaces RootPage as the stack's
-    // root, so app.Dashboard() would sign in again: it is called only when signed out. The first
-    // sign-in shows the card documents popup once, when the dashboard has loaded: a person closes it.
+    // Signed in, on the dashboard. The first sign-in shows the card documents popup once, when the
+    // dashboard has loaded: a person closes it.
     async Task OnDashboard()
     {
-        if (Service<ISessionService>().CurrentUser == null)
-            await app.Dashboard();
-        while (Screen.Current().Navigation.NavigationStack.Count > 1)
-            await app.Do("back");
+        await app.Dashboard();
         var credentials = Service<ICredentialsService>();
         for (var i = 0; i < 25 && (credentials.IsFirstTimeLoggingWithUser || credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase))); i++)
             await Task.Delay(200);
