@@ -112,6 +112,8 @@ public static class Screen
     public static string Type(string name, string text)
     {
         var target = Find(name);
+        // "entry": the page's one entry field, when it has no name.
+        if (target == null && name == "entry" && Visible(Current()).OfType<InputView>().ToList() is { Count: 1 } only) target = only[0];
         switch (target)
         {
             case InputView input: input.Text = text; return null;
@@ -127,6 +129,8 @@ public static class Screen
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
             ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
+        // "switch": the page's one switch, when it has no name.
+        if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) { only[0].IsToggled = !only[0].IsToggled; return null; }
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {
@@ -140,10 +144,11 @@ public static class Screen
                 return null;
             }
         }
-        // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
+        // A text beside the one thing that can be tapped in its row (a radio button or a switch next to a card's name).
         for (var el = target.Parent; el != null && el != page; el = el.Parent)
         {
-            var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
+            var taps = Visible(el).OfType<View>().Where(v => v is Switch || v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
+            if (taps.Count == 1 && taps[0] is Switch toggle) { toggle.IsToggled = !toggle.IsToggled; return null; }
             if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
             if (taps.Count > 1) break;
         }

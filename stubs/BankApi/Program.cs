@@ -467,7 +467,7 @@ JObject ConfirmOtp(JObject req, Session session, Action<JObject> apply)
     if (CardOf(req) is not JObject card)
         return NotFound();
     if ((string)req["OTPReferenceCode"] != session.OtpReference || (string)req["OTP"] != (string)store.Customer["OtpCode"])
-        return Api.Fail(BadRequest, "invalid_otp");
+        return Api.Fail(BadRequest, "WRONG_VALUE");
     session.OtpReference = null;
     var secure = (JObject)card["3dsecure"];
     apply(secure);
@@ -514,6 +514,7 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
         ["LockCard"] = Active, ["UnlockCard"] = Locked, ["Opposition"] = c => !(bool)c["IsDisabled"], ["ActivateCard"] = c => (string)c["StatusCode"] == "TO_ACTIVATE",
         ["PinDisplay"] = Active, ["Contactless"] = c => c["ContactlessOption"] != null, ["InternetPayment"] = c => c["WebPurchasesOption"] != null,
         ["ThreeDSEnrolment"] = c => !Subscribed3DS(c), ["ThreeDSChangeTelephone"] = Subscribed3DS,
+        ["LyfPay"] = c => Active(c) && (string)c["Lyfpay"]["StatusCode"] != "ENROLLED",
     }.Select(o => (type: o.Key, guids: cards.Where(o.Value).Select(c => (string)c["Guid"]).ToList())).Where(o => o.guids.Count > 0).Select(o => new
     {
         Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
@@ -521,7 +522,7 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
     }).Cast<object>().ToList();
     if (dc["CashAccount"] != null)
         options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
-    return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ACTIVE") });
+    return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ENABLED") });
 });
 Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
 Post(signed, "mob/cardlock/step1", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Card = card }) : NotFound());

@@ -1,4 +1,5 @@
 using AndroidHost;
+using TorviVex.Galrivo.App.MyAccounts.Views.Account.Options;
 using TorviVex.Galrivo.App.MyAccounts.Views.FaireOpposition;
 
 namespace MyAccounts.Jobs.Tests;
@@ -35,5 +36,56 @@ public class CardsTests(StartedApp app)
         var after = await app.Do("tap Menu", "tap Services", "tap Faire opposition", "tap Mettre ma carte en opposition");
         Assert.Contains("**** 4412", after);
         Assert.DoesNotContain("**** 9031", after);
+    }
+
+    /// <summary>The card options of the card contract, from its account detail.</summary>
+    Task<string> Options() => app.Do("tap Carte Galrivo", "tap tabbedmenu_options");
+
+    [Fact]
+    public async Task Locking_the_active_card_from_its_options_turns_the_lock_option_into_unlock()
+    {
+        await Dashboard();
+        var before = await Options();
+        Assert.Contains("Lock Card Label Title", before);
+
+        await app.Do("tap Lock Card Label Title");
+        Assert.Contains("Carte Classic", Screen.Describe());
+        await app.Do("tap Button Lock Card");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.Step2>(Screen.Current());
+        var after = await app.Do("tap Button Finish");
+
+        Assert.IsType<Options>(Screen.Current());
+        Assert.Contains("Unlock Card Label Title", after);
+        Assert.DoesNotContain("Lock Card Label Title", after.Replace("Unlock Card Label Title", ""));
+    }
+
+    [Fact]
+    public async Task Enrolling_a_card_in_3D_Secure_with_the_code_sent_by_SMS_leaves_no_card_to_enrol()
+    {
+        await Dashboard();
+        Assert.Contains("3 DS Label Description Enrollment", await Options());
+
+        await app.Do("tap 3 DS Label Title", "tap Button Secure Card", "tap Button Continue");
+        Assert.Contains("06******78", Screen.Describe());
+        await app.Do("tap Button Continue", "type entry 12345", "tap Button Continue");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecureEnrolment.Step4>(Screen.Current());
+
+        await Dashboard();
+        var after = await Options();
+        Assert.DoesNotContain("3 DS Label Description Enrollment", after);
+    }
+
+    [Fact]
+    public async Task Turning_on_contactless_payment_for_a_card_is_kept_by_the_bank()
+    {
+        await Dashboard();
+        await Options();
+
+        var before = await app.Do("tap Contactless Label Title");
+        Assert.Contains("Paiement sans contact désactivé", before);
+        await app.Do("tap Carte Gold", "back");
+        var after = await app.Do("tap Contactless Label Title");
+
+        Assert.DoesNotContain("Paiement sans contact désactivé", after);
     }
 }

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
@@ -26,7 +27,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
             SetPageTagging(ATInternetTags.LYF_PAY_PRÉSENTATION);
             ContinueCommand = new Command(async () =>
             {
-                DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_PRÉSENTATION_EVENT, GestureAction.Navigate, "inscrire");
+                App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_PRÉSENTATION_EVENT, GestureAction.Navigate, "inscrire");
                 await Navigation.PushAsync(new Step1(mCardGuids));
             });
             page.Appearing += async (sender, e) => await OnAppearingAsync();
@@ -35,7 +36,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         private async Task OnAppearingAsync()
         {
             await ShowLoaderAsync();
-            Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayAdvantages");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayAdvantages");
             await HideLoaderAsync();
         }
 

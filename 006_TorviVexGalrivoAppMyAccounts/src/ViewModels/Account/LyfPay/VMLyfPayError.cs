@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
@@ -26,7 +27,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
             SetPageTagging(ATInternetTags.LYF_PAY_KO);
             ReturnCommand = new Command(async () =>
             {
-                DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_KO_EVENT, GestureAction.Navigate, "retour");
+                App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_KO_EVENT, GestureAction.Navigate, "retour");
                 await Navigation.PopAsync();
             });
             page.Appearing += async (sender, e) => await OnAppearingAsync();
@@ -35,7 +36,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         private async Task OnAppearingAsync()
         {
             await ShowLoaderAsync();
-            Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayEnrollmentError");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayEnrollmentError");
             // The text for this code when the page has one, else the page's generic error text.
             ErrorMessage = Translations.GetValueOrDefault($"LyfPayEnrollmentError_Label_{mErrorCode}") ?? Translations.GetValueOrDefault("LyfPayEnrollmentError_Label_Error");
             await HideLoaderAsync();

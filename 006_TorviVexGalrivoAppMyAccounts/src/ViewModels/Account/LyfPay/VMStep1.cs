@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
@@ -44,8 +45,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         private async Task OnAppearingAsync()
         {
             await ShowLoaderAsync();
-            Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep1");
-            var step1Res = await DependencyService.Get<ILyfPayService>().GetStep1Async(new GetLyfPayStep1Request { Guids = mCardGuids });
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep1");
+            var step1Res = await App.CurrentApp.Handler.MauiContext.Services.GetService<ILyfPayService>().GetStep1Async(new GetLyfPayStep1Request { Guids = mCardGuids });
             mCards = step1Res?.Cards ?? new List<Card>();
             IsMultiCard = mCards.Count > 1;
             RadioButtonWidth = IsMultiCard ? new GridLength(30, GridUnitType.Star) : new GridLength(0);
@@ -91,9 +92,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         {
             if (!CanContinue)
                 return;
-            DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_ÉTAPE_1_EVENT, GestureAction.Navigate, "continuer");
+            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_ÉTAPE_1_EVENT, GestureAction.Navigate, "continuer");
             await ShowLoaderAsync();
-            var step2Res = await DependencyService.Get<ILyfPayService>().GetStep2Async(new GetLyfPayStep2Request { Guid = mSelected.Guid });
+            var step2Res = await App.CurrentApp.Handler.MauiContext.Services.GetService<ILyfPayService>().GetStep2Async(new GetLyfPayStep2Request { Guid = mSelected.Guid });
             await HideLoaderAsync();
             if (step2Res != null && step2Res.Header.IsSuccess)
                 await Navigation.PushAsync(new Step2(step2Res.Card, step2Res.Customer));

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Products;
@@ -69,7 +70,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
         {
             Analytics.TrackEvent(GetType().FullName);
 			SetPageTagging(ATInternetTags.LYF_PAY_ÉTAPE_2);
-			DependencyService.Get<IAppsFlyerTracker>().TrackEvent("lyfpay_2", null);
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent("lyfpay_2", null);
 		}
 
 		private void SetCommands()
@@ -99,7 +100,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
 		#region Methods
 		private async Task LoadTranslationsAsync()
 		{
-			Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep2");
+			Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep2");
 			// Card label is the category name and the public card representation on two lines.
 			Card = CardsHelper.GetLabel(mSelectedCard.CategoryCode) + System.Environment.NewLine + mSelectedCard.PublicRepresentation;
 		}
@@ -113,11 +114,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
 				{ "ACTION", "Navigate" },
 				{ "BUTTON", "valider" }
 			});
-			DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_ÉTAPE_2_EVENT, GestureAction.Navigate, "valider");
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_ÉTAPE_2_EVENT, GestureAction.Navigate, "valider");
 			// Uses the first "lyfpay_enrolment" link of the card; its Guid identifies the
 			// enrolment request.
 			var link = mSelectedCard.Lyfpay.Links.Where(l => l.Rel == "lyfpay_enrolment").FirstOrDefault();
-			RegisterLyfPayResponse registerLyfPayRes = await DependencyService.Get<ILyfPayService>().RegisterLyfPayAsync(new RegisterLyfPayRequest()
+			RegisterLyfPayResponse registerLyfPayRes = await App.CurrentApp.Handler.MauiContext.Services.GetService<ILyfPayService>().RegisterLyfPayAsync(new RegisterLyfPayRequest()
 			{
 				Guid = link.Guid
 			});

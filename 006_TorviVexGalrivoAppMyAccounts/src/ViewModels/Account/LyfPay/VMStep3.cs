@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
@@ -41,8 +42,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
             // Page tagging and the AppsFlyer and FollowAnalytics events are sent once per
             // construction, not on each appearance.
             SetPageTagging(ATInternetTags.LYF_PAY_OK);
-			DependencyService.Get<IAppsFlyerTracker>().TrackEvent("lyfpay_ok", null);
-			DependencyService.Get<IFollowAnalytics>().LogEvent("SubScreen_LyfPay_Confirmation", null);
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent("lyfpay_ok", null);
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IFollowAnalytics>().LogEvent("SubScreen_LyfPay_Confirmation", null);
 		}
 
 		private void SetCommands()
@@ -72,7 +73,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
 		#region Methods
 		private async Task LoadTranslationsAsync()
 		{
-			Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep3");
+			Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LyfPayStep3");
 			// Throws if the page dictionary lacks this key.
 			VMTitleBar = new VMTitleBar(Navigation, Translations["LyfPayStep3_Title"]);
 			// The info text template takes the mobile number as its {0} placeholder.
@@ -86,8 +87,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
 				{ "ACTION", "Navigate" },
 				{ "BUTTON", "retour" }
 			});
-			DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_OK_EVENT, GestureAction.Navigate, "retour");
-            Contract selected = DependencyService.Get<ISessionService>().CurrentContract;
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_OK_EVENT, GestureAction.Navigate, "retour");
+            Contract selected = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract;
 			// With no current contract the user goes to the dashboard instead of an account detail
 			// page.
 			if (selected == null)
@@ -102,7 +103,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay
                 { "ACTION", "Navigate" },
                 { "BUTTON", "appstore" }
             });
-            DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_OK_EVENT, GestureAction.Navigate, "appstore");
+            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.LYF_PAY_OK_EVENT, GestureAction.Navigate, "appstore");
             // The store link key ends with the runtime platform name, so a translation entry must
             // exist for each platform the app runs on.
             Launcher.OpenAsync(new Uri(Translations["LyfPayStep3_Link_Store_" + Device.RuntimePlatform]));

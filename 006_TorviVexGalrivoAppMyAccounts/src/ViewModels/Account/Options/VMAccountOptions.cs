@@ -305,6 +305,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Options
                         if (displayPinOption != null)
                             options.Add(new VMDisplayPin(Navigation, Page, Translations, displayPinOption, displayPinOption.IsDisabled));
 
+                        //LyfPay
+                        var lyfPayOption = cardsResponse.CardOptions.FirstOrDefault(x => x.Type.Equals("LyfPay"));
+                        if (lyfPayOption != null)
+                            options.Add(new VMLyfPay(Navigation, Page, Translations, mContract, lyfPayOption.Guids, lyfPayOption.IsDisabled));
+
                         //Pago en internet
                         if (webPaymentCards != null && webPaymentCards.Count > 0)
                         {

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
@@ -81,7 +82,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin
         {
             // Runs on every Appearing event, so the translations, description, title bar and
             // button text are reloaded each time the page comes back into view.
-            Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("DisplayPin_Error");
+            Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("DisplayPin_Error");
 
             // Only the exact code "CardPinDisplayError_403" gets the forbidden message; any other
             // value, null included, falls back to the generic message.
@@ -102,10 +103,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin
             // The App Center event and the AT Internet tag both record the same "terminer" click,
             // so changing the button label means updating both.
             Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string>() { { "ACTION", "Navigate" }, { "BUTTON", "terminer" } });
-            DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.NUM_DISPLAYPIN_ERROR_RETOUR_CLICK, GestureAction.Navigate, "terminer");
+            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.NUM_DISPLAYPIN_ERROR_RETOUR_CLICK, GestureAction.Navigate, "terminer");
             // With a current contract the user goes back to the account options page; without one
             // there is no account context, so the home dashboard is used instead.
-            if (DependencyService.Get<ISessionService>().CurrentContract != null)
+            if (App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract != null)
             {
                 await Navigation.PushAsync(new Options(null));
             }

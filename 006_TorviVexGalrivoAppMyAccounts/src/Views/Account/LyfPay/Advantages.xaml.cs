@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
@@ -23,7 +24,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             if (Device.Idiom == TargetIdiom.Desktop)
             {
                 // Desktop only: other idioms keep the XAML background.
-                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
+                BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
@@ -17,7 +18,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 			{
 				// Tablet layouts leave the outer grid columns empty, so this blurred background
 				// shows around the centred content.
-				BackgroundImageSource = DependencyService.Get<Model.Common.ISessionService>().Settings.BlurredBackgroundImageSource;
+				BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.ISessionService>().Settings.BlurredBackgroundImageSource;
 			}
 		}
 	}

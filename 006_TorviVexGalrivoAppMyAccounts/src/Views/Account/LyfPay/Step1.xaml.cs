@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.LyfPay;
@@ -18,7 +19,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
             // gives them.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
+                BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
             webview.Navigating += async (s,e)
                 => await InfoPopup_NavigatingAsync(s,e);
@@ -35,7 +36,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
                 // Cancel before awaiting, so the webview stays on the disclaimer instead of
                 // loading the link.
                 e.Cancel = true;
-                await DependencyService.Get<INativePages>().LyfPayInfoPopup(Navigation);
+                await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().LyfPayInfoPopup(Navigation);
             }
         }
     }

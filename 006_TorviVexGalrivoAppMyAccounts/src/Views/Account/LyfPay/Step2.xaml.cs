@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Customers;
@@ -20,7 +21,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 
             // Only tablets get the session's blurred background; other idioms keep the page's own.
             if (Device.Idiom == TargetIdiom.Tablet)
-                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
+                BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Settings.BlurredBackgroundImageSource;
         }
     }
 }

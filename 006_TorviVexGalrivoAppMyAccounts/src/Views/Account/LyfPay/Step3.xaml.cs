@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
@@ -18,7 +19,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay
 
             // Only the tablet layout has visible side columns where this background shows.
             if (Device.Idiom == TargetIdiom.Tablet)
-                BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
+                BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Settings.BlurredBackgroundImageSource;
         }
     }
 }

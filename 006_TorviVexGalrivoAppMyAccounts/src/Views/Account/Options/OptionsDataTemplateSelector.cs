@@ -18,6 +18,7 @@ public class OptionsDataTemplateSelector : DataTemplateSelector
     public DataTemplate ActivateCard { get; set; }
     public DataTemplate DisplayPin { get; set; }
     public DataTemplate DebitV2 { get; set; }
+    public DataTemplate LyfPay { get; set; }
 
     protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
     {
@@ -58,6 +59,10 @@ public class OptionsDataTemplateSelector : DataTemplateSelector
         if (item is VMDebitV2)
         {
             return DebitV2;
+        }
+        if (item is VMLyfPay)
+        {
+            return LyfPay;
         }
 
         // A view model of any other type gets no template.

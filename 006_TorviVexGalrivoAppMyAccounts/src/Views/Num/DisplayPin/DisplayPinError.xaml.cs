@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin;
@@ -17,7 +18,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin
             // are zero-width on phones.
             if (Device.Idiom == TargetIdiom.Tablet)
             {
-                this.BackgroundImageSource = DependencyService.Get<ISessionService>().Settings.BlurredBackgroundImageSource;
+                this.BackgroundImageSource = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Settings.BlurredBackgroundImageSource;
             }
         }
     }
