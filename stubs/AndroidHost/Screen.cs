@@ -47,6 +47,7 @@ public static class Screen
                 Button b when !string.IsNullOrWhiteSpace(b.Text) => $"[{b.Text.Trim()}]{Name(b)}",
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
+                Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
                 _ => null,
@@ -71,7 +72,7 @@ public static class Screen
         IEnumerable<Element> children = root switch
         {
             ContentPage p => new[] { p.Content },
-            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate, iv),
             ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
             Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
@@ -82,7 +83,10 @@ public static class Screen
             foreach (var d in Visible(child)) yield return d;
     }
 
-    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template)
+    // The list each item view was made for (an item view made here has no parent).
+    static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, ItemsView> ListOf = new();
+
+    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template, ItemsView list = null)
     {
         if (source == null) yield break;
         foreach (var item in source)
@@ -93,6 +97,7 @@ public static class Screen
             if (content is ViewCell cell) content = cell.View;
             if (content is not View view) { yield return new Label { Text = item?.ToString() }; continue; }
             view.BindingContext = item;
+            if (list != null) ListOf.AddOrUpdate(view, list);
             yield return view;
         }
     }
@@ -122,7 +127,8 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a text beside a
+    // switch toggles that switch)
     public static string Tap(string what)
     {
         var page = Current();
@@ -137,18 +143,23 @@ public static class Screen
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
                 return TapOn(v, tap);
             if (el is Button button) { ((IButton)button).Clicked(); return null; }
-            if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
+            if ((el.Parent ?? (ListOf.TryGetValue(el, out var owner) ? owner : null)) is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
                 list.SelectedItem = el.BindingContext;
                 if (list.SelectionChangedCommand is ICommand cmd) cmd.Execute(list.SelectionChangedCommandParameter ?? el.BindingContext);
                 return null;
             }
         }
-        // A text beside the one thing that can be tapped in its row (a radio button or a switch next to a card's name).
+        // A text beside a switch (the switch of its row): the finger taps that switch.
+        if (target.Parent is Layout row && row.Children.OfType<Switch>().Count() == 1 && row.Children.OfType<Switch>().Single() is { IsEnabled: true } toggle)
+        {
+            toggle.IsToggled = !toggle.IsToggled;
+            return null;
+        }
+        // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
         for (var el = target.Parent; el != null && el != page; el = el.Parent)
         {
-            var taps = Visible(el).OfType<View>().Where(v => v is Switch || v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
-            if (taps.Count == 1 && taps[0] is Switch toggle) { toggle.IsToggled = !toggle.IsToggled; return null; }
+            var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
             if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
             if (taps.Count > 1) break;
         }
