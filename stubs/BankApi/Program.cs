@@ -583,7 +583,7 @@ Post(signed, "mob/cardactivation/activatecard", (req, session) =>
     if (CardByPan(req) is not JObject card || (string)card["StatusCode"] != "TO_ACTIVATE")
         return NotFound();
     if ((string)req["ActivationCode"] != (string)store.Customer["ActivationCode"])
-        return Api.Fail(BadRequest, "invalid_activation_code", new { Code = "INVALID_CODE" });
+        return Api.Fail(BadRequest, "invalid_activation_code", new { Code = "INVALID_CODE", RedirectionUrl = "CardActivationError_400" });
     card["StatusCode"] = "ACTIVE";
     return Api.Ok(new { Code = "OK" });
 });
