@@ -120,6 +120,8 @@ public static class Screen
     public static string Type(string name, string text)
     {
         var target = Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
+        // "entry": the page's one entry field, when it has no name.
+        if (target == null && name == "entry" && Visible(Current()).OfType<InputView>().ToList() is { Count: 1 } only) target = only[0];
         switch (target)
         {
             case InputView input: input.Text = text; return null;
@@ -136,6 +138,8 @@ public static class Screen
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
             ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
+        // "switch": the page's one switch, when it has no name.
+        if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) { only[0].IsToggled = !only[0].IsToggled; return null; }
         if (target == null) return $"nothing named or reading \"{what}\"";
         for (var el = target; el != null && el != page; el = el.Parent)
         {
