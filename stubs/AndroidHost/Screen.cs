@@ -108,10 +108,11 @@ public static class Screen
         }
     }
 
-    // type NAME TEXT (a date picker takes dd/MM/yyyy)
+    // type NAME-or-entry TEXT (a date picker takes dd/MM/yyyy)
     public static string Type(string name, string text)
     {
-        var target = Find(name);
+        // An entry with no name is typed into as "entry": the page's first visible one.
+        var target = Find(name) ?? (name == "entry" ? Visible(Current()).OfType<InputView>().FirstOrDefault() : null);
         switch (target)
         {
             case InputView input: input.Text = text; return null;

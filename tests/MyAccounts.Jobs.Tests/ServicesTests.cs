@@ -1,4 +1,7 @@
 using AndroidHost;
+using Microsoft.Extensions.DependencyInjection;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 
@@ -7,15 +10,17 @@ namespace MyAccounts.Jobs.Tests;
 [Collection("Started app")]
 public class ServicesTests(StartedApp app)
 {
-    /// <summary>On the dashboard; the card's terms popup that the first sign-in brings up a moment
-    /// later is answered as a person would.</summary>
+    /// <summary>On the dashboard, loaded; the card's terms popup that the first dashboard brings up a
+    /// moment later is closed as a person would.</summary>
     async Task Dashboard()
     {
-        await app.Dashboard();
-        for (var i = 0; i < 15 && Screen.Current() is not TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups.DocumentPopup; i++)
+        await AccountsTests.OnDashboard(app);
+        var credentials = app.Application.Services.GetRequiredService<ICredentialsService>();
+        for (var i = 0; i < 50 && credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase)); i++)
             await Task.Delay(200);
-        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups.DocumentPopup popup)
-            await app.Do($"tap {((TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Popups.VMDocumentPopup)popup.BindingContext).OkButtonText}");
+        await Screen.Settle();
+        if (Screen.Current() is DocumentPopup)
+            await app.Do("back");
     }
 
     [Fact]
@@ -44,5 +49,35 @@ public class ServicesTests(StartedApp app)
         Assert.Contains("Prélèvement mensuel de 3,50 €", detail);
         Assert.Contains("42,00 €", detail);
         Assert.Contains("15 mars", detail);
+    }
+
+    [Fact]
+    public async Task Changing_the_monthly_payment_of_the_revolving_account_is_recorded_and_shown_on_the_account()
+    {
+        await Dashboard();
+
+        var step1 = await app.Do("tap Accord libre", "tap Modifier ma mensualité");
+        Assert.Matches("Entre 45,00 +€ et 300,00 +€", step1);
+        var summary = await app.Do("type entry 80", "tap Continuer");
+        Assert.Contains("80,00", summary);
+
+        await app.Do("tap Valider la modification");
+        Assert.Contains("Votre nouvelle mensualité est enregistrée.", Screen.Describe());
+        await app.Do("tap Retour à mon compte");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Detail>(Screen.Current());
+
+        await Dashboard();
+        var account = await app.Do("tap Accord libre");
+        Assert.Contains("Mensualité actuelle", account);
+        Assert.Contains("80,00 €", account);
+    }
+
+    [Fact]
+    public async Task A_monthly_payment_outside_the_accounts_bounds_cannot_be_continued()
+    {
+        await Dashboard();
+
+        await app.Do("tap Accord libre", "tap Modifier ma mensualité", "type entry 400", "tap Continuer");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ChangeMonthlyPayment.Step1>(Screen.Current());
     }
 }
