@@ -558,17 +558,24 @@ Post(signed, "mob/lyfpay/register", (req, session) =>
     card["Lyfpay"]["StatusCode"] = "ENROLLED";
     return Api.Ok();
 });
-JObject ContractByNumber(JObject req) => store.Contracts.FirstOrDefault(dc => (string)dc["Contract"]["Number"] == (string)req["AccountNumber"]);
+// The app names the account by its external reference (the contract's Guid); its number is taken too.
+JObject ContractByNumber(JObject req) => store.Contracts.FirstOrDefault(dc => (string)dc["Contract"]["Number"] == (string)req["AccountNumber"] || Store.GuidOf(dc) == (string)req["AccountNumber"]);
 Post(signed, "mob/deferreddebit/step0", (req, session) => ContractByNumber(req) != null ? Api.Ok(new { Price = (string)store.Data["CardOptionsPrice"] }) : NotFound());
 Post(signed, "mob/deferreddebit/register", (req, session) =>
 {
     if (ContractByNumber(req) is not JObject dc)
         return NotFound();
-    // Switches between immediate and deferred debit, from the debit the customer has now.
-    var mode = (string)req["ActualDebit"] == "IMMEDIATE" ? "TOTAL_DEFERRED" : "IMMEDIATE";
+    // Switches between immediate and deferred debit, from the debit the customer has now; without it
+    // (the request to pass to deferred debit), to deferred debit.
+    var mode = (string)req["ActualDebit"] is string actual && actual != "IMMEDIATE" ? "IMMEDIATE" : "TOTAL_DEFERRED";
     dc["Contract"]["CurrentDebitMode"] = mode;
-    if (dc["CashAccount"]?["DebitMode"] is JObject debitMode)
-        debitMode["CurrentDebitModeCode"] = mode;
+    dc["Contract"]["ShowImmediateDebit"] = mode == "IMMEDIATE";
+    if (dc["CashAccount"] is JObject cash)
+    {
+        cash["ShowImmediateDebit"] = mode == "IMMEDIATE";
+        if (cash["DebitMode"] is JObject debitMode)
+            debitMode["CurrentDebitModeCode"] = mode;
+    }
     return Api.Ok();
 });
 Post(signed, "mob/cardpindisplay/getstep1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["StatusCode"] == "ACTIVE") }));

@@ -80,4 +80,23 @@ public class ServicesTests(StartedApp app)
         await app.Do("tap Accord libre", "tap Modifier ma mensualité", "type entry 400", "tap Continuer");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ChangeMonthlyPayment.Step1>(Screen.Current());
     }
+
+    [Fact]
+    public async Task Passing_the_card_contract_to_deferred_debit_from_its_options_ends_its_immediate_debit()
+    {
+        await Dashboard();
+        Assert.Contains("800,00 €", await app.Do("tap Carte Galrivo"));
+
+        var offer = await app.Do("tap tabbedmenu_options", "tap Debit Label Title");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.DeferredDebit.Step1V2>(Screen.Current());
+        Assert.Contains("Frais de gestion : 2.50 € par mois", offer);
+        await app.Do("tap Passer au débit différé", "tap Valider");
+        Assert.Contains("Vous êtes passé(e) au débit différé", Screen.Describe());
+
+        await app.Do("tap Retour à mon compte");
+        await Dashboard();
+        var account = await app.Do("tap Carte Galrivo");
+        Assert.Contains("Paiements par carte", account);
+        Assert.DoesNotContain("800,00 €", account);
+    }
 }
