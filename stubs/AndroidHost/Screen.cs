@@ -146,6 +146,8 @@ public static class Screen
         {
             var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
             if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
+            // or the one switch in its row (an option beside a card's name), which the tap turns over
+            if (taps.Count == 0 && Visible(el).OfType<Switch>().ToList() is [var onOff]) { onOff.IsToggled = !onOff.IsToggled; return null; }
             if (taps.Count > 1) break;
         }
         return $"\"{what}\" does nothing when tapped";

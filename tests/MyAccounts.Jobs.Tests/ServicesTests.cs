@@ -99,4 +99,19 @@ public class ServicesTests(StartedApp app)
         Assert.Contains("Paiements par carte", account);
         Assert.DoesNotContain("800,00 €", account);
     }
+
+    [Fact]
+    public async Task Internet_payment_turned_on_for_a_card_from_the_options_stays_on()
+    {
+        await Dashboard();
+
+        var cards = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap Internet Payment Label Title");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.InternetPayment.InternetPayment>(Screen.Current());
+        Assert.Contains("**** 9031 CAMILLE DURAND Paiement sur internet désactivé", string.Join(" ", cards.Split('\n').Select(l => l.Trim())));
+        await app.Do("tap Carte Gold");
+
+        await Dashboard();
+        var after = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap Internet Payment Label Title");
+        Assert.DoesNotContain("désactivé", after);
+    }
 }
