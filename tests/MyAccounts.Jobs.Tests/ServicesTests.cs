@@ -114,4 +114,15 @@ public class ServicesTests(StartedApp app)
         var after = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap Internet Payment Label Title");
         Assert.DoesNotContain("désactivé", after);
     }
+
+    [Fact]
+    public async Task The_card_contracts_jackpot_lists_its_active_and_expired_vouchers()
+    {
+        await Dashboard();
+
+        var vouchers = await app.Do("tap Carte Galrivo", "tap Voir mes bons d'achat");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.Jackpot.Jackpot>(Screen.Current());
+        Assert.Contains("Bons d'achat actifs\n  Bon CB5\n  5 €\n  Expire le 01/05/2027", vouchers);
+        Assert.Contains("Émis le 01/05/2026\n  Expiré", vouchers);
+    }
 }

@@ -146,7 +146,7 @@ public class VMCashbackJackpot : PageViewModel
                         ExpiryDate = Translations["CashbackJackpot_Label_ExpiresOn"] + v.ExpirationDate.ToString("dd/MM/yyyy"),
                         IssueDate = Translations["CashbackJackpot_Label_IssuedOn"] + v.EmissionDate.ToString("dd/MM/yyyy"),
                         UsedDate = v.ExpirationDate < today ? Translations["CashbackJackpot_Label_Expired"] : string.Format(Translations["CashbackJackpot_Label_UsedOnBy"], v.ConsumptionDate.Value.ToString("N2", culture), v.ConsumptionStore),
-                        Number = Translations["CashbackJackpot_Label_Number"] + v.OfferCode,
+                        Number = string.Format(Translations["CashbackJackpot_Label_Number"], v.OfferCode),
                     }
                 ).ToList();
                 // The Count() > 0 check above guarantees at least one element, so this index is
