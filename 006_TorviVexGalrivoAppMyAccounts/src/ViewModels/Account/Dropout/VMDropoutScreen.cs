@@ -159,7 +159,7 @@ public class VMDropoutScreen : PageViewModel
             case "GMP":
                 // The contracts call is awaited and processed before navigating; its eligibilities
                 // feed the advantages page.
-                var contracts = await DependencyService.Get<IContractsService>().GetContractsAsync(new());
+                var contracts = await App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>().GetContractsAsync(new());
                 await ResponseHelper.ProcessResponseAsync(contracts, Navigation);
                 await Navigation.PushAsync(new Views.SecurityAssurance.Advantages(null, contracts.Eligibilities));
                 // The dropout page is removed after the push so back navigation skips it.
