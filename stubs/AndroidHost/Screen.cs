@@ -19,7 +19,9 @@ public static class Screen
         {
             switch (page)
             {
-                case NavigationPage nav when nav.CurrentPage != null: page = nav.CurrentPage; continue;
+                // The top of the stack: a page pushed while another is being popped is shown though
+                // CurrentPage still names the one below.
+                case NavigationPage nav when nav.Navigation.NavigationStack.Count > 0: page = nav.Navigation.NavigationStack[^1]; continue;
                 case FlyoutPage flyout when flyout.Detail != null: page = flyout.Detail; continue;
                 case TabbedPage tabs when tabs.CurrentPage != null: page = tabs.CurrentPage; continue;
                 default: return page;

@@ -125,4 +125,21 @@ public class ServicesTests(StartedApp app)
         Assert.Contains("Bons d'achat actifs\n  Bon CB5\n  5 €\n  Expire le 01/05/2027", vouchers);
         Assert.Contains("Émis le 01/05/2026\n  Expiré", vouchers);
     }
+
+    [Fact]
+    public async Task Leaving_the_security_assurance_offer_asks_whether_to_resume_or_abandon()
+    {
+        await Dashboard();
+
+        await app.Do("tap Menu", "tap Services", "tap Assurance sécurité");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance.Advantages>(Screen.Current());
+        var dropout = await app.Do("back");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.Dropout.DropoutScreen>(Screen.Current());
+        Assert.Contains("Vous nous quittez déjà ?", dropout);
+
+        await app.Do("tap Reprendre");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance.Advantages>(Screen.Current());
+        await app.Do("back", "tap Abandonner");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Master.ConnectedMenu>(Screen.Current());
+    }
 }
