@@ -49,6 +49,7 @@ public static class Screen
                 Button b when !string.IsNullOrWhiteSpace(b.Text) => $"[{b.Text.Trim()}]{Name(b)}",
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
+                Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
                 _ => null,
@@ -73,7 +74,7 @@ public static class Screen
         IEnumerable<Element> children = root switch
         {
             ContentPage p => new[] { p.Content },
-            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate),
+            ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate, iv),
             ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
             Layout layout when BindableLayout.GetItemsSource(layout) != null && layout.Children.Count == 0
@@ -84,7 +85,10 @@ public static class Screen
             foreach (var d in Visible(child)) yield return d;
     }
 
-    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template)
+    // The list each item view was made for (an item view made here has no parent).
+    static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, ItemsView> ListOf = new();
+
+    static IEnumerable<Element> Items(IEnumerable source, DataTemplate template, ItemsView list = null)
     {
         if (source == null) yield break;
         foreach (var item in source)
@@ -95,6 +99,7 @@ public static class Screen
             if (content is ViewCell cell) content = cell.View;
             if (content is not View view) { yield return new Label { Text = item?.ToString() }; continue; }
             view.BindingContext = item;
+            if (list != null) ListOf.AddOrUpdate(view, list);
             yield return view;
         }
     }
@@ -110,11 +115,11 @@ public static class Screen
         }
     }
 
-    // type NAME-or-entry TEXT (a date picker takes dd/MM/yyyy)
+    // type NAME TEXT (a date picker takes dd/MM/yyyy; NAME may also be the kind of an unnamed field,
+    // e.g. Editor: the first shown)
     public static string Type(string name, string text)
     {
-        // An entry with no name is typed into as "entry": the page's first visible one.
-        var target = Find(name) ?? (name == "entry" ? Visible(Current()).OfType<InputView>().FirstOrDefault() : null);
+        var target = Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
         switch (target)
         {
             case InputView input: input.Text = text; return null;
@@ -123,7 +128,8 @@ public static class Screen
         }
     }
 
-    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a text beside a
+    // switch toggles that switch)
     public static string Tap(string what)
     {
         var page = Current();
@@ -136,12 +142,18 @@ public static class Screen
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
                 return TapOn(v, tap);
             if (el is Button button) { ((IButton)button).Clicked(); return null; }
-            if (el.Parent is SelectableItemsView list && el.BindingContext != list.BindingContext)
+            if ((el.Parent ?? (ListOf.TryGetValue(el, out var owner) ? owner : null)) is SelectableItemsView list && el.BindingContext != list.BindingContext)
             {
                 list.SelectedItem = el.BindingContext;
                 if (list.SelectionChangedCommand is ICommand cmd) cmd.Execute(list.SelectionChangedCommandParameter ?? el.BindingContext);
                 return null;
             }
+        }
+        // A text beside a switch (the switch of its row): the finger taps that switch.
+        if (target.Parent is Layout row && row.Children.OfType<Switch>().Count() == 1 && row.Children.OfType<Switch>().Single() is { IsEnabled: true } toggle)
+        {
+            toggle.IsToggled = !toggle.IsToggled;
+            return null;
         }
         // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
         for (var el = target.Parent; el != null && el != page; el = el.Parent)

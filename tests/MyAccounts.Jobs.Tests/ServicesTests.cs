@@ -58,7 +58,7 @@ public class ServicesTests(StartedApp app)
 
         var step1 = await app.Do("tap Accord libre", "tap Modifier ma mensualité");
         Assert.Matches("Entre 45,00 +€ et 300,00 +€", step1);
-        var summary = await app.Do("type entry 80", "tap Continuer");
+        var summary = await app.Do("type CustomBorderlessEntry 80", "tap Continuer");
         Assert.Contains("80,00", summary);
 
         await app.Do("tap Valider la modification");
@@ -77,7 +77,7 @@ public class ServicesTests(StartedApp app)
     {
         await Dashboard();
 
-        await app.Do("tap Accord libre", "tap Modifier ma mensualité", "type entry 400", "tap Continuer");
+        await app.Do("tap Accord libre", "tap Modifier ma mensualité", "type CustomBorderlessEntry 400", "tap Continuer");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ChangeMonthlyPayment.Step1>(Screen.Current());
     }
 
