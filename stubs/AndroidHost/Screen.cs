@@ -21,7 +21,9 @@ public static class Screen
         {
             switch (page)
             {
-                case NavigationPage nav when nav.CurrentPage != null: page = nav.CurrentPage; continue;
+                // The top of the stack: a page pushed while another is being popped is shown though
+                // CurrentPage still names the one below.
+                case NavigationPage nav when nav.Navigation.NavigationStack.Count > 0: page = nav.Navigation.NavigationStack[^1]; continue;
                 case FlyoutPage flyout when flyout.Detail != null: page = flyout.Detail; continue;
                 case TabbedPage tabs when tabs.CurrentPage != null: page = tabs.CurrentPage; continue;
                 default: return page;
@@ -164,6 +166,8 @@ public static class Screen
         {
             var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
             if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
+            // or the one switch in its row (an option beside a card's name), which the tap turns over
+            if (taps.Count == 0 && Visible(el).OfType<Switch>().ToList() is [var onOff]) { onOff.IsToggled = !onOff.IsToggled; return null; }
             if (taps.Count > 1) break;
         }
         return $"\"{what}\" does nothing when tapped";

@@ -71,6 +71,9 @@ public sealed class StartedApp : IDisposable
             await Do("type EntryField 123456789", "tap login_button_login");
             await Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
         }
+        // A popup left open (a toast without a timer) is closed as a finger on the background does.
+        while (Screen.Current() is Mopups.Pages.PopupPage)
+            await Do("back");
         while (Screen.Current().Navigation.NavigationStack.Count > 1)
             await Do("back");
         return Screen.Describe();
