@@ -30,8 +30,7 @@ public class AccountsTests(StartedApp app)
 
         Assert.IsType<Detail>(Screen.Current());
         Assert.Contains("Crédit renouvelable Accord libre", detail);
-        // (its available and used amounts move with the money tests' registrations)
+        // (its amounts and monthly payment move with the money and services tests)
         Assert.Contains("Mensualité en cours depuis le 01/12/2026", detail);
-        Assert.Contains("60,00 €", detail);
     }
 }

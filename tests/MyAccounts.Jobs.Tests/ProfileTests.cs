@@ -24,13 +24,7 @@ public class ProfileTests(StartedApp app)
     /// <summary>From the dashboard (its one-time card pop-in dismissed), Menu → Mon profil → item.</summary>
     async Task<string> Profile(string item)
     {
-        // Once signed in, the main page's root is the Dashboard itself (RootPage hands over to it),
-        // which app.Dashboard() does not take as signed in: go back to it here.
-        if ((App.CurrentApp.MainPage as NavigationPage)?.RootPage is Dashboard)
-            while (Screen.Current().Navigation.ModalStack.Count > 0 || Screen.Current().Navigation.NavigationStack.Count > 1)
-                await app.Do("back");
-        else
-            await app.Dashboard();
+        await app.Dashboard();
         // The first dashboard of the session ends its loading with a card pop-in.
         for (var i = 0; i < 100 && !cardPopInSeen; i++)
         {
