@@ -63,14 +63,33 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
 
         #endregion
 
+        private readonly bool mIncrement;
+        private string PageName => mIncrement ? "TransferOfAvailableStep1Increment" : "TransferOfAvailableStep1Decrement";
+        private string TagSuffix => mIncrement ? ATInternetTags.TDI_PCM_VPLUS_SUFFIX : ATInternetTags.TDI_VPLUS_PCM_SUFFIX;
+
         #region CTOR
         public VMStep1Decrement(Microsoft.Maui.Controls.INavigation navigation,
                             Microsoft.Maui.Controls.Page page,
                             RevolvingAccount account,
                             TitleBarDTO titleBarInfo,
                             bool isFromVPlus,
-                            string rateScaleCode) : base(navigation, page, titleBarInfo)
+                            string rateScaleCode) : this(navigation, page, account, titleBarInfo, isFromVPlus, rateScaleCode, false)
         {
+        }
+
+        /// <summary>
+        /// The same step for either direction: increment moves credit from in-store payment to the
+        /// transfer reserve (VMStep1Increment), otherwise from the reserve to in-store payment.
+        /// </summary>
+        protected VMStep1Decrement(Microsoft.Maui.Controls.INavigation navigation,
+                            Microsoft.Maui.Controls.Page page,
+                            RevolvingAccount account,
+                            TitleBarDTO titleBarInfo,
+                            bool isFromVPlus,
+                            string rateScaleCode,
+                            bool increment) : base(navigation, page, titleBarInfo)
+        {
+            mIncrement = increment;
             // The contract is read once at construction. It supplies the currency symbol used in
             // every amount.
             mContract = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract;
@@ -91,7 +110,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
             // App Center logs the page under its full type name. ExecContinueAsync uses the same
             // name for the continue event.
             Analytics.TrackEvent(GetType().FullName);
-            SetPageTagging(ATInternetTags.TDI1_TAG + ATInternetTags.TDI_VPLUS_PCM_SUFFIX);
+            SetPageTagging(ATInternetTags.TDI1_TAG + TagSuffix);
         }
 
         private void SetCommands()
@@ -176,7 +195,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
 
         private async Task LoadTranslationsAsync()
         {
-            this.Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("TransferOfAvailableStep1Decrement");
+            this.Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync(PageName);
 
             this.CurrencySymbol = mContract?.CurrencySymbol;
 
@@ -206,7 +225,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
             // trailing zeros, and "." is swapped for "," so the amount reads the French way
             // whatever the current culture is. For example, 1500.50 becomes "1500,5 €" when the
             // symbol is "€".
-            var mdescriptionString = this.Translations.FirstOrDefault(t => t.Key == "TransferOfAvailableStep1Decrement_Label_Description").Value.Replace("|AMOUNT|",  mAccount?.TransfertDisponibleOffer.ViPlusToPcmMaximumPossibleAmount?.ToString("G29").Replace(".", ",") + " " + mCurrencySymbol);
+            var mdescriptionString = this.Translations.FirstOrDefault(t => t.Key == PageName + "_Label_Description").Value.Replace("|AMOUNT|",  (mIncrement ? mAccount?.TransfertDisponibleOffer.PcmToViPlusMaximumPossibleAmount : mAccount?.TransfertDisponibleOffer.ViPlusToPcmMaximumPossibleAmount)?.ToString("G29").Replace(".", ",") + " " + mCurrencySymbol);
             this.Description = mdescriptionString.ToFormattedString();
         }
 
@@ -234,9 +253,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
             Analytics.TrackEvent(this.GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" },  { "BUTTON", "continuer" }  });
 
             // The event tag reuses the page tag from SetTags, plus a "-{0}" suffix.
-            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.TDI1_TAG + ATInternetTags.TDI_VPLUS_PCM_SUFFIX + "-{0}", GestureAction.Navigate, "continuer");
+            App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.TDI1_TAG + TagSuffix + "-{0}", GestureAction.Navigate, "continuer");
 
-            await this.Navigation.PushAsync(new Step2(mAccount, false, mIsFromVPlus, _rateScaleCode));
+            await this.Navigation.PushAsync(new Step2(mAccount, mIncrement, mIsFromVPlus, _rateScaleCode));
         }
 
         #endregion
