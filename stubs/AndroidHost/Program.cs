@@ -1,6 +1,7 @@
 // The short example that does Android's part and no more: it creates MainApplication and
-// MainActivity through the stand-in lifecycle (stubs/Android), so that MAUI creates the window and
-// the App and runs App.OnStart, then prints the page shown and its visible texts. It then reads
+// MainActivity through the stand-in lifecycle (stubs/Android) on the UI thread (the main looper), so
+// that MAUI creates the window and the App and runs App.OnStart, then prints the page shown and its
+// visible texts. It then reads
 // commands, one a line, and does what a finger would:
 //   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy)
 //   tap WHAT         taps the element named WHAT, or the button or text that reads WHAT
@@ -14,11 +15,15 @@ using AndroidHost;
 using MesComptes;
 
 var android = new Instrumentation();
-var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-android.CallApplicationOnCreate(application);
-var activity = new MainActivity();
-android.CallActivityOnCreate(activity, null);
-android.CallActivityOnResume(activity);
+Screen.OnUiThread(() =>
+{
+    var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+    android.CallApplicationOnCreate(application);
+    var activity = new MainActivity();
+    android.CallActivityOnCreate(activity, null);
+    android.CallActivityOnResume(activity);
+    return activity;
+});
 await Screen.Settle();
 Console.WriteLine(Screen.Describe());
 

@@ -1,7 +1,10 @@
 // What a person sees and does on the phone, for the host: prints the shown page's visible texts and
 // does what a finger would (type into a named entry, tap a named button or a text, pick a list item,
-// go back).
+// go back). Each gesture, and each reading of the page, is done on the UI thread, as Android delivers
+// a touch there.
 using System.Collections;
+using System.Diagnostics.Metrics;
+using Android.OS;
 using System.Reflection;
 using System.Text;
 using System.Windows.Input;
@@ -10,7 +13,26 @@ namespace AndroidHost;
 
 public static class Screen
 {
-    public static Page Current()
+    static readonly Handler UiThread = new(Looper.MainLooper);
+
+    /// <summary>Runs work on the UI thread (at once when called there) and gives its result.</summary>
+    public static Task<T> OnUiThread<T>(Func<Task<T>> work)
+    {
+        if (Looper.MainLooper.IsCurrentThread) return work();
+        var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+        UiThread.Post(async () =>
+        {
+            try { done.SetResult(await work()); }
+            catch (Exception e) { done.SetException(e); }
+        });
+        return done.Task;
+    }
+
+    public static T OnUiThread<T>(Func<T> work) => OnUiThread(() => Task.FromResult(work())).GetAwaiter().GetResult();
+
+    public static Page Current() => OnUiThread(ShownPage);
+
+    static Page ShownPage()
     {
         Page page = Application.Current?.Windows.FirstOrDefault()?.Page ?? Application.Current?.MainPage;
         // The modal stack is the window's: its top page is over everything else.
@@ -31,7 +53,7 @@ public static class Screen
         }
     }
 
-    public static string Describe()
+    public static string Describe() => OnUiThread(() =>
     {
         var page = Current();
         if (page == null) return "(no page)";
@@ -39,7 +61,7 @@ public static class Screen
         sb.AppendLine($"== {page.GetType().FullName}{(string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")}");
         foreach (var line in Texts(page)) sb.AppendLine("  " + line);
         return sb.ToString();
-    }
+    });
 
     static IEnumerable<string> Texts(Element root)
     {
@@ -119,7 +141,7 @@ public static class Screen
 
     // type NAME TEXT (a date picker takes dd/MM/yyyy; NAME may also be the kind of an unnamed field,
     // e.g. Editor: the first shown)
-    public static string Type(string name, string text)
+    public static string Type(string name, string text) => OnUiThread(() =>
     {
         var target = Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
         // "entry": the page's one entry field, when it has no name.
@@ -130,11 +152,11 @@ public static class Screen
             case DatePicker picker: picker.Date = DateTime.ParseExact(text, "dd/MM/yyyy", null); return null;
             default: return $"no entry named {name}";
         }
-    }
+    });
 
     // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a text beside a
     // switch toggles that switch)
-    public static string Tap(string what)
+    public static string Tap(string what) => OnUiThread(() =>
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
@@ -171,7 +193,7 @@ public static class Screen
             if (taps.Count > 1) break;
         }
         return $"\"{what}\" does nothing when tapped";
-    }
+    });
 
     static string TapOn(View v, TapGestureRecognizer tap)
     {
@@ -181,7 +203,7 @@ public static class Screen
         return null;
     }
 
-    public static async Task<string> Back()
+    public static Task<string> Back() => OnUiThread(async () =>
     {
         var page = Current();
         // Back on a popup closes it through the popup library, as its back handling does.
@@ -189,7 +211,7 @@ public static class Screen
         if (page?.Navigation.ModalStack.Count > 0) { await page.Navigation.PopModalAsync(); return null; }
         if (page?.Navigation.NavigationStack.Count > 1) { await page.Navigation.PopAsync(); return null; }
         return "nothing to go back to";
-    }
+    });
 
     static Element Find(string name)
     {
@@ -199,8 +221,30 @@ public static class Screen
 
     static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
 
-    // The app works on its own tasks (web calls, navigation): wait until the shown page and its texts
-    // stop changing for a moment, at most 20 seconds.
+    // The app's web calls under way, as System.Net.Http counts them.
+    static long webCalls;
+    static readonly MeterListener WebCalls = CountWebCalls();
+
+    static MeterListener CountWebCalls()
+    {
+        var listener = new MeterListener
+        {
+            InstrumentPublished = (instrument, l) =>
+            {
+                if (instrument.Meter.Name == "System.Net.Http" && instrument.Name == "http.client.active_requests") l.EnableMeasurementEvents(instrument);
+            },
+        };
+        listener.SetMeasurementEventCallback<long>((_, change, _, _) => Interlocked.Add(ref webCalls, change));
+        listener.Start();
+        return listener;
+    }
+
+    // Nothing due on the UI thread, no web call under way, no animation running.
+    static bool Quiet() => Looper.MainLooper.Queue.IsIdle && Interlocked.Read(ref webCalls) <= 0
+        && IPlatformApplication.Current?.Services.GetService<Microsoft.Maui.Animations.ITicker>() is not { IsRunning: true };
+
+    // The app works on its own tasks (web calls, navigation): wait until it is quiet and the shown
+    // page and its texts stay the same for a moment, at most 20 seconds.
     public static async Task Settle()
     {
         string last = null;
@@ -209,7 +253,7 @@ public static class Screen
         {
             await Task.Delay(200);
             string now;
-            try { now = Describe(); } catch (Exception) { now = null; }
+            try { now = OnUiThread(() => Quiet() ? Describe() : null); } catch (Exception) { now = null; }
             stable = now != null && now == last ? stable + 1 : 0;
             last = now;
         }

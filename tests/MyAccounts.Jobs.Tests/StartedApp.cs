@@ -13,7 +13,7 @@ public sealed class SettingsBankApiServer() : BankApiServer(new Uri(new TorviVex
 
 /// <summary>
 /// The app started as the host starts it (MainApplication, then MainActivity through the
-/// stand-in lifecycle) against the BankApi; the tests then do what a finger would.
+/// stand-in lifecycle, on the UI thread) against the BankApi; the tests then do what a finger would.
 /// </summary>
 public sealed class StartedApp : IDisposable
 {
@@ -26,12 +26,17 @@ public sealed class StartedApp : IDisposable
         builder.RegisterAppServices();
         Registered = builder.Services.Skip(before).Select(d => d.ServiceType).Distinct().ToList();
 
+        // On the UI thread, as Android starts an app.
         var android = new Instrumentation();
-        Application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-        android.CallApplicationOnCreate(Application);
-        var activity = new MainActivity();
-        android.CallActivityOnCreate(activity, null);
-        android.CallActivityOnResume(activity);
+        Application = Screen.OnUiThread(() =>
+        {
+            var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            android.CallApplicationOnCreate(application);
+            var activity = new MainActivity();
+            android.CallActivityOnCreate(activity, null);
+            android.CallActivityOnResume(activity);
+            return application;
+        });
         Screen.Settle().Wait();
         FirstPage = Screen.Current();
     }

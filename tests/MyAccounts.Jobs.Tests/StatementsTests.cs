@@ -24,4 +24,16 @@ public class StatementsTests(StartedApp app)
         var pdf = Assert.Single(Directory.GetFiles(FileSystem.AppDataDirectory, "ST-1002-2026-11.pdf", SearchOption.AllDirectories));
         Assert.StartsWith("%PDF", File.ReadAllText(pdf));
     }
+
+    [Fact]
+    public async Task The_statements_page_lists_each_archived_year_once()
+    {
+        await AccountsTests.OnDashboard(app);
+
+        var statements = await app.Do("tap Menu", "tap Mes activités", "tap Mes relevés");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Activities.BankStatements.BankStatements>(Screen.Current());
+        var lines = statements.Split('\n').Select(l => l.Trim()).ToList();
+        Assert.Equal(["2026", "2025"], lines.Skip(lines.IndexOf("Archives") + 1).Where(l => l.Length == 4 && l.All(char.IsDigit)));
+    }
 }

@@ -1,13 +1,16 @@
 // Stand-in for what MAUI's Android platform layer provides to Essentials and to the dispatcher:
 // device information (an Android phone), preferences kept in memory, the app's folders in a
 // folder of this machine, a launcher that notes what it was asked to open, and a dispatcher that
-// runs work at once on the calling thread. MauiApplication.OnCreate installs them. Essentials
+// runs work on the UI thread (the main looper), one piece after another, as MAUI's Android dispatcher
+// does; its timers tick there too. MauiApplication.OnCreate installs them. Essentials
 // takes its implementations through internal setters, hence the reflection.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
+using Handler = Android.OS.Handler;
+using Looper = Android.OS.Looper;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Dispatching;
@@ -40,24 +43,42 @@ namespace Microsoft.Maui
 
 		sealed class HostDispatcher : IDispatcher
 		{
-			public bool IsDispatchRequired => false;
-			public bool Dispatch (Action action) { action (); return true; }
-			public bool DispatchDelayed (TimeSpan delay, Action action) { Task.Delay (delay).ContinueWith (_ => action ()); return true; }
-			public IDispatcherTimer CreateTimer () => new HostTimer ();
+			readonly Handler handler = new Handler (Looper.MainLooper);
+			public bool IsDispatchRequired => !handler.Looper.IsCurrentThread;
+			public bool Dispatch (Action action) => handler.Post (action);
+			public bool DispatchDelayed (TimeSpan delay, Action action) => handler.PostDelayed (action, (long) delay.TotalMilliseconds);
+			public IDispatcherTimer CreateTimer () => new HostTimer (handler);
 		}
 
-		sealed class HostTimer : IDispatcherTimer
+		/// <summary>A timer whose ticks are posted to the UI thread, each after the interval.</summary>
+		sealed class HostTimer (Handler handler) : IDispatcherTimer
 		{
-			System.Threading.Timer timer;
+			int run;
 			public TimeSpan Interval { get; set; }
 			public bool IsRepeating { get; set; } = true;
-			public bool IsRunning => timer != null;
+			public bool IsRunning { get; private set; }
 			public event EventHandler Tick;
 			public void Start ()
 			{
-				timer ??= new System.Threading.Timer (_ => { Tick?.Invoke (this, EventArgs.Empty); if (!IsRepeating) Stop (); }, null, Interval, IsRepeating ? Interval : System.Threading.Timeout.InfiniteTimeSpan);
+				if (IsRunning) return;
+				IsRunning = true;
+				var mine = System.Threading.Interlocked.Increment (ref run);
+				handler.PostDelayed (() => OnTick (mine), (long) Interval.TotalMilliseconds);
 			}
-			public void Stop () { timer?.Dispose (); timer = null; }
+			void OnTick (int mine)
+			{
+				if (mine != run) return;
+				Tick?.Invoke (this, EventArgs.Empty);
+				if (mine != run) return;
+				if (IsRepeating) handler.PostDelayed (() => OnTick (mine), (long) Interval.TotalMilliseconds);
+				else Stop ();
+			}
+			public void Stop ()
+			{
+				if (!IsRunning) return;
+				IsRunning = false;
+				System.Threading.Interlocked.Increment (ref run);
+			}
 		}
 
 		sealed class HostDeviceInfo : IDeviceInfo
