@@ -140,10 +140,13 @@ public static class Screen
     }
 
     // type NAME TEXT (a date picker takes dd/MM/yyyy; NAME may also be the kind of an unnamed field,
-    // e.g. Editor: the first shown)
+    // e.g. Editor: the first shown; NAME:N is the Nth field of that name, in the page's order)
     public static string Type(string name, string text) => OnUiThread(() =>
     {
-        var target = Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
+        var colon = name.LastIndexOf(':');
+        var target = colon > 0 && int.TryParse(name[(colon + 1)..], out var nth) && nth > 0
+            ? Visible(Current()).Where(e => Named(e, name[..colon])).ElementAtOrDefault(nth - 1)
+            : Find(name) ?? Visible(Current()).FirstOrDefault(e => e is InputView && e.GetType().Name == name);
         // "entry": the page's one entry field, when it has no name.
         if (target == null && name == "entry" && Visible(Current()).OfType<InputView>().ToList() is { Count: 1 } only) target = only[0];
         switch (target)
@@ -216,8 +219,10 @@ public static class Screen
     static Element Find(string name)
     {
         var page = Current();
-        return page?.FindByName(name) as Element ?? Visible(page).FirstOrDefault(e => e.StyleId == name || e.AutomationId == name);
+        return page?.FindByName(name) as Element ?? Visible(page).FirstOrDefault(e => Named(e, name));
     }
+
+    static bool Named(Element e, string name) => e.StyleId == name || e.AutomationId == name;
 
     static bool Same(string a, string b) => a != null && string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
 

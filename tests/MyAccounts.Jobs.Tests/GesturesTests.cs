@@ -1,0 +1,65 @@
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json;
+using AndroidHost;
+using Microsoft.Extensions.DependencyInjection;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using TorviVex.Galrivo.App.MyAccounts.Services.Data;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+using EmailSignIn = TorviVex.Galrivo.App.MyAccounts.Views.Login.Email.Email;
+using MyApp = TorviVex.Galrivo.App.MyAccounts.App;
+
+namespace MyAccounts.Jobs.Tests;
+
+/// <summary>The jobs that need a gesture beyond a plain tap or one entry: two entries of one name,
+/// a picker's item, a switch, a link in a text, a link that starts the app.</summary>
+[Collection("Started app")]
+public class GesturesTests(StartedApp app)
+{
+    static T Service<T>() => MyApp.CurrentApp.Handler.MauiContext.Services.GetService<T>();
+
+    // The customer's e-mail address as the bank holds it now (the profile's jobs change it).
+    static async Task<string> CustomersEmail()
+    {
+        using var bank = new HttpClient { BaseAddress = new Uri(new ConfigurationService().Configuration.APIs.BasePath + "/") };
+        var token = (await bank.GetFromJsonAsync<JsonElement>("JWTToken/?")).GetProperty("Token").GetString();
+        bank.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        await bank.PostAsJsonAsync("mob/login/oauth", new { Username = "123456789", Password = "24681" }, JsonSerializerOptions.Default);
+        var profile = await (await bank.PostAsJsonAsync("mob/contact", new { }, JsonSerializerOptions.Default)).Content.ReadFromJsonAsync<JsonElement>();
+        return profile.GetProperty("Customer").GetProperty("ContactDetail").EnumerateArray()
+            .First(c => c.GetProperty("Type").GetString() == "ELECTRONICAL_ADDRESS").GetProperty("Value").GetString();
+    }
+
+    Task<string> SignOut() => app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+
+    [Fact]
+    public async Task Signing_in_with_the_email_address_and_password_refuses_a_wrong_password_and_takes_the_right_one()
+    {
+        await AccountsTests.OnDashboard(app);
+        var email = await CustomersEmail();
+        await SignOut();
+
+        await app.Do("tap home_button_login");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
+            await app.Do("tap Continuer sans accepter");
+        await app.Do($"type EntryField {email}", "tap login_button_login");
+        Assert.IsType<EmailSignIn>(Screen.Current());
+
+        await app.Do("type EntryField:2 Hiver2026", "tap loginemail_button_login");
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        await app.Do("tap OK");
+        Assert.IsType<EmailSignIn>(Screen.Current());
+        Assert.Null(Service<ISessionService>().CurrentUser);
+
+        await app.Do("type EntryField:2 Printemps2026", "tap loginemail_button_login");
+        while (Screen.Current() is DocumentPopup)
+            await app.Do("back");
+        Assert.IsType<Dashboard>(Screen.Current());
+        Assert.Contains("Bonjour Camille", Screen.Describe());
+
+        // Signed in again with the identifier, as the other jobs are.
+        await SignOut();
+        await AccountsTests.OnDashboard(app);
+    }
+}
