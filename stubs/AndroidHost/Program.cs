@@ -3,7 +3,8 @@
 // that MAUI creates the window and the App and runs App.OnStart, then prints the page shown and its
 // visible texts. It then reads
 // commands, one a line, and does what a finger would:
-//   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy);
+//   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy, or a
+//                    picker's item that reads TEXT);
 //                    NAME:N is the Nth entry of that name (type EntryField:2 … on a page of two)
 //   tap WHAT         taps the element named WHAT, or the button or text that reads WHAT
 //   back             goes back

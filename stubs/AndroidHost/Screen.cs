@@ -73,6 +73,7 @@ public static class Screen
                 Button b when !string.IsNullOrWhiteSpace(b.Text) => $"[{b.Text.Trim()}]{Name(b)}",
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
+                Picker p => $"<picker{Name(p)} \"{(p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")}\" ({string.Join(" | ", p.Items)})>",
                 Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
@@ -139,7 +140,7 @@ public static class Screen
         }
     }
 
-    // type NAME TEXT (a date picker takes dd/MM/yyyy; NAME may also be the kind of an unnamed field,
+    // type NAME TEXT (a date picker takes dd/MM/yyyy, a picker the text of an item; NAME may also be the kind of an unnamed field,
     // e.g. Editor: the first shown; NAME:N is the Nth field of that name, in the page's order)
     public static string Type(string name, string text) => OnUiThread(() =>
     {
@@ -153,6 +154,9 @@ public static class Screen
         {
             case InputView input: input.Text = text; return null;
             case DatePicker picker: picker.Date = DateTime.ParseExact(text, "dd/MM/yyyy", null); return null;
+            // a picker: the item that reads TEXT, as a finger picks it from the list the picker opens
+            case Picker picker when picker.Items.ToList().FindIndex(item => Same(item, text)) is var item and >= 0: picker.SelectedIndex = item; return null;
+            case Picker: return $"{name} has no item \"{text}\"";
             default: return $"no entry named {name}";
         }
     });

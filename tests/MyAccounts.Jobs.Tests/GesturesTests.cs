@@ -62,4 +62,21 @@ public class GesturesTests(StartedApp app)
         await SignOut();
         await AccountsTests.OnDashboard(app);
     }
+
+    [Fact]
+    public async Task The_operations_filtered_by_contract_are_that_contracts_only()
+    {
+        await AccountsTests.OnDashboard(app);
+        var all = await app.Do("tap Menu", "tap Mes activités", "tap Mes opérations");
+        Assert.Contains("MARCHE DES HALLES", all);
+        Assert.Contains("PRELEVEMENT MENSUALITE", all);
+
+        var revolving = await app.Do("type ContractsPicker Accord libre");
+        Assert.Contains("PRELEVEMENT MENSUALITE", revolving);
+        Assert.DoesNotContain("MARCHE DES HALLES", revolving);
+
+        var card = await app.Do("type ContractsPicker Carte Galrivo");
+        Assert.Contains("MARCHE DES HALLES", card);
+        Assert.DoesNotContain("PRELEVEMENT MENSUALITE", card);
+    }
 }
