@@ -74,7 +74,7 @@ public static class Screen
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
                 Picker p => $"<picker{Name(p)} \"{(p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")}\" ({string.Join(" | ", p.Items)})>",
-                Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
+                Switch sw => $"<switch{Name(sw)} {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
                 _ => null,
@@ -83,7 +83,7 @@ public static class Screen
         }
     }
 
-    static string Name(Element e) => string.IsNullOrEmpty(e.StyleId) ? "" : " #" + e.StyleId;
+    static string Name(Element e) => (e is Switch && string.IsNullOrEmpty(e.StyleId) ? e.AutomationId : e.StyleId) is { Length: > 0 } name ? " #" + name : "";
 
     static string Text(Label l)
     {
@@ -161,8 +161,8 @@ public static class Screen
         }
     });
 
-    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a text beside a
-    // switch toggles that switch)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a named switch, or a
+    // text beside a switch, toggles that switch)
     public static string Tap(string what) => OnUiThread(() =>
     {
         var page = Current();
@@ -172,6 +172,8 @@ public static class Screen
         // "switch": the page's one switch, when it has no name.
         if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) { only[0].IsToggled = !only[0].IsToggled; return null; }
         if (target == null) return $"nothing named or reading \"{what}\"";
+        // A switch takes the finger's tap itself and turns over.
+        if (target is Switch { IsEnabled: true } tapped) { tapped.IsToggled = !tapped.IsToggled; return null; }
         for (var el = target; el != null && el != page; el = el.Parent)
         {
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)

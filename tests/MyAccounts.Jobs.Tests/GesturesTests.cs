@@ -79,4 +79,18 @@ public class GesturesTests(StartedApp app)
         Assert.Contains("MARCHE DES HALLES", card);
         Assert.DoesNotContain("PRELEVEMENT MENSUALITE", card);
     }
+
+    [Fact]
+    public async Task The_expenses_subscription_turned_on_is_read_back_on()
+    {
+        const string expenses = "<switch #profileservices_switch_expensesactivation";
+        await AccountsTests.OnDashboard(app);
+        Assert.Contains(expenses + " off>", await app.Do("tap Menu", "tap Mon profil", "tap Communication"));
+
+        await app.Do("tap profileservices_switch_expensesactivation", "back");
+
+        Assert.Contains(expenses + " on>", await app.Do("tap Menu", "tap Mon profil", "tap Communication"));
+        // turned off again, as seeded
+        await app.Do("tap profileservices_switch_expensesactivation", "back");
+    }
 }
