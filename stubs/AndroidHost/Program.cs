@@ -6,8 +6,8 @@
 //   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy, or a
 //                    picker's item that reads TEXT);
 //                    NAME:N is the Nth entry of that name (type EntryField:2 … on a page of two)
-//   tap WHAT         taps the element named WHAT, or the button or text that reads WHAT (a
-//                    switch turns over)
+//   tap WHAT         taps the element named WHAT, or the button, text or link in a text that
+//                    reads WHAT (a switch turns over)
 //   back             goes back
 //   show             prints the page again
 //   quit             ends

@@ -99,6 +99,7 @@ public static class Screen
         IEnumerable<Element> children = root switch
         {
             ContentPage p => new[] { p.Content },
+            Label { FormattedText: { } text } => text.Spans,
             ItemsView iv => Items(iv.ItemsSource, iv.ItemTemplate, iv),
             ListView lv when lv.IsGroupingEnabled => Groups(lv),
             ListView lv => Items(lv.ItemsSource, lv.ItemTemplate),
@@ -161,17 +162,21 @@ public static class Screen
         }
     });
 
-    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close; a named switch, or a
-    // text beside a switch, toggles that switch)
+    // tap NAME-or-TEXT (or an image's file or picture name, e.g. picto_gry_close, or a link's words in
+    // a text; a named switch, or a text beside a switch, toggles that switch)
     public static string Tap(string what) => OnUiThread(() =>
     {
         var page = Current();
         var target = Find(what) ?? Visible(page).FirstOrDefault(e => e is Button b && Same(b.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Label l && Same(Text(l), what))
+            ?? Visible(page).FirstOrDefault(e => e is Span s && Same(s.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
         // "switch": the page's one switch, when it has no name.
         if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) { only[0].IsToggled = !only[0].IsToggled; return null; }
         if (target == null) return $"nothing named or reading \"{what}\"";
+        // A link in a text (a span with a tap of its own) takes the finger's tap itself.
+        if (target is Span { Parent.Parent: View text } span && span.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } link)
+            return TapOn(text, link);
         // A switch takes the finger's tap itself and turns over.
         if (target is Switch { IsEnabled: true } tapped) { tapped.IsToggled = !tapped.IsToggled; return null; }
         for (var el = target; el != null && el != page; el = el.Parent)

@@ -7,6 +7,8 @@ using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home.GDPR;
 using EmailSignIn = TorviVex.Galrivo.App.MyAccounts.Views.Login.Email.Email;
 using MyApp = TorviVex.Galrivo.App.MyAccounts.App;
 
@@ -41,7 +43,7 @@ public class GesturesTests(StartedApp app)
         await SignOut();
 
         await app.Do("tap home_button_login");
-        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
+        if (Screen.Current() is ConsentForm)
             await app.Do("tap Continuer sans accepter");
         await app.Do($"type EntryField {email}", "tap login_button_login");
         Assert.IsType<EmailSignIn>(Screen.Current());
@@ -92,5 +94,21 @@ public class GesturesTests(StartedApp app)
         Assert.Contains(expenses + " on>", await app.Do("tap Menu", "tap Mon profil", "tap Communication"));
         // turned off again, as seeded
         await app.Do("tap profileservices_switch_expensesactivation", "back");
+    }
+
+    [Fact]
+    public async Task The_cookie_choices_link_in_their_text_opens_the_cookies_page()
+    {
+        await AccountsTests.OnDashboard(app);
+        await SignOut();
+        await app.Do("tap Informations légales", "tap Gestion des cookies", "tap Vous pouvez modifier vos choix à tout moment : Personnaliser");
+        Assert.IsType<ConsentChoices>(Screen.Current());
+
+        await app.Do("tap En savoir plus");
+
+        Assert.IsType<TracerManagement>(Screen.Current());
+        Assert.IsType<ConsentChoices>(Screen.Current().Navigation.NavigationStack[^2]);
+        await app.Do("back", "back", "back", "back");
+        Assert.IsType<Home>(Screen.Current());
     }
 }
