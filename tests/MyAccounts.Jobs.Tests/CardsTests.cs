@@ -32,6 +32,9 @@ public class CardsTests(StartedApp app)
 
         Assert.IsType<Step4>(Screen.Current());
         Assert.Matches(@"SO-\w{8}", done);
+        // From the menu there is no current contract to go back to: the dashboard.
+        await app.Do("tap Button Back To Account");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard>(Screen.Current());
         await Dashboard();
         var after = await app.Do("tap Menu", "tap Services", "tap Faire opposition", "tap Mettre ma carte en opposition");
         Assert.Contains("**** 4412", after);

@@ -4,6 +4,7 @@ using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Steps;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -15,7 +16,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FaireOpposition
 {
     /// <summary>
     /// Last step of the card stop order: shows the stop order's number Step3 received and leads
-    /// back to the current contract's detail.
+    /// back to the current contract's detail, or to the dashboard when there is none.
     /// </summary>
     public class VMStep4 : PageViewModel
     {
@@ -30,7 +31,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FaireOpposition
             BackToAccountDetailCommand = new Command(async () =>
             {
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.FAIRE_OPPOSITION_PAGE_4_EVENT, GestureAction.Navigate, "retour");
-                await Navigation.PushAsync(new Detail(App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract));
+                // A stop order started from the menu has no current contract: it leads to the dashboard.
+                var contract = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract;
+                await Navigation.PushAsync(contract != null ? new Detail(contract) : new Dashboard("", ""));
             });
             page.Appearing += async (sender, e) => await OnAppearingAsync();
         }
