@@ -494,8 +494,8 @@ Post(signed, "contracts/cards/StopOrderOption", (req, session) => StopOrder(req)
 Post(signed, "contracts/cards/Get3DSEnrolmentOTP", SendOtp);
 Post(signed, "contracts/cards/Get3DSUnblockingOTP", SendOtp);
 Post(signed, "contracts/cards/Get3DSUpdatePhoneOTP", SendOtp);
-Post(signed, "contracts/cards/Post3DSEnrolment", (req, session) => ConfirmOtp(req, session, s => { s["StatusCode"] = "ACTIVE"; s["SubscriptionStatusCode"] = "SUBSCRIBED"; }));
-Post(signed, "contracts/cards/Post3DSUnblocking", (req, session) => ConfirmOtp(req, session, s => s["StatusCode"] = "ACTIVE"));
+Post(signed, "contracts/cards/Post3DSEnrolment", (req, session) => ConfirmOtp(req, session, s => { s["StatusCode"] = "NORMAL"; s["SubscriptionStatusCode"] = "SUBSCRIBED"; }));
+Post(signed, "contracts/cards/Post3DSUnblocking", (req, session) => ConfirmOtp(req, session, s => s["StatusCode"] = "NORMAL"));
 Post(signed, "contracts/cards/Post3DSUpdatePhone", (req, session) => ConfirmOtp(req, session, s => { }));
 Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
 {
@@ -529,7 +529,8 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
         Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
         IsDisabled = o.type == "Opposition" && ((bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false),
     }).Cast<object>().ToList();
-    if (dc["CashAccount"] != null)
+    // The offer to pass to deferred debit, while the card payments are debited at once.
+    if ((string)dc["CashAccount"]?["DebitMode"]?["CurrentDebitModeCode"] == "IMMEDIATE")
         options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ENABLED") });
 });

@@ -98,6 +98,7 @@ public class ServicesTests(StartedApp app)
         var account = await app.Do("tap Carte Galrivo");
         Assert.Contains("Paiements par carte", account);
         Assert.DoesNotContain("800,00 €", account);
+        Assert.DoesNotContain("Debit Label Title", await app.Do("tap tabbedmenu_options"));
     }
 
     [Fact]
