@@ -29,5 +29,8 @@ namespace Java.Interop
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
+
+		/// <summary>The object handle the slot holds, as the Java side reads it.</summary>
+		internal IntPtr Handle => l;
 	}
 }

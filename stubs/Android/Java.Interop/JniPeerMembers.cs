@@ -1,5 +1,6 @@
 // Stand-in for Java.Interop.JniPeerMembers (Java.Interop.dll): the per-class cache through which a
-// binding calls Java methods and reads Java fields. No JVM runs here: calls return default values,
+// binding calls Java methods and reads Java fields. No JVM runs here: calls return default values
+// (but the feedback SDK's loadFeedbackForm, which JavaSdks/Dorroro runs),
 // a new instance gets a fresh stand-in handle, a method that returns an object of the bound library's
 // own classes gives a fresh, empty one (so the library's fluent calls can go on, doing nothing), and
 // a static object field keeps one handle per field, so the wrapper read from it is the same on
@@ -76,7 +77,7 @@ namespace Java.Interop
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
 
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaSdks.Dorroro.Invoke (members.JniPeerTypeName, encodedMember, parameters);
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);

@@ -1,9 +1,8 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using Xamarin.Forms;
+using Microsoft.Extensions.DependencyInjection;
 using FA = FollowAnalyticsSDK.FollowAnalytics;
 using Android.App;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security;
-using AndroidX.CardView.Widget;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using AndroidX.Core.App;
 
@@ -26,7 +25,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.FollowAnalytic
         /// </summary>
         public FollowAnalytics()
         {
-            mSessionService = DependencyService.Get<ISessionService>();
+            mSessionService = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>();
         }
         #endregion
 
