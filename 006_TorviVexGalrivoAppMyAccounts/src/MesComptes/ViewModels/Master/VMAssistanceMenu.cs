@@ -154,9 +154,6 @@ namespace MesComptes.ViewModels.Master
 
             if (response.Header.IsSuccess)
             {
-                //Update properties
-                this.MenuItems = response.MenuItems;
-
                 // The feedback entry is hidden on Android below major version 8 or when the user
                 // has not agreed to feedback; the version is read from the leading number of the
                 // version string, e.g. "7.1.2" gives 7.
@@ -165,8 +162,11 @@ namespace MesComptes.ViewModels.Master
                     string dorroroTranslation = this.mTranslationService.GetTranslation(this.mPageName, "AssistanceMenu_Services_Header");                   
                     // The Dorroro items are found under the level-1 entry whose title equals the
                     // translated services header, so a title mismatch leaves them visible.
-                    MenuItems.FirstOrDefault(l1 => l1.Title == dorroroTranslation)?.Level2Items?.RemoveAll(l2 => l2.PageType == AppMenuPageType.DorroroPage);
+                    response.MenuItems.FirstOrDefault(l1 => l1.Title == dorroroTranslation)?.Level2Items?.RemoveAll(l2 => l2.PageType == AppMenuPageType.DorroroPage);
                 }
+
+                //Update properties, once filtered: the page lists the items it is given
+                this.MenuItems = response.MenuItems;
             }
         }
         #endregion Tasks

@@ -1,0 +1,57 @@
+using AndroidHost;
+
+namespace MyAccounts.Jobs.Tests;
+
+/// <summary>The card services of the options beside those of CardsTests: the 3-D Secure phone change
+/// (the Galrivo card contract's Classic card) and unblocking, and the LyfPay enrolment (the Platinum
+/// card contract's card, whose 3-D Secure is seeded blocked).</summary>
+[Collection("Started app")]
+public class CardServicesTests(StartedApp app)
+{
+    [Fact]
+    public async Task Changing_a_cards_3D_Secure_phone_with_the_code_sent_to_the_new_number_is_confirmed()
+    {
+        await AccountsTests.OnDashboard(app);
+        var cards = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap 3 DS Label Title");
+        Assert.Contains("Label Normal", cards);
+
+        await app.Do("tap Button Change Phone", "type entry 0698765432", "tap Button Continue");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.ChangePhoneNumber.Step2>(Screen.Current());
+        await app.Do("type entry 12345", "tap Button Continue");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.ChangePhoneNumber.Step3>(Screen.Current());
+    }
+
+    [Fact]
+    public async Task Unblocking_a_cards_3D_Secure_with_the_code_sent_by_SMS_shows_it_normal_again()
+    {
+        await AccountsTests.OnDashboard(app);
+        Assert.Contains("Label Blocked", await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title"));
+
+        var done = await app.Do("tap Button Unblock", "tap Button Continue", "type entry 12345", "tap Button Continue");
+        Assert.Contains("Les paiements en ligne de votre carte **** 7720 sont débloqués.", done);
+
+        await AccountsTests.OnDashboard(app);
+        var after = await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title");
+        Assert.Contains("Label Normal", after);
+        Assert.DoesNotContain("Label Blocked", after);
+    }
+
+    [Fact]
+    public async Task Enrolling_a_card_in_LyfPay_after_reviewing_the_customers_data_ends_on_its_confirmation()
+    {
+        await AccountsTests.OnDashboard(app);
+        var review = await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap LyfPay", "tap Button Register", "tap switch", "tap Button Continue");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Step2>(Screen.Current());
+        Assert.Contains("Camille DURAND", review);
+        Assert.Contains("21/03/1984", review);
+        Assert.Contains("Carte Platinum **** 7720", review);
+        Assert.Contains("31/01/2029", review);
+        await app.Do("tap Valider");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Step3>(Screen.Current());
+        await AccountsTests.OnDashboard(app);
+        Assert.DoesNotContain("LyfPay", await app.Do("tap Carte Platinum", "tap tabbedmenu_options"));
+    }
+}
