@@ -266,12 +266,19 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
-// The offers' pages (purchase guarantee, security assurance) open on the customer's eligibilities.
+// The offers' pages (purchase guarantee, security assurance) open on the customer's eligibilities, the
+// shopping account's (CCADetail) on the customer's CCA contract.
 JToken AppMenu()
 {
     var menu = store.Data["Menus"]["AppMenu"].DeepClone();
     foreach (var item in menu.SelectTokens("$..Level2Items[?(@.PageType == 'PurchaseGuarantee' || @.PageType == 'SecurityAssuranceAdvantages')]"))
         item["PageParams"] = new JArray(store.Data["Eligibilities"].DeepClone());
+    var cca = store.Contracts.FirstOrDefault(dc => (string)dc["Contract"]["TypeCode"] == "CCA");
+    foreach (var item in menu.SelectTokens("$..Level2Items[?(@.PageType == 'CCADetail')]").ToList())
+        if (cca != null)
+            item["PageParams"] = new JArray(cca["Contract"].DeepClone());
+        else
+            item.Remove();
     return menu;
 }
 Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
@@ -672,8 +679,11 @@ Post(signed, "contracts/getcashbackjackpot", (req, session) => Api.Ok(new
 }));
 Post(signed, "contracts/GetInactiveCashBacks", (req, session) => Api.Ok(new { Vouchers = Vouchers(req, false) }));
 Post(signed, "mob/cashback/vouchers", (req, session) => Api.Ok(new { ActiveVouchers = Vouchers(req, true), InactiveVouchers = Vouchers(req, false) }));
-Answer(signed, "mob/cashback/download", (req, session) =>
-    store.Items("Vouchers").Any(v => (string)v["Number"] == (string)req["Guid"] || (string)v["ContractGuid"] == (string)req["Guid"]) ? Results.File(Pdf(), "application/pdf") : Results.NotFound());
+// A voucher is asked by its voucher_pdf link alone (Href), from the jackpot (image) or the voucher's page (PDF).
+IResult VoucherPdf(JObject req) =>
+    store.Items("Vouchers").Any(v => (string)v["Number"] == (string)req["Guid"] || ((string)req["Href"])?.EndsWith("/" + v["Number"]) == true) ? Results.File(Pdf(), "application/pdf", "voucher.pdf") : Results.NotFound();
+Answer(signed, "mob/cashback/download", (req, session) => VoucherPdf(req));
+Answer(signed, "contracts/GetVoucherPDF", (req, session) => VoucherPdf(req));
 Post(signed, "contracts/getpaymentincidentfiles", (req, session) =>
     store.Contract((string)req["Guid"]) is JObject dc ? Api.Ok(new { PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"] }) : NotFound());
 Post(signed, "contracts/getmaterializedcontract", (req, session) =>
@@ -862,6 +872,9 @@ Post(signed, "mob/product", (req, session) =>
 {
     if (store.Contract((string)req["Guid"]) is not JObject dc)
         return NotFound();
+    // A contract whose accounts the bank could not read (IsSuccess false on the dashboard) has no detail either.
+    if ((bool?)dc["IsSuccess"] == false)
+        return Api.Fail(ServiceUnavailable, "contract_unavailable");
     var guid = Store.GuidOf(dc);
     var cards = store.CardsOf(guid).ToList();
     IEnumerable<JToken> Loans(string kind) => store.Items("Loans").Where(l => (string)l["ContractGuid"] == guid && (string)l["Kind"] == kind).Select(l => l["Account"]);

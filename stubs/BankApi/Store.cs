@@ -150,7 +150,7 @@ public class Store
         foreach (var statement in Items("Statements"))
             statement["Links"] = new JArray(Link("download", "statements/" + statement["Id"], (string)statement["Id"]));
         foreach (var voucher in Items("Vouchers"))
-            voucher["Links"] = new JArray(Link("voucher_pdf", "mob/cashback/download?", (string)voucher["Number"]));
+            voucher["Links"] = new JArray(Link("voucher_pdf", "mob/cashback/download/" + voucher["Number"], (string)voucher["Number"]));
         foreach (var document in Items("Documents"))
             document["Links"] = new JArray(Link("download", "mob/contractdocuments/singlecontractdocument", (string)document["Guid"]));
     }

@@ -327,6 +327,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
                 var page = System.Type.GetType(pageType[0].Description);
                 // Page Details
                 if (item.PageType == AppMenuPageType.Detail ||
+                    item.PageType == AppMenuPageType.CCADetail ||
                     item.PageType == AppMenuPageType.SecurityAssuranceDetail ||
                     item.PageType == AppMenuPageType.SecurityAssuranceNoLevel ||
                     item.PageType == AppMenuPageType.RepaymentDetail)

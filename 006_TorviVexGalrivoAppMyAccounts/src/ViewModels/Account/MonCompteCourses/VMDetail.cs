@@ -33,8 +33,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             ViewModels.Shared.TabbedMenus.VMTabbedMenu? tabbedMenu,
             TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
-            // Only a menu passed in makes the tab menu visible. A menu built later in
-            // LoadTranslationsAsync leaves this flag false.
+            // A menu passed in makes the tab menu visible; without one (the app menu's entry),
+            // LoadTranslationsAsync builds the menu and shows it.
             IsTabbedMenuVisible = false;
 
             // The service is resolved once here, so App.CurrentApp.Handler and its MauiContext
@@ -217,6 +217,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
                                    Contract,
                                     ViewModels.Shared.TabbedMenus.TabbedPageType.Detail,
                                     TabbedMenuTranslations);
+                IsTabbedMenuVisible = true;
             }
 
             //Load translations

@@ -18,6 +18,10 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using TorviVex.Galrivo.App.MyAccounts.Utilities;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
+using TorviVex.Galrivo.App.MyAccounts.Views.Account.InstallmentPlan;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.AccountInfo
 {
@@ -345,6 +349,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
             // null for an unavailable account.
             this.mNavigation = navigation;
             mAccount = account;
+            ViewInstallmentPlanCommand = new Command(async () => await ShowInstallmentPlanAsync("UP_TO_DATE"));
+            ViewInitialInstallmentPlanCommand = new Command(async () => await ShowInstallmentPlanAsync("INITIAL"));
             StatusHeight = 30;
             StatusCornerRadius = 15;
 
@@ -433,6 +439,26 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
         }
 
         #region Private Functions
+        /// <summary>
+        /// Opens the loan's current (UP_TO_DATE) or initial (INITIAL) installment plan, the PDF of
+        /// its installment_plan link, as the Activities' installment plans page does.
+        /// </summary>
+        private async Task ShowInstallmentPlanAsync(string installmentType)
+        {
+            var link = mAccount.Links?.FirstOrDefault(l => l.Rel == "installment_plan");
+            if (link == null)
+                return;
+            var services = ((Element)App.CurrentApp).Handler.MauiContext.Services;
+            var request = new Model.Web.Activities.GetDepriciableAccountInstallmentPlanRequest { Guid = link.Guid, InstallmentPlanType = installmentType, Href = link.Href };
+            var query = await new System.Net.Http.FormUrlEncodedContent(request.ToKeyValue()).ReadAsStringAsync();
+            var uri = services.GetService<IConfigurationService>().Configuration.APIs.BasePath + "/contracts/depriciableaccount/InsatallmentPlan?" + query;
+            var translation = await services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("InstallmentTimeline");
+            var titleBar = installmentType == "INITIAL"
+                ? new VMTitleBar(mNavigation, translation["InstallmentTimeline_Title_Initial"], "", true)
+                : new VMTitleBar(mNavigation, translation["InstallmentTimeline_Title_Actual"], string.Format(translation["InstallmentTimeline_SubTitle_Actual"], DateTime.Now.ToString("dd/MM/yyyy")), true);
+            await mNavigation.PushAsync(new InstallmentPlanPDF(uri, titleBar));
+        }
+
         /// <summary>
         /// This shows a generic error dialog. It uses the "ErrorPopup" page translations for its
         /// text and the "Global" page for the OK button, which is shown in upper case.
@@ -589,6 +615,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
         /// The command that navigates to the page with the Installment plan timeline
         /// </summary>
         public ICommand ViewInstallmentPlanCommand { get; set; }
+
+        public ICommand ViewInitialInstallmentPlanCommand { get; set; }
 
         /// <summary>
         /// Visibility of timeline on all pages
