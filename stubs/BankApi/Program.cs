@@ -394,6 +394,9 @@ JObject Draw(JObject req, string offerName, string label, string loan = null)
     revolving["RevolvingOutstanding"]["Amount"] = (double)revolving["RevolvingOutstanding"]["Amount"] + amount;
     dc["Contract"]["VirementPlusAvailability"] = available;
     dc["Contract"]["VirementPlusOutstanding"] = (double)dc["Contract"]["VirementPlusOutstanding"] + amount;
+    // The RCD dashboard card reads its outstanding from the contract.
+    if ((string)dc["Contract"]["TypeCode"] == "RCD")
+        dc["Contract"]["CashPaymentOutstandingAmount"] = revolving["RevolvingOutstanding"]["Amount"];
     store.List("Transactions").Add(JObject.FromObject(new { ContractGuid = Store.GuidOf(dc), Type = 2, Transaction = new { Amount = amount, Date = DateTime.Now, DisplayableLabel = label } }));
     if (loan != null)
     {
