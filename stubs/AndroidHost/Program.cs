@@ -1,32 +1,21 @@
 // The short example that does Android's part and no more: it creates MainApplication and
 // MainActivity through the stand-in lifecycle (stubs/Android) on the UI thread (the main looper), so
 // that MAUI creates the window and the App and runs App.OnStart, then prints the page shown and its
-// visible texts. It then reads
-// commands, one a line, and does what a finger would:
+// visible texts; started with a link (start.sh LINK), as when the link is tapped, MainActivity's
+// Intent carries it. It then reads commands, one a line, and does what a finger would:
 //   type NAME TEXT   types TEXT into the entry named NAME (or picks the date dd/MM/yyyy, or a
 //                    picker's item that reads TEXT);
 //                    NAME:N is the Nth entry of that name (type EntryField:2 … on a page of two)
 //   tap WHAT         taps the element named WHAT, or the button, text or link in a text that
 //                    reads WHAT (a switch turns over)
 //   back             goes back
+//   open LINK        a link tapped in another app while the app runs (MainActivity started with it)
 //   show             prints the page again
 //   quit             ends
 // The app's settings (appsettings.json) point APIs.BasePath at the BankApi on 127.0.0.1.
-using Android.App;
-using Android.Runtime;
 using AndroidHost;
-using MesComptes;
 
-var android = new Instrumentation();
-Screen.OnUiThread(() =>
-{
-    var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-    android.CallApplicationOnCreate(application);
-    var activity = new MainActivity();
-    android.CallActivityOnCreate(activity, null);
-    android.CallActivityOnResume(activity);
-    return activity;
-});
+Phone.Start(args.FirstOrDefault());
 await Screen.Settle();
 Console.WriteLine(Screen.Describe());
 
@@ -41,9 +30,10 @@ while ((line = Console.ReadLine()) != null)
         case "type" when parts.Length == 3: problem = Screen.Type(parts[1], parts[2]); break;
         case "tap" when parts.Length >= 2: problem = Screen.Tap(string.Join(' ', parts.Skip(1))); break;
         case "back": problem = await Screen.Back(); break;
+        case "open" when parts.Length == 2: problem = Phone.Open(parts[1]); break;
         case "show": break;
         case "quit": return;
-        default: problem = "commands: type NAME TEXT | tap WHAT | back | show | quit"; break;
+        default: problem = "commands: type NAME TEXT | tap WHAT | back | open LINK | show | quit"; break;
     }
     Console.WriteLine($"> {line.Trim()}");
     if (problem != null) Console.WriteLine("  " + problem);

@@ -111,4 +111,51 @@ public class GesturesTests(StartedApp app)
         await app.Do("back", "back", "back", "back");
         Assert.IsType<Home>(Screen.Current());
     }
+
+    // The start links App opens (Virement+, the cash advance, the transfer of available, I need
+    // money v1) and the page each opens.
+    static readonly (string Link, Type Page)[] StartLinks =
+    [
+        ("oneymescomptes://PRIVE/VIREMENT/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages)),
+        ("oneymescomptes://PRIVE/VIREMENT/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer)),
+        ("oneymescomptes://PRIVE/AA/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Advantages)),
+        ("oneymescomptes://PRIVE/AA/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step1)),
+        ("oneymescomptes://PRIVE/TDI/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1DoubleChoice)),
+        ("oneymescomptes://PRIVE/NEEDMONEY/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.IntroView)),
+    ];
+
+    [Fact]
+    public async Task Each_start_link_tapped_while_signed_in_opens_its_page()
+    {
+        await AccountsTests.OnDashboard(app);
+        foreach (var (link, page) in StartLinks)
+        {
+            var shown = await app.Do($"open {link}");
+
+            Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
+        }
+        // Back leads to the contract's detail, then to the link's page again (the app's RootPage
+        // redoes its redirect each time it shows): the person signs out from the detail's menu.
+        await app.Do("back");
+        await SignOut();
+    }
+
+    [Fact]
+    public async Task Each_start_link_tapped_before_sign_in_opens_its_page_once_signed_in()
+    {
+        foreach (var (link, page) in StartLinks)
+        {
+            await AccountsTests.OnDashboard(app);
+            await SignOut();
+
+            Assert.IsType<Home>(Screen.Current());
+            await app.Do($"open {link}", "tap home_button_login");
+            if (Screen.Current() is ConsentForm)
+                await app.Do("tap Continuer sans accepter");
+            await app.Do("type EntryField 123456789", "tap login_button_login");
+            var shown = await app.Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+
+            Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
+        }
+    }
 }

@@ -1,5 +1,3 @@
-using Android.App;
-using Android.Runtime;
 using AndroidHost;
 using MesComptes;
 using Microsoft.Maui.Hosting;
@@ -26,17 +24,7 @@ public sealed class StartedApp : IDisposable
         builder.RegisterAppServices();
         Registered = builder.Services.Skip(before).Select(d => d.ServiceType).Distinct().ToList();
 
-        // On the UI thread, as Android starts an app.
-        var android = new Instrumentation();
-        Application = Screen.OnUiThread(() =>
-        {
-            var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-            android.CallApplicationOnCreate(application);
-            var activity = new MainActivity();
-            android.CallActivityOnCreate(activity, null);
-            android.CallActivityOnResume(activity);
-            return application;
-        });
+        Application = Phone.Start();
         Screen.Settle().Wait();
         FirstPage = Screen.Current();
     }
@@ -45,7 +33,7 @@ public sealed class StartedApp : IDisposable
     public List<Type> Registered { get; }
     public Microsoft.Maui.Controls.Page FirstPage { get; }
 
-    /// <summary>Runs host commands ("tap WHAT", "type NAME TEXT", "back"), each as the host does,
+    /// <summary>Runs host commands ("tap WHAT", "type NAME TEXT", "back", "open LINK"), each as the host does,
     /// and gives the page shown after the last.</summary>
     public async Task<string> Do(params string[] commands)
     {
@@ -57,6 +45,7 @@ public sealed class StartedApp : IDisposable
                 "tap" => Screen.Tap(command[4..]),
                 "type" => Screen.Type(parts[1], parts[2]),
                 "back" => await Screen.Back(),
+                "open" => Phone.Open(parts[1]),
                 _ => throw new ArgumentException(command),
             };
             Assert.True(problem == null, $"{command}: {problem}\n{Screen.Describe()}");

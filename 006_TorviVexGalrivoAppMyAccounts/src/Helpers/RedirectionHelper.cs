@@ -236,11 +236,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 
 													if (sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Advantages))
 													{
-														redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, contract.CurrencySymbol, revolvingAccount.AvanceArgentOffer);
+														redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, revolvingAccountLink.Guid);
 													}
 													else if (sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step1))
 													{
-														redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, revolvingAccount.AvanceArgentOffer);
+														redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, revolvingAccount.AvanceArgentOffer, revolvingAccount.RateScaleCode);
 													}
 													break;
 												}
@@ -267,15 +267,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 													if (transferAvOffer.PcmToViPlusMaximumPossibleAmount != null
 														&& transferAvOffer.ViPlusToPcmMaximumPossibleAmount != null)
 													{
-														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1DoubleChoice), revolvingAccount);
+														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1DoubleChoice), revolvingAccount, false);
 													}
 													else if (transferAvOffer.PcmToViPlusMaximumPossibleAmount != null)
 													{
-														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1Increment), revolvingAccount);
+														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1Increment), revolvingAccount, false, revolvingAccount.RateScaleCode);
 													}
 													else if (transferAvOffer.ViPlusToPcmMaximumPossibleAmount != null)
 													{
-														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1Decrement), revolvingAccount);
+														redirectionPage = (Page)Activator.CreateInstance(typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1Decrement), revolvingAccount, false, revolvingAccount.RateScaleCode);
 													}
 													break;
 												}
@@ -351,7 +351,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 												if (getNeedMoneyResponse != null && getNeedMoneyResponse.Header != null && getNeedMoneyResponse.Header.IsSuccess)
 												{
 													((App)Application.Current).Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;
-													redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin);
+													// Created with the need-money answer, as the account detail opens it.
+													var needMoney = await ((App)Application.Current).Handler.MauiContext.Services.GetService<Web.Products.Process.IINeedMoneyService>().GetINeedMoneyAsync(new GetINeedMoneyRequest());
+													redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, needMoney, needMoney?.Header != null && needMoney.Header.IsSuccess && needMoney.ProcessType.Equals("tcc"));
 													break;
 												}
 											}

@@ -34,7 +34,7 @@ namespace Android.App
 		{
 		}
 
-		protected virtual void OnPause ()
+		protected internal virtual void OnPause ()
 		{
 		}
 

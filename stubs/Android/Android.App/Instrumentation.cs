@@ -1,6 +1,6 @@
 // Stand-in for Android.App.Instrumentation (Mono.Android.dll): what Android itself does to start an
 // app, done here by the host (stubs/AndroidHost): create the application, then the launcher
-// activity, and call their lifecycle callbacks.
+// activity (a new one for each link tapped), and call their lifecycle callbacks.
 using Android.OS;
 
 namespace Android.App
@@ -12,5 +12,7 @@ namespace Android.App
 		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
 
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
+
+		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
 	}
 }

@@ -33,6 +33,12 @@ namespace Android.Content
 		{
 		}
 
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
 		public string Action { get; }
 
 		public Android.Net.Uri Data { get; private set; }

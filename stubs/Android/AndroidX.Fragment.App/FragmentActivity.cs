@@ -25,7 +25,7 @@ namespace AndroidX.Fragment.App
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Resumed);
 		}
 
-		protected override void OnPause ()
+		protected internal override void OnPause ()
 		{
 			base.OnPause ();
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Started);

@@ -2,7 +2,8 @@
 // that makes MAUI create the App and its window. OnCreate resolves IApplication from the
 // MauiApplication's services, gives it an application handler with a MauiContext, creates the
 // window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
-// lifecycle event is raised first, as MAUI does.
+// lifecycle event is raised first, as MAUI does. A later activity (a link tapped while the app runs
+// starts a new MainActivity) shows the app's window, which is already created, and the App goes on.
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
@@ -22,6 +23,8 @@ namespace Microsoft.Maui
 			services.GetService<ILifecycleEventService> ()?.InvokeEvents<AndroidLifecycle.OnCreate> (nameof (AndroidLifecycle.OnCreate), del => del (this, savedInstanceState));
 
 			var application = services.GetRequiredService<IApplication> ();
+			if (application.Windows.Count > 0)
+				return;
 			var mauiContext = new MauiContext (services);
 			var handler = new PlainApplicationHandler ();
 			handler.SetMauiContext (mauiContext);

@@ -186,12 +186,12 @@ public partial class RootPage : ContentPage
                                 {
                                     if (this.mAppLinkTargetType == typeof(Views.Account.CashAdvance.Advantages))
                                     {
-                                        page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, contract.CurrencySymbol, revolvingAccount.AvanceArgentOffer);
+                                        page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, getLinkContract.Guid);
                                         break;
                                     }
                                     else if (this.mAppLinkTargetType == typeof(Views.Account.CashAdvance.Step1))
                                     {
-                                        page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, revolvingAccount.AvanceArgentOffer);
+                                        page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, revolvingAccount.AvanceArgentOffer, revolvingAccount.RateScaleCode);
                                         break;
                                     }
                                     break;
@@ -212,17 +212,17 @@ public partial class RootPage : ContentPage
                                     // message is shown.
                                     if (transferAvailableOffer.PcmToViPlusMaximumPossibleAmount != null && transferAvailableOffer.ViPlusToPcmMaximumPossibleAmount != null)
                                     {
-                                        page = (Page)Activator.CreateInstance(typeof(Step1DoubleChoice), revolvingAccount);
+                                        page = (Page)Activator.CreateInstance(typeof(Step1DoubleChoice), revolvingAccount, false);
                                         break;
                                     }
                                     else if (transferAvailableOffer.PcmToViPlusMaximumPossibleAmount != null)
                                     {
-                                        page = (Page)Activator.CreateInstance(typeof(Step1Increment), revolvingAccount);
+                                        page = (Page)Activator.CreateInstance(typeof(Step1Increment), revolvingAccount, false, revolvingAccount.RateScaleCode);
                                         break;
                                     }
                                     else if (transferAvailableOffer.ViPlusToPcmMaximumPossibleAmount != null)
                                     {
-                                        page = (Page)Activator.CreateInstance(typeof(Step1Decrement), revolvingAccount);
+                                        page = (Page)Activator.CreateInstance(typeof(Step1Decrement), revolvingAccount, false, revolvingAccount.RateScaleCode);
                                         break;
                                     }
                                     break;
@@ -301,9 +301,10 @@ public partial class RootPage : ContentPage
                                     {
                                         mSessionService.CurrentContract = contract;
                                         // The type comes from RedirectAfterLogin and is created
-                                        // with no arguments, once the need-money dashboard call
-                                        // succeeds.
-                                        page = (Page)Activator.CreateInstance(mSessionService.RedirectAfterLogin);
+                                        // with the need-money answer, as the account detail opens
+                                        // it, once the need-money dashboard call succeeds.
+                                        var needMoney = await App.CurrentApp.Handler.MauiContext.Services.GetService<Web.Products.Process.IINeedMoneyService>().GetINeedMoneyAsync(new GetINeedMoneyRequest());
+                                        page = (Page)Activator.CreateInstance(mSessionService.RedirectAfterLogin, needMoney, needMoney?.Header != null && needMoney.Header.IsSuccess && needMoney.ProcessType.Equals("tcc"));
                                         break;
                                     }
                                 }
