@@ -242,20 +242,25 @@ double Availability(JObject dc) => (double?)dc["RevolvingAccount"]?["VirementPlu
 bool NeedMoney() => store.Contracts.Any(dc => Availability(dc) > 0);
 JObject ContractMap(IEnumerable<JObject> contracts) => new(contracts.Select(dc => new JProperty(Store.GuidOf(dc), dc["Contract"])));
 
-Post(signed, "mob/dashboard", (req, session) => Api.Ok(new
+Post(signed, "mob/dashboard", (req, session) =>
 {
-    Customer = store.Profile,
-    DashboardContracts = store.Contracts,
-    StatementTransactions = Transactions(t => true).Take(5),
-    Withdrawals = Withdrawals().Take(3),
-    IsStatementTransactionsSuccess = true,
-    IsWithdrawalsSuccess = true,
-    RedirectToProductDetail = (bool?)req["FrontAllowedToRedirect"] == true && store.Contracts.Count() == 1,
-    ShowINeedMoneyButton = NeedMoney(),
-    HasCardContract = store.Items("Cards").Any(),
-    CardTypes = string.Join("|", store.Items("Cards").Select(c => (string)c["Type"]).Distinct()),
-    UseINeedMoneyV2 = true,
-}));
+    // Back on the dashboard, "I need money" is no longer about the product the customer had open.
+    session.Product = null;
+    return Api.Ok(new
+    {
+        Customer = store.Profile,
+        DashboardContracts = store.Contracts,
+        StatementTransactions = Transactions(t => true).Take(5),
+        Withdrawals = Withdrawals().Take(3),
+        IsStatementTransactionsSuccess = true,
+        IsWithdrawalsSuccess = true,
+        RedirectToProductDetail = (bool?)req["FrontAllowedToRedirect"] == true && store.Contracts.Count() == 1,
+        ShowINeedMoneyButton = NeedMoney(),
+        HasCardContract = store.Items("Cards").Any(),
+        CardTypes = string.Join("|", store.Items("Cards").Select(c => (string)c["Type"]).Distinct()),
+        UseINeedMoneyV2 = true,
+    });
+});
 Post(signed, "mob/dashboard/needmoney", (req, session) => Api.Ok(new { ShowINeedMoneyButton = NeedMoney() }));
 Post(signed, "mob/dashboard/opswithdraws", (req, session) => Api.Ok(new
 {
@@ -863,6 +868,7 @@ Post(signed, "mob/product", (req, session) =>
     if (store.Contract((string)req["Guid"]) is not JObject dc)
         return NotFound();
     var guid = Store.GuidOf(dc);
+    session.Product = guid;
     var cards = store.CardsOf(guid).ToList();
     IEnumerable<JToken> Loans(string kind) => store.Items("Loans").Where(l => (string)l["ContractGuid"] == guid && (string)l["Kind"] == kind).Select(l => l["Account"]);
     object Alert(string title, List<JObject> alerted) => alerted.Count == 0 ? null : new { isEnabled = true, Title = title, CardCount = alerted.Count, Guids = alerted.Select(c => (string)c["Guid"]) };
@@ -870,6 +876,7 @@ Post(signed, "mob/product", (req, session) =>
     {
         Customer = store.Profile, Contract = dc["Contract"], Cards = cards,
         CashAccount = dc["CashAccount"], RevolvingAccount = dc["RevolvingAccount"], DepreciableAccount = dc["DepreciableAccount"],
+        DebitModeBanner = dc["DebitModeBanner"], WithdrawalBanner = dc["WithdrawalBanner"], RevolvingBanner = dc["RevolvingBanner"],
         AADepreciableAccounts = Loans("AA"), TccDepreciableAccounts = Loans("TCC"), VNFDepreciableAccounts = Loans("VNF"), FinMagDepreciableAccounts = Loans("FINMAG"),
         PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"], IsBankCardAccount = cards.Count > 0,
         HasOperations = store.Items("Transactions").Any(t => (string)t["ContractGuid"] == guid), IsSolvencyEnabled = true, IsRenewalEnabled = true,
@@ -927,19 +934,20 @@ Post(signed, "mob/vplus/offer/vnfstep3", (req, session) =>
 });
 Post(signed, "mob/vplus/offer/vnfregister", (req, session) => Draw(req, "VirementNFoisOffer", "VIREMENT N FOIS", "VNF"));
 
-// I need money: the offers of the first revolving account with availability, named in the process type the
-// app routes on ("tcc" where cash payments can move to credit, "virement", "vnf", "aa"); without any
-// availability, a transfer of cash payments to credit (tcc) where an account offers it.
+// I need money: the offers of the revolving account whose detail the customer has open, or else of the first
+// revolving account with availability, named in the process type the app routes on ("tcc" where deferred
+// cash payments can move to credit, "virement" for a Virement+ regular or N-times offer, "vnf", "aa");
+// without any availability, a transfer of cash payments to credit (tcc) where an account offers it.
 string ProcessType(JObject revolving) => string.Join("_", new[]
 {
     (double?)revolving["TransfertComptantCreditOffer"]?["DeferredCashPaymentOutstanding"] > 0 ? "tcc" : null,
-    (double?)revolving["VirementPlusAvailability"]?["Amount"] > 0 ? "virement" : null,
+    revolving["VirementPlusRegularOffer"] is JObject || revolving["VirementNFoisOffer"] is JObject ? "virement" : null,
     revolving["VirementNFoisOffer"] is JObject ? "vnf" : null,
     revolving["AvanceArgentOffer"] is JObject ? "aa" : null,
 }.Where(t => t != null));
 Post(signed, "mob/ineedmoney", (req, session) =>
 {
-    var dc = store.Contracts.FirstOrDefault(c => Availability(c) > 0);
+    var dc = new[] { store.Contract(session.Product) }.Concat(store.Contracts).FirstOrDefault(c => c != null && Availability(c) > 0 && ProcessType((JObject)c["RevolvingAccount"]) != "");
     var tcc = store.Contracts.FirstOrDefault(c => c["RevolvingAccount"]?["TransfertComptantCreditOffer"] is JObject);
     return dc != null ? Api.Ok(new { ProcessType = ProcessType((JObject)dc["RevolvingAccount"]), RevolvingAccount = dc["RevolvingAccount"], ShowNeedMoreLink = tcc != null })
         : tcc != null ? Api.Ok(new { ProcessType = "tcc", RevolvingAccount = tcc["RevolvingAccount"], ShowNeedMoreLink = false })

@@ -19,6 +19,8 @@ public class Session
     public string FlowIdentifier { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
+    /// <summary>Contract whose detail (mob/product) the customer has open, until back on the dashboard.</summary>
+    public string Product { get; set; }
 }
 
 public class Store
