@@ -215,6 +215,7 @@ namespace TorviVex.Galrivo.App.MyAccounts
             mauiAppBuilder.Services.AddSingleton<ICAAuthentication, CAAuthentication>();
             mauiAppBuilder.Services.AddSingleton<ICollectDeviceDNA, CollectDeviceDNA>();
             mauiAppBuilder.Services.AddSingleton<IAppsFlyerTracker, AppsFlyerTracker>();
+            mauiAppBuilder.Services.AddSingleton<IFollowAnalytics, Droid.Services.Tracking.FollowAnalytics.FollowAnalytics>();
             #endregion Droid services
             #endregion Services
 

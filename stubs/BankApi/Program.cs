@@ -920,9 +920,11 @@ Post(signed, "mob/vplus/simulation", (req, session) => Simulation(VPlusOffer(req
 Post(signed, "mob/vplus/step1", (req, session) =>
 {
     var offer = VPlusOffer(req);
-    if (!InRange(offer, (double?)req["Amount"] ?? 0))
+    var amount = (double?)req["Amount"] ?? 0;
+    // Step 1 asks for the offer before an amount is chosen (0), and simulates through the offer's link.
+    if (offer == null || amount != 0 && !InRange(offer, amount))
         return Api.Fail(BadRequest, "amount_out_of_range");
-    return WithOffers(req, r => new { VirementOffer = offer, TransfertDisponibleOffer = r["TransfertDisponibleOffer"], Simulation = SimulateVPlus(offer, (double)req["Amount"]) });
+    return WithOffers(req, r => new { VirementOffer = offer, TransfertDisponibleOffer = r["TransfertDisponibleOffer"], Simulation = amount == 0 ? null : SimulateVPlus(offer, amount) });
 });
 Post(signed, "mob/vplus/step2", (req, session) => Legal());
 Post(signed, "mob/vplus/register", (req, session) => Draw(req, VPlusOfferName(req), "VIREMENT PLUS"));

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Contracts;
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
@@ -44,8 +45,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
             };
 			// Order id is "aa_", the user id and the local time to the second, e.g.
 			// "aa_42_2020_03_05_14_07_09"; two confirmations in the same second get the same id.
-			var strOrderId = "aa_" + DependencyService.Get<ISessionService>().CurrentUser.Id + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss");
-			DependencyService.Get<IATInternetTracker>().SendViewTagWithOrderId(ATInternetTags.AAOK_TAG, lOrderProducts, strOrderId, amount);
+			var strOrderId = "aa_" + App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentUser.Id + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss");
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendViewTagWithOrderId(ATInternetTags.AAOK_TAG, lOrderProducts, strOrderId, amount);
 
             Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> {
 				{ "Amount", amount.ToString() },
@@ -55,9 +56,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
 			Dictionary<AppsFlyerEventParam, object> evParams = new Dictionary<AppsFlyerEventParam, object>() {
 				{ AppsFlyerEventParam.Revenue, amount }
 			};
-			DependencyService.Get<IAppsFlyerTracker>().TrackEvent("aa_ok", evParams);
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent("aa_ok", evParams);
 
-			DependencyService.Get<IFollowAnalytics>().LogEvent("SubScreen_Process_Confirmation", "AvanceDArgent");
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IFollowAnalytics>().LogEvent("SubScreen_Process_Confirmation", "AvanceDArgent");
 		}
 
 		private void SetCommands()
@@ -84,7 +85,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
 		#region Methods
 		private async Task LoadTranslationsAsync()
 		{
-			Translations = await DependencyService.Get<ITranslationService>().GetPageTranslationsDictionaryAsync("CashAdvanceStep3");
+			Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("CashAdvanceStep3");
 			VMTitleBar = new VMTitleBar(Navigation, Translations["CashAdvanceStep3_Title"]);
 		}
 		#endregion
@@ -95,8 +96,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
 				{ "ACTION", "Navigate" },
 				{ "BUTTON", "retour" }
 			});
-			DependencyService.Get<IATInternetTracker>().SendEventTag(ATInternetTags.AAOK_TAG_EVENT, GestureAction.Navigate, "retour");
-			Contract selected = DependencyService.Get<ISessionService>().CurrentContract;
+			App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.AAOK_TAG_EVENT, GestureAction.Navigate, "retour");
+			Contract selected = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract;
 			// Unlike the wallet flow there is no fallback here: a null current contract is passed
 			// straight to Detail.
 			await Navigation.PushAsync(new Detail(selected, null));

@@ -1,9 +1,7 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
-using Xamarin.Forms;
 using FA = FollowAnalyticsSDK.FollowAnalytics;
 using Android.App;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security;
-using AndroidX.CardView.Widget;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using AndroidX.Core.App;
 
@@ -22,11 +20,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.FollowAnalytic
         #region Constructor
 
         /// <summary>
-        /// Default constructor.
+        /// Takes the session whose user SetUser reports.
         /// </summary>
-        public FollowAnalytics()
+        public FollowAnalytics(ISessionService sessionService)
         {
-            mSessionService = DependencyService.Get<ISessionService>();
+            mSessionService = sessionService;
         }
         #endregion
 

@@ -62,6 +62,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
                 RedirectionPage = banner.RedirectionPage,
                 Contract = contract,
                 Account = account,
+                // The offer a TCC banner opens (its advantages, then its step 1).
+                AccountOffer = account?.TransfertComptantCreditOffer,
                 AccountGuid = banner.AccountGuid
             };
         }
