@@ -68,11 +68,6 @@ public class VMStep3 : PageViewModel
             IsPromo = true;
         }
 
-        // Sets IsReport to true for every offer type, so the postponement branches win over the
-        // promo branches in tagging and in the offer type sent on submit.
-        IsReport = true;
-
-
         // An account counts as ongoing when it already has a monthly installment with a non-zero
         // amount; this picks the ongoing set of tracking tags.
         if (_revolvingAccount.MonthlyInstallment != null && _revolvingAccount.MonthlyInstallment.Amount != 0 )
