@@ -271,12 +271,19 @@ Post(signed, "mob/dashboard/trackingconsent", (req, session) =>
     store.Customer["Communication"]["TrackingConsent"] = (string)req["ConsentValues"];
     return Api.Ok();
 });
-// The offers' pages (purchase guarantee, security assurance) open on the customer's eligibilities.
+// The offers' pages (purchase guarantee, security assurance) open on the customer's eligibilities, the
+// shopping account's (CCADetail) on the customer's CCA contract.
 JToken AppMenu()
 {
     var menu = store.Data["Menus"]["AppMenu"].DeepClone();
     foreach (var item in menu.SelectTokens("$..Level2Items[?(@.PageType == 'PurchaseGuarantee' || @.PageType == 'SecurityAssuranceAdvantages')]"))
         item["PageParams"] = new JArray(store.Data["Eligibilities"].DeepClone());
+    var cca = store.Contracts.FirstOrDefault(dc => (string)dc["Contract"]["TypeCode"] == "CCA");
+    foreach (var item in menu.SelectTokens("$..Level2Items[?(@.PageType == 'CCADetail')]").ToList())
+        if (cca != null)
+            item["PageParams"] = new JArray(cca["Contract"].DeepClone());
+        else
+            item.Remove();
     return menu;
 }
 Post(signed, "mob/appmenu/getappmenu", (req, session) => Api.Ok(new
@@ -392,6 +399,9 @@ JObject Draw(JObject req, string offerName, string label, string loan = null)
     revolving["RevolvingOutstanding"]["Amount"] = (double)revolving["RevolvingOutstanding"]["Amount"] + amount;
     dc["Contract"]["VirementPlusAvailability"] = available;
     dc["Contract"]["VirementPlusOutstanding"] = (double)dc["Contract"]["VirementPlusOutstanding"] + amount;
+    // The RCD dashboard card reads its outstanding from the contract.
+    if ((string)dc["Contract"]["TypeCode"] == "RCD")
+        dc["Contract"]["CashPaymentOutstandingAmount"] = revolving["RevolvingOutstanding"]["Amount"];
     store.List("Transactions").Add(JObject.FromObject(new { ContractGuid = Store.GuidOf(dc), Type = 2, Transaction = new { Amount = amount, Date = DateTime.Now, DisplayableLabel = label } }));
     if (loan != null)
     {
@@ -499,8 +509,8 @@ Post(signed, "contracts/cards/StopOrderOption", (req, session) => StopOrder(req)
 Post(signed, "contracts/cards/Get3DSEnrolmentOTP", SendOtp);
 Post(signed, "contracts/cards/Get3DSUnblockingOTP", SendOtp);
 Post(signed, "contracts/cards/Get3DSUpdatePhoneOTP", SendOtp);
-Post(signed, "contracts/cards/Post3DSEnrolment", (req, session) => ConfirmOtp(req, session, s => { s["StatusCode"] = "ACTIVE"; s["SubscriptionStatusCode"] = "SUBSCRIBED"; }));
-Post(signed, "contracts/cards/Post3DSUnblocking", (req, session) => ConfirmOtp(req, session, s => s["StatusCode"] = "ACTIVE"));
+Post(signed, "contracts/cards/Post3DSEnrolment", (req, session) => ConfirmOtp(req, session, s => { s["StatusCode"] = "NORMAL"; s["SubscriptionStatusCode"] = "SUBSCRIBED"; }));
+Post(signed, "contracts/cards/Post3DSUnblocking", (req, session) => ConfirmOtp(req, session, s => s["StatusCode"] = "NORMAL"));
 Post(signed, "contracts/cards/Post3DSUpdatePhone", (req, session) => ConfirmOtp(req, session, s => { }));
 Post(signed, "contracts/cards/PostLyfPayEnrolment", (req, session) =>
 {
@@ -534,7 +544,8 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
         Type = o.type, Guid = o.guids[0], Guids = o.guids, LockedGuids = locked, CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"],
         IsDisabled = o.type == "Opposition" && ((bool?)store.Data["Registry"]["IsOppositionDisabled"] ?? false),
     }).Cast<object>().ToList();
-    if (dc["CashAccount"] != null)
+    // The offer to pass to deferred debit, while the card payments are debited at once.
+    if ((string)dc["CashAccount"]?["DebitMode"]?["CurrentDebitModeCode"] == "IMMEDIATE")
         options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ENABLED") });
 });
@@ -677,8 +688,11 @@ Post(signed, "contracts/getcashbackjackpot", (req, session) => Api.Ok(new
 }));
 Post(signed, "contracts/GetInactiveCashBacks", (req, session) => Api.Ok(new { Vouchers = Vouchers(req, false) }));
 Post(signed, "mob/cashback/vouchers", (req, session) => Api.Ok(new { ActiveVouchers = Vouchers(req, true), InactiveVouchers = Vouchers(req, false) }));
-Answer(signed, "mob/cashback/download", (req, session) =>
-    store.Items("Vouchers").Any(v => (string)v["Number"] == (string)req["Guid"] || (string)v["ContractGuid"] == (string)req["Guid"]) ? Results.File(Pdf(), "application/pdf") : Results.NotFound());
+// A voucher is asked by its voucher_pdf link alone (Href), from the jackpot (image) or the voucher's page (PDF).
+IResult VoucherPdf(JObject req) =>
+    store.Items("Vouchers").Any(v => (string)v["Number"] == (string)req["Guid"] || ((string)req["Href"])?.EndsWith("/" + v["Number"]) == true) ? Results.File(Pdf(), "application/pdf", "voucher.pdf") : Results.NotFound();
+Answer(signed, "mob/cashback/download", (req, session) => VoucherPdf(req));
+Answer(signed, "contracts/GetVoucherPDF", (req, session) => VoucherPdf(req));
 Post(signed, "contracts/getpaymentincidentfiles", (req, session) =>
     store.Contract((string)req["Guid"]) is JObject dc ? Api.Ok(new { PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"] }) : NotFound());
 Post(signed, "contracts/getmaterializedcontract", (req, session) =>
@@ -867,6 +881,9 @@ Post(signed, "mob/product", (req, session) =>
 {
     if (store.Contract((string)req["Guid"]) is not JObject dc)
         return NotFound();
+    // A contract whose accounts the bank could not read (IsSuccess false on the dashboard) has no detail either.
+    if ((bool?)dc["IsSuccess"] == false)
+        return Api.Fail(ServiceUnavailable, "contract_unavailable");
     var guid = Store.GuidOf(dc);
     session.Product = guid;
     var cards = store.CardsOf(guid).ToList();

@@ -1,4 +1,5 @@
 using TorviVex.Galrivo.App.MyAccounts.Services.Tracking;
+using Microsoft.Extensions.DependencyInjection;
 using FA = FollowAnalyticsSDK.FollowAnalytics;
 using Android.App;
 using TorviVex.Galrivo.App.MyAccounts.Model.Security;
@@ -20,11 +21,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Tracking.FollowAnalytic
         #region Constructor
 
         /// <summary>
-        /// Takes the session whose user SetUser reports.
+        /// Default constructor.
         /// </summary>
-        public FollowAnalytics(ISessionService sessionService)
+        public FollowAnalytics()
         {
-            mSessionService = sessionService;
+            mSessionService = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>();
         }
         #endregion
 
