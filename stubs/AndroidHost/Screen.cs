@@ -4,10 +4,10 @@
 // a touch there.
 using System.Collections;
 using System.Diagnostics.Metrics;
-using Android.OS;
 using System.Reflection;
 using System.Text;
 using System.Windows.Input;
+using Android.OS;
 
 namespace AndroidHost;
 
@@ -141,8 +141,9 @@ public static class Screen
         }
     }
 
-    // type NAME TEXT (a date picker takes dd/MM/yyyy, a picker the text of an item; NAME may also be the kind of an unnamed field,
-    // e.g. Editor: the first shown; NAME:N is the Nth field of that name, in the page's order)
+    // type NAME TEXT (a date picker takes dd/MM/yyyy, a picker the text of an item; NAME may also be
+    // the kind of an unnamed field, e.g. Editor: the first shown; NAME:N is the Nth field of that
+    // name, in the page's order)
     public static string Type(string name, string text) => OnUiThread(() =>
     {
         var colon = name.LastIndexOf(':');
