@@ -80,13 +80,17 @@ JObject SignIn(JObject req, Session session)
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (!store.CodeMatches(username, (string)req["Password"]))
         return Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
+    return SignedIn(session, username);
+}
+JObject SignedIn(Session session, string username)
+{
     session.SignedIn = true;
     var c = store.Customer;
     return Api.Ok(new
     {
         LoginStatus = LoginStatus.Successful.ToString(), IdentifierStatus = IdentifierStatus.OK.ToString(),
         Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
-        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = username,
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = username, Ino = store.ActiveDevice?.AccountId,
     });
 }
 Post(open, "security/auth/token", SignIn);
@@ -133,25 +137,179 @@ Post(open, "security/auth/identifier/postaccesscodereedition", (req, session) =>
 });
 Post(open, "security/auth/identifier/postpasswordreset", (req, session) => store.IsCustomer((string)req["Email"]) ? Api.Ok() : Api.Fail(BadRequest, "unknown_email"));
 
-JObject FlowOf(Session session) => JObject.FromObject(new { session.FlowId, Steps = new[] { new Step { Type = "SCA", Status = "DONE" } } });
+// Strong authentication. A flow's steps are done one at a time, each by security/strongauth/complete. Signing in
+// from a device that is not enrolled: the access code (or password), the unenrolment of the customer's other
+// device if one is enrolled (SCA_UNENROLL), the code sent by SMS (PHONE_OTP), then the device's enrolment with the
+// PIN chosen on it (SCA_ENROLL: its SDK activates the account the step gives, at the SDK's server below); from the
+// enrolled device, the access code alone. An operation that needs it is validated on the enrolled device (SCA_INAPP).
+var sdkServer = (builder.Configuration["urls"] ?? "http://127.0.0.1:5080").Split(';')[0].TrimEnd('/') + "/sca/sdk";
+Step Todo(string type) => new() { Type = type, Status = "TODO", Action = "COMPLETE" };
+Step Current(Session session) => session.Steps?.FirstOrDefault(s => s.Status != "DONE");
+JObject FlowOf(Session session, object extra = null) => JObject.FromObject(new { session.FlowId, session.Steps, ExtraData = extra == null ? null : new[] { extra } });
+string Code(int digits) => RandomNumberGenerator.GetInt32(0, (int)Math.Pow(10, digits)).ToString("D" + digits);
+string NewId(string prefix) => prefix + Guid.NewGuid().ToString("N")[..10].ToUpperInvariant();
+// What the app needs for the step it goes to: the device to unenrol, the masked phone the SMS code goes to, the
+// account for the device's SDK to activate.
+object Prepare(Session session, Step step, JObject req)
+{
+    switch (step?.Type)
+    {
+        case "SCA_UNENROLL":
+            return new { device_nickname = store.ActiveDevice?.Nickname };
+        case "PHONE_OTP":
+            Console.WriteLine($"BankApi: SMS code {store.Customer["SmsCode"]} sent to {store.Customer["SecurePhone"]}");
+            return new { masked_phone = Mask((string)store.Customer["SecurePhone"]) };
+        case "SCA_ENROLL":
+            var device = new EnrolledDevice
+            {
+                Id = NewId("DEV-"), AccountId = NewId("ACC-"), ReferenceId = NewId("REF-"), ActivationCode = Code(8),
+                Nickname = (string)req["DeviceNickname"] is { Length: > 0 } nickname ? nickname : "Mobile",
+            };
+            store.Devices.Add(device);
+            session.Awaited = device.Id;
+            var account = new
+            {
+                account_id = device.AccountId, activation_code = device.ActivationCode, activation_url = sdkServer, reference_id = device.ReferenceId,
+                masked_account_id = Mask(session.FlowIdentifier), channel = "MOBILE",
+            };
+            return new { success = new[] { account }, x_ca_tnxid = device.Id };
+        default:
+            return null;
+    }
+}
 Post(open, "security/strongauth/riskevaluation", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok() : Api.Fail(Unauthorized, "no_account"));
-Post(open, "security/strongauth/initiate", (req, session) => Api.Ok());
-Post(open, "security/strongauth/complete", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok(new { Flow = FlowOf(session) }) : Api.Fail(Unauthorized, "no_account"));
+Post(open, "security/strongauth/initiate", (req, session) =>
+{
+    var username = (string)req["Username"];
+    if (!store.IsCustomer(username))
+        return Api.Fail(BadRequest, "IDENTIFIER_NOT_FOUND");
+    session.FlowId = Guid.NewGuid().ToString("N");
+    session.FlowIdentifier = username;
+    session.Steps = new() { Todo(username.Contains('@') ? "EML_PASSWORD" : "IAD_ACCESS_CODE") };
+    var device = store.ActiveDevice;
+    if ((bool?)req["IsAppEnrolled"] != true || device == null || device.Id != (string)req["DeviceIdGalrivo"])
+    {
+        if (device != null)
+            session.Steps.Add(Todo("SCA_UNENROLL"));
+        session.Steps.AddRange(new[] { Todo("PHONE_OTP"), Todo("SCA_ENROLL") });
+    }
+    return Api.Ok(new { Flow = FlowOf(session) });
+});
+Post(open, "security/strongauth/complete", (req, session) =>
+{
+    var step = Current(session);
+    var value = (string)req["Value"];
+    switch (step?.Type)
+    {
+        case null:
+            return Api.Fail(BadRequest, "invalid_flow");
+        case "IAD_ACCESS_CODE" or "EML_PASSWORD" when !store.CodeMatches(session.FlowIdentifier, value):
+            // The refusal comes as the token answer that the sign-in page reads.
+            return Api.Fail(BadRequest, "invalid_grant", new { TokenResponse = Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() }) });
+        case "SCA_UNENROLL":
+            store.Devices.ForEach(d => d.Active = false);
+            break;
+        case "PHONE_OTP" when value != (string)store.Customer["SmsCode"]:
+            return Api.Fail(BadRequest, "LOGIN_FAILED");
+        case "SCA_ENROLL":
+            if (store.Devices.FirstOrDefault(d => d.Id == session.Awaited) is not { Activated: true } enrolled)
+                return Api.Fail(BadRequest, "ENROLLMENT_FAILED");
+            store.Devices.ForEach(d => d.Active = d == enrolled);
+            break;
+        case "SCA_INAPP" when store.AuthTransactions.FirstOrDefault(t => t.Id == session.Awaited) is not { Status: "VALIDATED" }:
+            return Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
+    }
+    step.Status = "DONE";
+    if (Current(session) is Step next)
+        return Api.Ok(new { Flow = FlowOf(session, Prepare(session, next, req)) });
+    if (step.Type == "SCA_INAPP")
+        return Api.Ok(new { Flow = FlowOf(session) });
+    // The sign-in's last step is done.
+    return Api.Ok(new { Flow = FlowOf(session), TokenResponse = SignedIn(session, session.FlowIdentifier), ExtraData = new[] { new { device_id_galrivo = store.ActiveDevice?.Id } } });
+});
 Post(open, "security/strongauth/initphonevalidation", (req, session) =>
 {
     if (req["SecurePhoneNumber"] != null)
         store.Customer["SecurePhone"] = (string)req["SecurePhoneNumber"];
     return Api.Ok(new { Flow = FlowOf(session) });
 });
-Post(open, "security/strongauth/initphoneotp", (req, session) => Api.Ok(new { Flow = FlowOf(session) }));
-Post(open, "security/strongauth/resultpush", (req, session) => Api.Ok());
-Post(open, "security/strongauth/consultclientcredit", (req, session) => Api.Ok(new { PhoneNumber = Mask((string)store.Customer["SecurePhone"]), HasActiveDevice = false }));
-Post(open, "security/strongauth/updatefactor", (req, session) =>
+// The SMS code sent again.
+Post(open, "security/strongauth/initphoneotp", (req, session) => Api.Ok(new { Flow = FlowOf(session, Prepare(session, Current(session), req)) }));
+// The customer's answer to a transaction: OK once the device validated it; any other answer refuses it, and
+// DISABLED also turns the device's confirmation off (the PIN forgotten), so the next sign-in enrols it again.
+Post(open, "security/strongauth/resultpush", (req, session) =>
 {
-    if ((string)req["NewFactor"] is string factor)
-        store.Customer["SecurePhone"] = factor;
-    return Api.Ok(new { Flow = FlowOf(session) });
+    if (store.AuthTransactions.FirstOrDefault(t => t.Id == (string)req["TransactionId"]) is not AuthTransaction transaction)
+        return NotFound();
+    if ((string)req["StatusPush"] == "OK")
+        return transaction.Status == "VALIDATED" ? Api.Ok() : Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
+    transaction.Status = "REFUSED";
+    transaction.Used = true;
+    if ((string)req["StatusPush"] == "DISABLED")
+        store.Devices.Where(d => d.AccountId == transaction.AccountId).ToList().ForEach(d => d.Active = false);
+    return Api.Ok();
 });
+Post(open, "security/strongauth/consultclientcredit", (req, session) => Api.Ok(new { PhoneNumber = Mask((string)store.Customer["SecurePhone"]), HasActiveDevice = store.ActiveDevice != null }));
+
+// An operation validated on the enrolled device (card unlock, PIN display, card activation, secure phone change):
+// its first call opens a transaction for the device and answers SCA_INAPP with the transaction's id (x_ca_tnxid);
+// the operation sent again is carried out once the device validated that transaction, and refused otherwise.
+JObject Open(Session session, string operation, string message)
+{
+    if (store.ActiveDevice is not EnrolledDevice device)
+        return Api.Fail(Forbidden, "NO_ENROLLED_DEVICE");
+    var transaction = new AuthTransaction { Id = NewId("TX-"), Operation = operation, AccountId = device.AccountId, Message = message };
+    store.AuthTransactions.Add(transaction);
+    session.FlowId = Guid.NewGuid().ToString("N");
+    session.Steps = new() { Todo("SCA_INAPP") };
+    session.Awaited = transaction.Id;
+    return Api.Ok(new { Flow = FlowOf(session, new { x_ca_tnxid = transaction.Id }) });
+}
+JObject CarryOut(string operation, Func<JObject> carryOut)
+{
+    var transaction = store.AuthTransactions.LastOrDefault(t => t.Operation == operation && !t.Used);
+    if (transaction == null)
+        return Api.Fail(Forbidden, "AUTHENTICATION_REQUIRED");
+    transaction.Used = true;
+    return transaction.Status == "VALIDATED" ? carryOut() : Api.Fail(Forbidden, "AUTHENTICATION_FAILED");
+}
+JObject Validated(Session session, string operation, string message, Func<JObject> carryOut) =>
+    store.AuthTransactions.Any(t => t.Operation == operation && !t.Used) ? CarryOut(operation, carryOut) : Open(session, operation, message);
+// The new secure number, typed without its leading 0 after the country code, is kept as a national number.
+Post(open, "security/strongauth/updatefactor", (req, session) => CarryOut("securephone:" + (string)req["NewFactor"], () =>
+{
+    var number = (string)req["NewFactor"];
+    store.Customer["SecurePhone"] = number.Length == 9 ? "0" + number : number;
+    return Api.Ok(new { Flow = FlowOf(session) });
+}));
+
+// The SDK's server, which the device's SDK reaches at the address its activation named: the account activated
+// with its code, the device's pending transaction, the transaction validated or cancelled, the account unenrolled.
+var sdk = app.MapGroup("sca/sdk");
+Answer(sdk, "activate", (req, session) =>
+{
+    var device = store.Devices.FirstOrDefault(d => !d.Activated && d.ReferenceId == (string)req["ReferenceId"] && d.ActivationCode == (string)req["ActivationCode"]);
+    if (device == null)
+        return Results.BadRequest();
+    device.Activated = true;
+    return Api.Json(new JObject { ["AccountId"] = device.AccountId });
+}, "POST");
+AuthTransaction Pending(JObject req) => store.AuthTransactions.LastOrDefault(t => t.Status == "PENDING" && !t.Used && t.AccountId == ((string)req["account"] ?? (string)req["AccountId"])
+    && store.Devices.Any(d => d.Active && d.AccountId == t.AccountId) && ((string)req["id"] ?? (string)req["TransactionId"] ?? t.Id) == t.Id);
+Answer(sdk, "transaction", (req, session) => Api.Json(Pending(req) is AuthTransaction t
+    ? new JObject { ["TransactionId"] = t.Id, ["Message"] = $"{t.Message}<trxid>{t.Id}</trxid>" } : new JObject()));
+Answer(sdk, "transaction", (req, session) =>
+{
+    if (Pending(req) is not AuthTransaction transaction)
+        return Results.NotFound();
+    transaction.Status = (string)req["Status"] == "VALIDATED" ? "VALIDATED" : "REFUSED";
+    return Api.Json(new JObject());
+}, "POST");
+Answer(sdk, "unenroll", (req, session) =>
+{
+    store.Devices.Where(d => d.AccountId == (string)req["AccountId"]).ToList().ForEach(d => d.Active = false);
+    return Api.Json(new JObject());
+}, "POST");
 
 // The app keeps a certificate when Value is SHA-256(guid + PublicKeyHash + guid), in lower-case hex.
 Answer(open, "Certificates", (req, session) =>
@@ -546,8 +704,11 @@ Post(signed, "mob/cardlock/unlockcard", (req, session) =>
 {
     if (CardByPan(req) is not JObject card || !Locked(card))
         return Api.Fail(BadRequest, "card_not_locked");
-    card["StatusCode"] = "ACTIVE";
-    return Api.Ok();
+    return Validated(session, "unlock:" + card["Guid"], $"Déverrouillage de la carte {card["PublicRepresentation"]}", () =>
+    {
+        card["StatusCode"] = "ACTIVE";
+        return Api.Ok();
+    });
 });
 Post(signed, "mob/opposition/step1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => !(bool)c["IsDisabled"]) }));
 Post(signed, "mob/opposition/stoporder", (req, session) => StopOrder(req));
@@ -581,8 +742,22 @@ Post(signed, "mob/deferreddebit/register", (req, session) =>
     return Api.Ok();
 });
 Post(signed, "mob/cardpindisplay/getstep1", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["StatusCode"] == "ACTIVE") }));
+// The card's PIN, encrypted (RSA, PKCS#1 v1.5, Base64) under the public key that the request sends (DER, Base64).
+string EncryptPin(string pin, string publicKey)
+{
+    using var rsa = RSA.Create();
+    rsa.ImportSubjectPublicKeyInfo(Convert.FromBase64String(publicKey), out _);
+    return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(pin), RSAEncryptionPadding.Pkcs1));
+}
 Post(signed, "mob/cardpindisplay/getEncryptedPin", (req, session) =>
-    CardOf(req) is JObject card && (string)card["StatusCode"] == "ACTIVE" ? Api.Ok(new { Code = "OK", PinDisplayTime = (int)store.Data["PinDisplayTime"] }) : Api.Fail(BadRequest, "card_not_active"));
+{
+    if (CardOf(req) is not JObject card || (string)card["StatusCode"] != "ACTIVE")
+        return Api.Fail(BadRequest, "card_not_active");
+    if (string.IsNullOrEmpty((string)req["EncryptionKey"]))
+        return Api.Fail(BadRequest, "no_encryption_key");
+    return Validated(session, "pindisplay:" + card["Guid"], $"Affichage du code de la carte {card["PublicRepresentation"]}", () =>
+        Api.Ok(new { Code = EncryptPin((string)card["Pin"], (string)req["EncryptionKey"]), PinDisplayTime = (int)store.Data["PinDisplayTime"] }));
+});
 Post(signed, "mob/cardActivation/step0", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => (string)c["StatusCode"] == "TO_ACTIVATE") }));
 Post(signed, "mob/cardActivation/step1", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Card = card }) : NotFound());
 Post(signed, "mob/cardactivation/activatecard", (req, session) =>
@@ -591,8 +766,11 @@ Post(signed, "mob/cardactivation/activatecard", (req, session) =>
         return NotFound();
     if ((string)req["ActivationCode"] != (string)store.Customer["ActivationCode"])
         return Api.Fail(BadRequest, "invalid_activation_code", new { Code = "INVALID_CODE", RedirectionUrl = "CardActivationError_400" });
-    card["StatusCode"] = "ACTIVE";
-    return Api.Ok(new { Code = "OK" });
+    return Validated(session, "activation:" + card["Guid"], $"Activation de la carte {card["PublicRepresentation"]}", () =>
+    {
+        card["StatusCode"] = "ACTIVE";
+        return Api.Ok(new { Code = "OK" });
+    });
 });
 
 // ---- Activities: operations, next withdrawals, bank statements, installment plans ----
@@ -795,10 +973,16 @@ Post(signed, "mob/connectionsecurity/registerupdatepassword", (req, session) =>
     store.Customer["Password"] = password;
     return Api.Ok();
 });
+// The new secure number is validated on the enrolled device, then set by security/strongauth/updatefactor; the
+// device's DNA comes with the request.
 Post(signed, "mob/connectionsecurity/registerupdatesecurephonenumber", (req, session) =>
 {
-    store.Customer["SecurePhone"] = (string)req["Value"];
-    return Api.Ok(new { Flow = FlowOf(session) });
+    var number = (string)req["NewFactor"] ?? "";
+    if (!Regex.IsMatch(number, @"^0?\d{9}$"))
+        return Api.Fail(BadRequest, "SECURE_PHONE_NUMBER_ERROR");
+    if (req["DeviceProxyId"] is not JObject)
+        return Api.Fail(BadRequest, "DEVICE_DNA_REQUIRED");
+    return Open(session, "securephone:" + number, $"Nouveau numéro sécurisé {Mask(number)}");
 });
 Post(signed, "mob/accountaccess/getaccountaccess", (req, session) => Api.Ok(new { GrantsList = store.Customer["Grants"], IsGrantListDisabled = false }));
 Post(signed, "mob/accountaccess/deletegrant", (req, session) =>

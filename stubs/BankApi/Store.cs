@@ -19,6 +19,35 @@ public class Session
     public string FlowIdentifier { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
+    /// <summary>The steps of the strong authentication flow under way, and the device or transaction it
+    /// waits for (the device being enrolled, the transaction to validate).</summary>
+    public List<TorviVex.Galrivo.App.MyAccounts.Model.Security.Step> Steps { get; set; }
+    public string Awaited { get; set; }
+}
+
+/// <summary>A device enrolled for strong authentication: the account its SDK activates with the code the
+/// enrolment gave, active from the end of the enrolment until it is unenrolled.</summary>
+public class EnrolledDevice
+{
+    public string Id { get; init; }
+    public string AccountId { get; init; }
+    public string ReferenceId { get; init; }
+    public string ActivationCode { get; init; }
+    public string Nickname { get; init; }
+    public bool Activated { get; set; }
+    public bool Active { get; set; }
+}
+
+/// <summary>An operation waiting for the customer's validation on the enrolled device: PENDING, then
+/// VALIDATED (with the PIN) or REFUSED; Used once the operation it was opened for was carried out or refused.</summary>
+public class AuthTransaction
+{
+    public string Id { get; init; }
+    public string Operation { get; init; }
+    public string AccountId { get; init; }
+    public string Message { get; init; }
+    public string Status { get; set; } = "PENDING";
+    public bool Used { get; set; }
 }
 
 public class Store
@@ -27,6 +56,9 @@ public class Store
     readonly Dictionary<string, Session> sessions = new();
 
     public JObject Data { get; private init; }
+    public List<EnrolledDevice> Devices { get; } = new();
+    public List<AuthTransaction> AuthTransactions { get; } = new();
+    public EnrolledDevice ActiveDevice => Devices.LastOrDefault(d => d.Active);
     public JObject Customer => (JObject)Data["Customer"];
     public JObject Profile => (JObject)Customer["Profile"];
     public JArray List(string name) => (JArray)Data[name];

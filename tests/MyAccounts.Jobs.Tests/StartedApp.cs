@@ -60,6 +60,9 @@ public sealed class StartedApp : IDisposable
         return Screen.Describe();
     }
 
+    /// <summary>The PIN that the sign-in chooses when it enrols the device for strong authentication.</summary>
+    public const string Pin = "135790";
+
     /// <summary>Signed in as the seeded customer, on the dashboard.</summary>
     public async Task<string> Dashboard()
     {
@@ -70,13 +73,48 @@ public sealed class StartedApp : IDisposable
                 await Do("tap Continuer sans accepter");
             await Do("type EntryField 123456789", "tap login_button_login");
             await Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+            await Enrol();
+            // With the device's fingerprint sensor, the sign-in proposes the fingerprint for the next ones.
+            if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
+                await Do("tap Plus tard");
         }
         // A popup left open (a toast without a timer) is closed as a finger on the background does.
         while (Screen.Current() is Mopups.Pages.PopupPage)
             await Do("back");
-        while (Screen.Current().Navigation.NavigationStack.Count > 1)
-            await Do("back");
+        // Back home as the home tab does (pages that act again when they reappear are not shown).
+        if (Screen.Current().Navigation.NavigationStack.Count > 1)
+            await Screen.Current().Navigation.PopToRootAsync();
+        await Screen.Settle();
         return Screen.Describe();
+    }
+
+    /// <summary>A sign-in from a device that is not enrolled goes on with its enrolment: the other
+    /// device's unenrolment, the code sent by SMS, the PIN chosen and confirmed (the fingerprint
+    /// proposed then is left for later).</summary>
+    public async Task Enrol()
+    {
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Unenrollment.DeviceUnenrollmentAreYouSure)
+            await Do("tap J’ai compris");
+        // The SMS code is asked once its spinner has shown a few seconds.
+        for (var i = 0; i < 20 && Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Shared.Spinners.Spinner; i++)
+            await Screen.Settle();
+        if (Screen.Current() is not TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.OTP.EnterOTPCode)
+            return;
+        await Do("123456".Select((digit, i) => $"type EntryDigit{i + 1} {digit}").Append("tap enterotpcode_button_validate").ToArray());
+        await Do("tap Continuer", "tap C’est parti", $"type PinEntry {Pin}", "tap choosepin_button_validate", $"type PinEntry {Pin}", "tap choosepin_button_validate");
+        await Shown<TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.PIN.Step3GreenScreen>();
+        await Do("tap Continuer");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.StrongAuthentication.Enrollment.EnrollmentFingerprintProposal)
+            await Do("tap Plus tard");
+        await Do("tap Terminer");
+    }
+
+    /// <summary>Waits (20 seconds at most) while the app works towards the page T; whether T is shown.</summary>
+    public static async Task<bool> Shown<T>()
+    {
+        for (var i = 0; i < 20 && Screen.Current() is not T; i++)
+            await Screen.Settle();
+        return Screen.Current() is T;
     }
 
     public void Dispose() => server.Dispose();

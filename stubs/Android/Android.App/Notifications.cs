@@ -18,6 +18,9 @@ namespace Android.App
 
 	public partial class NotificationManager : Java.Lang.Object
 	{
+		/// <summary>The device's notification service, which Context.GetSystemService gives.</summary>
+		internal static NotificationManager Device { get; } = new NotificationManager ();
+
 		public void CancelAll ()
 		{
 		}

@@ -1,6 +1,7 @@
 // Stand-in for the members of Android.Content.Context (Mono.Android.dll) that the app calls:
 // system services, package name, resources, assets, files, starting activities. No Android
-// system stands behind them: a system service is null, names and paths are empty; the package
+// system stands behind them: the notification service is the device's one, another system service is
+// null, names and paths are empty; the package
 // manager knows the one installed package, whose version name is the app assembly's version. The external files
 // folder of a type (e.g. Download) is that folder beside the app's files folder, as a device gives one.
 using System;
@@ -26,7 +27,7 @@ namespace Android.Content
 
 		public virtual Context ApplicationContext => this;
 
-		public virtual Java.Lang.Object GetSystemService (string name) => null;
+		public virtual Java.Lang.Object GetSystemService (string name) => name == NotificationService ? Android.App.NotificationManager.Device : null;
 
 		public virtual Java.IO.File GetExternalFilesDir (string type) =>
 			new (System.IO.Directory.CreateDirectory (System.IO.Path.Combine (System.IO.Path.GetDirectoryName (Microsoft.Maui.Storage.FileSystem.AppDataDirectory), "external", type ?? string.Empty)).FullName);

@@ -1,5 +1,5 @@
 // Stand-in for Android.OS.Build (Mono.Android.dll): the managed peer of android.os.Build, with
-// Build.VERSION.SdkInt, the device's API level, read from the Java static field (0 here: no device).
+// Build.VERSION.SdkInt, the device's API level: 34, Android 14, as the device's information says.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,14 +16,12 @@ namespace Android.OS
 		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
 		public partial class VERSION : Java.Lang.Object
 		{
-			static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Build$VERSION", typeof (VERSION));
-
 			protected VERSION (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 
 			[Register ("SDK_INT")]
-			public static BuildVersionCodes SdkInt => (BuildVersionCodes) _members.StaticFields.GetInt32Value ("SDK_INT.I");
+			public static BuildVersionCodes SdkInt => (BuildVersionCodes) 34;
 		}
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for Android.Runtime.JNIEnv (Mono.Android.dll): the JNI entry points the bindings call.
 // No JVM runs here. A handle is a number handed out by this class; the strings and arrays the
 // managed side hands to "Java" are kept under their handle until the reference is deleted, so a
-// later read of the same handle gives them back. Method calls return default values.
+// later read of the same handle gives them back, and so are the objects of the Java classes that the
+// stand-in runs (Java.Interop.JavaClass). Other method calls return default values.
 using System;
 using System.Collections.Concurrent;
 using System.Reflection;
@@ -55,6 +56,57 @@ namespace Android.Runtime
 			var handle = NewHandle ();
 			values [handle] = value;
 			return handle;
+		}
+
+		internal static void KeepAt (IntPtr handle, object value)
+		{
+			values [handle] = value;
+		}
+
+		/// <summary>What a handle stands for, left in place.</summary>
+		internal static object Peek (IntPtr handle)
+		{
+			return handle != IntPtr.Zero && values.TryGetValue (handle, out var value) ? value : null;
+		}
+
+		/// <summary>A value handed from a Java class the stand-in runs to the managed side: a string, one of its
+		/// Java objects (with the handle it keeps), or a list of them (as their handles).</summary>
+		internal static IntPtr ToJava (object value)
+		{
+			switch (value) {
+			case null:
+				return IntPtr.Zero;
+			case JavaObject javaObject:
+				if (javaObject.Handle == IntPtr.Zero)
+					javaObject.Handle = Keep (javaObject);
+				return javaObject.Handle;
+			case System.Collections.IList list:
+				var handles = new System.Collections.Generic.List<object> ();
+				foreach (var item in list)
+					handles.Add (ToJava (item));
+				return Keep (handles);
+			default:
+				return Keep (value);
+			}
+		}
+
+		/// <summary>Java calling a managed object back: the method of its bound interface that is
+		/// registered under the Java method's name.</summary>
+		internal static void CallBack (IntPtr handle, string javaMethod, params object [] args)
+		{
+			if (PeekPeer (handle) is not IJavaPeerable peer)
+				return;
+			foreach (var contract in peer.GetType ().GetInterfaces ())
+				foreach (var method in contract.GetMethods ())
+					if (method.GetCustomAttribute<RegisterAttribute> ()?.Name == javaMethod) {
+						// The stand-in's own Java objects go as their peers, of the parameter's type.
+						var parameters = method.GetParameters ();
+						for (var i = 0; i < args.Length && i < parameters.Length; i++)
+							if (args [i] is JavaObject javaObject)
+								args [i] = Java.Lang.Object.GetObject (ToJava (javaObject), JniHandleOwnership.DoNotTransfer, parameters [i].ParameterType);
+						method.Invoke (peer, args);
+						return;
+					}
 		}
 
 		internal static object Take (IntPtr handle, JniHandleOwnership transfer)

@@ -1,5 +1,6 @@
 // Stand-in for Firebase.Messaging (binding package Xamarin.Firebase.Messaging): the messaging service
-// and its messages. No Firebase backend is reached: no token, no message.
+// and its messages. No Firebase backend is reached: the registration token is one made for the install
+// (the run), and no message comes.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -34,6 +35,8 @@ namespace Firebase.Messaging
 	{
 		public static FirebaseMessaging Instance { get; } = new FirebaseMessaging ();
 
-		public Android.Gms.Tasks.Task GetToken () => null;
+		static readonly Java.Lang.String token = new Java.Lang.String ("fcm-" + System.Guid.NewGuid ().ToString ("N"));
+
+		public Android.Gms.Tasks.Task GetToken () => Android.Gms.Tasks.Task.FromResult (token);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Java.Interop.JniArgumentValue (Java.Interop.dll): one argument slot of a JNI call.
-// The value is kept as the call would pass it; no Java runs on it.
+// The value is kept as the call would pass it; a Java class that the stand-in runs reads it back.
 using System;
 using System.Runtime.InteropServices;
 
@@ -29,5 +29,8 @@ namespace Java.Interop
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
+
+		internal bool Boolean => z;
+		internal IntPtr Reference => l;
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for Java.Interop.JniPeerMembers (Java.Interop.dll): the per-class cache through which a
-// binding calls Java methods and reads Java fields. No JVM runs here: calls return default values,
+// binding calls Java methods and reads Java fields. No JVM runs here. A class that the stand-in runs
+// itself (JavaClass: an SDK's Java side) answers for its instances, static methods and fields; for
+// the others calls return default values,
 // a new instance gets a fresh stand-in handle, a method that returns an object of the bound library's
 // own classes gives a fresh, empty one (so the library's fluent calls can go on, doing nothing), and
 // a static object field keeps one handle per field, so the wrapper read from it is the same on
@@ -58,33 +60,42 @@ namespace Java.Interop
 				this.members = members;
 			}
 
-			/// <summary>Allocates the Java object: here a fresh stand-in handle.</summary>
+			/// <summary>Allocates the Java object: the class's own object where the stand-in runs the class,
+			/// else a fresh stand-in handle.</summary>
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				return new JniObjectReference (JNIEnv.NewHandle ());
+				var created = JavaClass.Find (members.JniPeerTypeName)?.New (constructorSignature, new JniArgs (constructorSignature, parameters));
+				return new JniObjectReference (created != null ? JNIEnv.ToJava (created) : JNIEnv.NewHandle ());
 			}
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 			{
 			}
 
-			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			/// <summary>The answer of the stand-in's own Java object behind self, if there is one.</summary>
+			static object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+				(JNIEnv.Peek (self.PeerReference.Handle) as JavaObject)?.Call (encodedMember, new JniArgs (encodedMember, parameters));
+
+			static JniObjectReference Object (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+				Call (encodedMember, self, parameters) is object result ? new JniObjectReference (JNIEnv.ToJava (result)) : Returned (encodedMember);
+
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) is true;
+			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) as int? ?? 0;
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
 
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) is true;
+			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) as int? ?? 0;
+			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
 
-			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Returned (encodedMember);
+			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) is true;
+			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) as int? ?? 0;
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -96,9 +107,13 @@ namespace Java.Interop
 				this.members = members;
 			}
 
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
-			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => false;
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Returned (encodedMember);
+			object Call (string encodedMember, JniArgumentValue* parameters) =>
+				JavaClass.Find (members.JniPeerTypeName)?.CallStatic (encodedMember, new JniArgs (encodedMember, parameters));
+
+			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
+			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters) is true;
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
+				Call (encodedMember, parameters) is object result ? new JniObjectReference (JNIEnv.ToJava (result)) : Returned (encodedMember);
 		}
 
 		public sealed class JniInstanceFields
@@ -135,7 +150,7 @@ namespace Java.Interop
 			/// <summary>A Java static field holds one object: the same stand-in handle for every read.</summary>
 			public JniObjectReference GetObjectValue (string encodedMember)
 			{
-				return new JniObjectReference (JNIEnv.HandleFor ("field:" + members.JniPeerTypeName + "." + encodedMember));
+				return new JniObjectReference (JavaClass.StaticField (members.JniPeerTypeName, encodedMember));
 			}
 
 			public void SetValue (string encodedMember, int value) { }

@@ -1,5 +1,6 @@
-// Stand-in for Plugin.Fingerprint (NuGet, not served here): this machine has no fingerprint or face
-// sensor, so none is available and no authentication succeeds.
+// Stand-in for Plugin.Fingerprint (NuGet, not served here): a plain stand-in for the device's sensor,
+// a fingerprint sensor with one finger enrolled, which the person puts on it when asked: an
+// authentication succeeds unless it was cancelled.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -29,7 +30,7 @@ namespace Plugin.Fingerprint.Abstractions
 
     public class AuthenticationRequestConfiguration
     {
-        /// <summary>The title and reason would be shown in the system's sensor dialog, which does not exist here.</summary>
+        /// <summary>The title and reason would be shown in the system's sensor dialog, which is not drawn here.</summary>
         public AuthenticationRequestConfiguration(string title, string reason)
         {
         }
@@ -45,19 +46,23 @@ namespace Plugin.Fingerprint
 {
     public static class CrossFingerprint
     {
-        public static IFingerprint Current { get; } = new NoSensorFingerprint();
+        public static IFingerprint Current { get; } = new EnrolledFingerSensor();
 
-        /// <summary>The activity would host the sensor dialog; with no sensor there is none to show.</summary>
+        /// <summary>The activity would host the sensor dialog, which is not drawn here.</summary>
         public static void SetCurrentActivityResolver(Func<Android.App.Activity> resolver) { }
 
-        sealed class NoSensorFingerprint : IFingerprint
+        sealed class EnrolledFingerSensor : IFingerprint
         {
-            public Task<bool> IsAvailableAsync(bool allowAlternativeAuthentication = false) => Task.FromResult(false);
+            public Task<bool> IsAvailableAsync(bool allowAlternativeAuthentication = false) => Task.FromResult(true);
 
-            public Task<AuthenticationType> GetAuthenticationTypeAsync() => Task.FromResult(AuthenticationType.None);
+            public Task<AuthenticationType> GetAuthenticationTypeAsync() => Task.FromResult(AuthenticationType.Fingerprint);
 
+            /// <summary>The enrolled finger is put on the sensor: authenticated, unless cancelled first.</summary>
             public Task<FingerprintAuthenticationResult> AuthenticateAsync(AuthenticationRequestConfiguration authRequestConfig, CancellationToken cancellationToken = default)
-                => Task.FromResult(new FingerprintAuthenticationResult { Authenticated = false });
+            {
+                cancellationToken.ThrowIfCancellationRequested();
+                return Task.FromResult(new FingerprintAuthenticationResult { Authenticated = true });
+            }
         }
     }
 }

@@ -23,7 +23,7 @@ public class BankApiServiceTests(BankApiServer server) : IClassFixture<BankApiSe
         Assert.Equal(LoginStatus.Successful, signIn.LoginStatus);
         Assert.True(dashboard.Header.IsSuccess);
         Assert.Equal("Camille", dashboard.Customer.FirstName);
-        Assert.Equal(["RCD", "RCP", "PP", "GMP"], dashboard.DashboardContracts.Select(c => c.Contract.TypeCode));
+        Assert.Equal(["RCD", "RCP", "PP", "GMP", "RCP"], dashboard.DashboardContracts.Select(c => c.Contract.TypeCode));
     }
 
     [Fact]

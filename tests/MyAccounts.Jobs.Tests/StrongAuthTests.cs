@@ -1,0 +1,244 @@
+using Microsoft.Extensions.DependencyInjection;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using TorviVex.Galrivo.App.MyAccounts.Services.Data;
+using TorviVex.Galrivo.App.MyAccounts.Services.Security.Authentication;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Authentication;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Enrollment;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.OTP;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Unenrollment;
+using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Security;
+using Screen = AndroidHost.Screen;
+using MyApp = TorviVex.Galrivo.App.MyAccounts.App;
+
+namespace MyAccounts.Jobs.Tests;
+
+/// <summary>Strong authentication: the device enrolled at sign-in (SMS code, PIN), the card
+/// operations validated with its PIN (unlock, PIN display, activation), the PIN changed, the device
+/// unenrolled. The card jobs use the card contract seeded for them, "Carte Privilège".</summary>
+[Collection("Started app")]
+public class StrongAuthTests(StartedApp app)
+{
+    static T Service<T>() => MyApp.CurrentApp.Handler.MauiContext.Services.GetService<T>();
+
+    // As the app counts it: a PIN set up, and no unenrolment asked since.
+    static bool Enrolled => Service<ICAAuthentication>().IsPinSetUp() && !Service<ICredentialsService>().IsUnenrollmentRequested;
+
+    // Signed in from the enrolled device, on the dashboard, with the card documents popup that the
+    // first dashboard of an install shows closed. A device left unenrolled is enrolled again at sign-in.
+    async Task OnDashboard()
+    {
+        await app.Dashboard();
+        var credentials = Service<ICredentialsService>();
+        for (var i = 0; i < 25 && (credentials.IsFirstTimeLoggingWithUser || credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase))); i++)
+            await Task.Delay(200);
+        await Screen.Settle();
+        if (Screen.Current() is DocumentPopup)
+            await app.Do("tap picto_gry_close");
+        if (!Enrolled)
+        {
+            await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+            await app.Dashboard();
+        }
+    }
+
+    async Task<string> PrivilegeCardOptions()
+    {
+        // The dashboard's loading ends by making its first card contract the current one: the
+        // contract is opened once the loading has ended.
+        var session = Service<ISessionService>();
+        session.CurrentContract = null;
+        await OnDashboard();
+        for (var i = 0; i < 50 && session.CurrentContract == null; i++)
+            await Task.Delay(200);
+        return await app.Do("tap Carte Privilège", "tap tabbedmenu_options");
+    }
+
+    // The PIN display of the card **** 7741 asked (the card is chosen where the contract has other
+    // active cards), up to its validation.
+    async Task PinDisplay()
+    {
+        await PrivilegeCardOptions();
+        await app.Do("tap Display Pin Label Title");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.CardChoice)
+            await app.Do("tap **** 7741", "tap Button Continue");
+    }
+
+    async Task<string> PinDisplayValidation()
+    {
+        await PinDisplay();
+        Assert.IsType<AuthenticateWithPIN>(Screen.Current());
+        return Screen.Describe();
+    }
+
+    async Task SignIn()
+    {
+        await app.Do("tap home_button_login");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
+            await app.Do("tap Continuer sans accepter");
+        await app.Do("type EntryField 123456789", "tap login_button_login", "tap 2", "tap 4", "tap 6", "tap 8", "tap 1", "tap Valider");
+    }
+
+    [Fact]
+    public async Task Signing_in_from_a_device_that_is_not_enrolled_enrols_it_with_the_SMS_code_and_a_PIN_chosen_and_confirmed()
+    {
+        await OnDashboard();
+        await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+        // The device forgets its enrolment, as a new install would have none.
+        await Service<ICAAuthentication>().UnenrollDeviceIfPinExists();
+
+        // The bank still knows the device's former enrolment: it is unenrolled first.
+        await SignIn();
+        Assert.IsType<DeviceUnenrollmentAreYouSure>(Screen.Current());
+        Assert.Contains("La confirmation mobile est active sur le téléphone", Screen.Describe());
+        await app.Do("tap J’ai compris");
+        Assert.True(await StartedApp.Shown<EnterOTPCode>());
+        var refusal = await app.Do("type EntryDigit1 6", "type EntryDigit2 5", "type EntryDigit3 4", "type EntryDigit4 3", "type EntryDigit5 2", "type EntryDigit6 1", "tap enterotpcode_button_validate");
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        Assert.Contains("Le code saisi est incorrect.", refusal);
+        await app.Do("tap OK", "type EntryDigit1 1", "type EntryDigit2 2", "type EntryDigit3 3", "type EntryDigit4 4", "type EntryDigit5 5", "type EntryDigit6 6", "tap enterotpcode_button_validate");
+        await app.Do("tap Continuer", "tap C’est parti");
+        Assert.IsType<ChoosePIN>(Screen.Current());
+        var differs = await app.Do($"type PinEntry {StartedApp.Pin}", "tap choosepin_button_validate", "type PinEntry 999999", "tap choosepin_button_validate");
+        Assert.Contains("Les deux codes saisis sont différents.", differs);
+        await app.Do("tap OK", $"type PinEntry {StartedApp.Pin}", "tap choosepin_button_validate", $"type PinEntry {StartedApp.Pin}", "tap choosepin_button_validate");
+        Assert.True(await StartedApp.Shown<TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.PIN.Step3GreenScreen>());
+        Assert.Contains("Votre téléphone est enregistré", Screen.Describe());
+        // The device has a fingerprint sensor: the fingerprint is proposed, for later here.
+        await app.Do("tap Continuer");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.StrongAuthentication.Enrollment.EnrollmentFingerprintProposal>(Screen.Current());
+        await app.Do("tap Plus tard", "tap Terminer");
+
+        Assert.IsType<Dashboard>(Screen.Current());
+        Assert.True(Enrolled);
+        // The bank now knows an active device: the PIN can be changed from the security page.
+        await OnDashboard();
+        Assert.Contains("Label Update Pin Heading", await app.Do("tap Menu", "tap Mon profil", "tap Sécurité"));
+    }
+
+    [Fact]
+    public async Task Unlocking_a_card_is_validated_with_the_PIN_a_wrong_PIN_refused_and_the_card_is_then_shown_unlocked()
+    {
+        Assert.Contains("Unlock Card Label Title", await PrivilegeCardOptions());
+
+        var validation = await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card");
+        Assert.IsType<AuthenticateWithPIN>(Screen.Current());
+        Assert.Contains("Déverrouillage de la carte **** 5528", validation);
+        var refusal = await app.Do("type PinEntry 000000", "tap forgotpasswordsuccess_button_finish");
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        Assert.Contains("Le code secret saisi est incorrect.", refusal);
+        await app.Do("tap OK", $"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.Step2>(Screen.Current());
+        var after = await app.Do("tap Button Finish");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Options>(Screen.Current());
+        Assert.DoesNotContain("Unlock Card Label Title", after);
+    }
+
+    [Fact]
+    public async Task The_PIN_display_validated_with_the_PIN_shows_the_cards_PIN()
+    {
+        Assert.Contains("Affichage du code de la carte **** 7741", await PinDisplayValidation());
+
+        var shown = await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
+
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.DisplayPin>(Screen.Current());
+        Assert.Contains("\n  4821\n", shown);
+    }
+
+    [Fact]
+    public async Task A_card_activated_with_its_code_and_validated_with_the_PIN_is_no_longer_to_activate()
+    {
+        await PrivilegeCardOptions();
+        await app.Do("tap Activate Card Label Title", "tap Button Continue");
+        var validation = await app.Do("246810".Select((digit, i) => $"type EntryDigit{i + 1} {digit}").Append("tap Button Continue").ToArray());
+        Assert.Contains("Activation de la carte **** 6634", validation);
+        await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.Activation.Step2>(Screen.Current());
+
+        var detail = await app.Do("tap Button Continue");
+        Assert.Contains("Carte Privilège", detail);
+        Assert.DoesNotContain("Carte à activer", detail);
+    }
+
+    [Fact]
+    public async Task The_PIN_changed_from_the_security_page_is_the_one_the_device_then_asks()
+    {
+        async Task Change(string from, string to)
+        {
+            await OnDashboard();
+            await app.Do("tap Menu", "tap Mon profil", "tap Sécurité", "tap Label Update Pin Heading");
+            await app.Do($"type PinEntry {from}", "tap updatepincodestep1_button_continue");
+            Assert.IsType<UpdatePinCodeStep2>(Screen.Current());
+            await app.Do($"type PinEntry {to}", $"type PinEntryConfirm {to}", "tap updatepincodestep2_button_validate");
+            Assert.IsType<UpdatePinCodeStep3>(Screen.Current());
+        }
+
+        await Change(StartedApp.Pin, "246802");
+        Assert.False(await Service<ICAAuthentication>().VerifyPin(StartedApp.Pin));
+
+        // The new PIN is the current one: changing it back starts from it.
+        await Change("246802", StartedApp.Pin);
+    }
+
+    [Fact]
+    public async Task The_fingerprint_turned_on_in_the_security_page_with_the_PIN_then_validates_an_operation_in_its_place()
+    {
+        var authentication = Service<ICAAuthentication>();
+        async Task<string> Security()
+        {
+            await OnDashboard();
+            return await app.Do("tap Menu", "tap Mon profil", "tap Sécurité");
+        }
+        Assert.Contains("<switch off>", await Security());
+
+        await app.Do("tap profileservices_switch_fingerprintactivation", "tap fingerprintactivationadvantages_button_activate");
+        await app.Do($"type PinEntry {StartedApp.Pin}", "tap strongauthfingerprintactivation_button_validate");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationConfirmation>(Screen.Current());
+        Assert.True(authentication.IsBiometricAuthenticationEnabled());
+
+        // The finger on the sensor validates the PIN display: no PIN typed.
+        await PinDisplay();
+        Assert.True(await StartedApp.Shown<TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.DisplayPin>());
+        Assert.Contains("\n  4821\n", Screen.Describe());
+
+        // Turned off again.
+        Assert.Contains("<switch on>", await Security());
+        await app.Do("tap profileservices_switch_fingerprintactivation", "tap OK");
+        Assert.False(authentication.IsBiometricAuthenticationEnabled());
+    }
+
+    [Fact]
+    public async Task The_secure_phone_number_changed_once_the_change_is_validated_with_the_PIN_is_the_one_shown()
+    {
+        await OnDashboard();
+        await app.Do("tap Menu", "tap Mon profil", "tap Sécurité", "tap Label Update Phone Number Heading");
+        await app.Do("type EntryField 687654321", "tap updatephonenumberstep1_button_validate");
+        Assert.IsType<AuthenticateWithPIN>(Screen.Current());
+        Assert.Contains("Nouveau numéro sécurisé", Screen.Describe());
+        await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
+        Assert.IsType<UpdatePhoneNumberStep2>(Screen.Current());
+
+        await OnDashboard();
+        Assert.Contains("06 ** ** ** 21", await app.Do("tap Menu", "tap Mon profil", "tap Sécurité"));
+    }
+
+    [Fact]
+    public async Task Forgetting_the_PIN_unenrols_the_device_and_the_next_sign_in_enrols_it_again()
+    {
+        await PinDisplayValidation();
+
+        await app.Do("tap Code secret oublié ?", "tap Désactiver");
+        Assert.Contains("La confirmation mobile est désactivée sur ce téléphone.", Screen.Describe());
+        Assert.False(Enrolled);
+        await app.Do("tap Terminer");
+        Assert.IsType<Home>(Screen.Current());
+
+        await SignIn();
+        Assert.True(await StartedApp.Shown<EnterOTPCode>());
+        await app.Enrol();
+        Assert.IsType<Dashboard>(Screen.Current());
+        Assert.True(Enrolled);
+    }
+}
