@@ -32,6 +32,9 @@ public class CardsTests(StartedApp app)
 
         Assert.IsType<Step4>(Screen.Current());
         Assert.Matches(@"SO-\w{8}", done);
+        // From the menu there is no current contract to go back to: the dashboard.
+        await app.Do("tap Button Back To Account");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard>(Screen.Current());
         await Dashboard();
         var after = await app.Do("tap Menu", "tap Services", "tap Faire opposition", "tap Mettre ma carte en opposition");
         Assert.Contains("**** 4412", after);
@@ -63,6 +66,7 @@ public class CardsTests(StartedApp app)
     public async Task Enrolling_a_card_in_3D_Secure_with_the_code_sent_by_SMS_leaves_no_card_to_enrol()
     {
         await Dashboard();
+        await StartedApp.WithoutStrongAuthentication();
         Assert.Contains("3 DS Label Description Enrollment", await Options());
 
         await app.Do("tap 3 DS Label Title", "tap Button Secure Card", "tap Button Continue");
@@ -71,6 +75,7 @@ public class CardsTests(StartedApp app)
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecureEnrolment.Step4>(Screen.Current());
 
         await Dashboard();
+        await StartedApp.WithoutStrongAuthentication();
         var after = await Options();
         Assert.DoesNotContain("3 DS Label Description Enrollment", after);
     }

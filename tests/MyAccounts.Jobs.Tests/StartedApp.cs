@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using Android.App;
 using Android.Runtime;
 using AndroidHost;
@@ -108,6 +109,11 @@ public sealed class StartedApp : IDisposable
             await Do("tap Plus tard");
         await Do("tap Terminer");
     }
+
+    /// <summary>The device forgets its enrolment for strong authentication (until its next sign-in), as
+    /// one that never had it: the 3-D Secure options by SMS are offered to such a device only.</summary>
+    public static Task WithoutStrongAuthentication() =>
+        App.CurrentApp.Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Services.Security.Authentication.ICAAuthentication>().UnenrollDeviceIfPinExists();
 
     /// <summary>Waits (20 seconds at most) while the app works towards the page T; whether T is shown.</summary>
     public static async Task<bool> Shown<T>()

@@ -110,10 +110,10 @@ namespace Java.Interop
 
 		internal int Count => values.Length;
 		internal bool Boolean (int i) => values [i].Boolean;
-		internal IntPtr Reference (int i) => values [i].Reference;
-		internal string String (int i) => JNIEnv.GetString (values [i].Reference, JniHandleOwnership.DoNotTransfer);
+		internal IntPtr Reference (int i) => values [i].Handle;
+		internal string String (int i) => JNIEnv.GetString (values [i].Handle, JniHandleOwnership.DoNotTransfer);
 		/// <summary>What the handle stands for: a kept string, array or list, or the stand-in's own Java object.</summary>
-		internal object Object (int i) => JNIEnv.Peek (values [i].Reference);
+		internal object Object (int i) => JNIEnv.Peek (values [i].Handle);
 
 		/// <summary>How many parameters a "name.(signature)return" or "(signature)V" member takes.</summary>
 		static int ParameterCount (string encodedMember)

@@ -31,6 +31,7 @@ namespace Java.Interop
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		internal bool Boolean => z;
-		internal IntPtr Reference => l;
+		/// <summary>The object handle the slot holds, as the Java side reads it.</summary>
+		internal IntPtr Handle => l;
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for Java.Interop.JniPeerMembers (Java.Interop.dll): the per-class cache through which a
 // binding calls Java methods and reads Java fields. No JVM runs here. A class that the stand-in runs
-// itself (JavaClass: an SDK's Java side) answers for its instances, static methods and fields; for
-// the others calls return default values,
+// itself (JavaClass: an SDK's Java side) answers for its instances, static methods and fields, and
+// the feedback SDK's loadFeedbackForm is run by JavaSdks/Dorroro; for the others calls return
+// default values,
 // a new instance gets a fresh stand-in handle, a method that returns an object of the bound library's
 // own classes gives a fresh, empty one (so the library's fluent calls can go on, doing nothing), and
 // a static object field keeps one handle per field, so the wrapper read from it is the same on
@@ -87,7 +88,11 @@ namespace Java.Interop
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
 
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			{
+				Call (encodedMember, self, parameters);
+				JavaSdks.Dorroro.Invoke (members.JniPeerTypeName, encodedMember, parameters);
+			}
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) is true;
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters) as int? ?? 0;
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
