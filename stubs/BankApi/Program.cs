@@ -242,7 +242,12 @@ Post(open, "security/strongauth/resultpush", (req, session) =>
     if (store.AuthTransactions.FirstOrDefault(t => t.Id == (string)req["TransactionId"]) is not AuthTransaction transaction)
         return NotFound();
     if ((string)req["StatusPush"] == "OK")
-        return transaction.Status == "VALIDATED" ? Api.Ok() : Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
+    {
+        if (transaction.Status != "VALIDATED")
+            return Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
+        transaction.Used = true;
+        return Api.Ok();
+    }
     transaction.Status = "REFUSED";
     transaction.Used = true;
     if ((string)req["StatusPush"] == "DISABLED")
@@ -304,6 +309,22 @@ Answer(sdk, "transaction", (req, session) =>
         return Results.NotFound();
     transaction.Status = (string)req["Status"] == "VALIDATED" ? "VALIDATED" : "REFUSED";
     return Api.Json(new JObject());
+}, "POST");
+// A merchant's online payment by card asks the bank (its 3-D Secure access control server) to have the customer
+// validate it: a transaction opens for the enrolled device, and the answer is the push message the bank sends
+// the device (its notification and data), which the host delivers to the app.
+Answer(app.MapGroup("acs"), "authenticate", (req, session) =>
+{
+    if (store.ActiveDevice is not EnrolledDevice device)
+        return Results.NotFound();
+    var amount = ((double?)req["Amount"] ?? 0).ToString("0.00", System.Globalization.CultureInfo.GetCultureInfo("fr-FR"));
+    var transaction = new AuthTransaction { Id = NewId("TX-"), Operation = "payment", AccountId = device.AccountId, Message = $"Paiement de {amount} € chez {(string)req["Merchant"]}" };
+    store.AuthTransactions.Add(transaction);
+    return Api.Json(JObject.FromObject(new
+    {
+        Title = "Paiement à confirmer", Body = transaction.Message,
+        Data = new Dictionary<string, string> { ["sa_transaction_id"] = transaction.Id, ["account_id"] = device.AccountId, ["account_type"] = "CARD" },
+    }));
 }, "POST");
 Answer(sdk, "unenroll", (req, session) =>
 {

@@ -33,6 +33,7 @@ public sealed class StartedApp : IDisposable
         var activity = new MainActivity();
         android.CallActivityOnCreate(activity, null);
         android.CallActivityOnResume(activity);
+        Phone.Activity = activity;
         Screen.Settle().Wait();
         FirstPage = Screen.Current();
     }
@@ -41,8 +42,9 @@ public sealed class StartedApp : IDisposable
     public List<Type> Registered { get; }
     public Microsoft.Maui.Controls.Page FirstPage { get; }
 
-    /// <summary>Runs host commands ("tap WHAT", "type NAME TEXT", "back"), each as the host does,
-    /// and gives the page shown after the last.</summary>
+    /// <summary>Runs host commands ("tap WHAT", "type NAME TEXT", "back", "push TITLE|BODY|KEY=VALUE ...",
+    /// "notification TEXT", "background", "foreground"), each as the host does, and gives the page shown
+    /// after the last.</summary>
     public async Task<string> Do(params string[] commands)
     {
         foreach (var command in commands)
@@ -53,6 +55,10 @@ public sealed class StartedApp : IDisposable
                 "tap" => Screen.Tap(command[4..]),
                 "type" => Screen.Type(parts[1], parts[2]),
                 "back" => await Screen.Back(),
+                "push" => Phone.Push(command[5..]),
+                "notification" => Phone.TapNotification(command[13..]),
+                "background" => Background(),
+                "foreground" => Foreground(),
                 _ => throw new ArgumentException(command),
             };
             Assert.True(problem == null, $"{command}: {problem}\n{Screen.Describe()}");
@@ -60,6 +66,9 @@ public sealed class StartedApp : IDisposable
         }
         return Screen.Describe();
     }
+
+    static string Background() { Phone.Background(); return null; }
+    static string Foreground() { Phone.Foreground(); return null; }
 
     /// <summary>The PIN that the sign-in chooses when it enrols the device for strong authentication.</summary>
     public const string Pin = "135790";

@@ -1,3 +1,4 @@
+using System.Net.Http.Json;
 using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
@@ -222,6 +223,51 @@ public class StrongAuthTests(StartedApp app)
 
         await OnDashboard();
         Assert.Contains("06 ** ** ** 21", await app.Do("tap Menu", "tap Mon profil", "tap Sécurité"));
+    }
+
+    // A merchant's online payment that the bank has the customer validate: the push message the bank
+    // sends the device for it.
+    static async Task<string> PaymentPush(string merchant)
+    {
+        using var acs = new HttpClient { BaseAddress = new Uri(new TorviVex.Galrivo.App.MyAccounts.Services.Data.ConfigurationService().Configuration.APIs.BasePath + "/") };
+        var push = await (await acs.PostAsync("acs/authenticate", new StringContent($"{{\"Merchant\": \"{merchant}\", \"Amount\": 42.5}}", System.Text.Encoding.UTF8, "application/json")))
+            .Content.ReadFromJsonAsync<System.Text.Json.JsonElement>();
+        var data = string.Join(" ", push.GetProperty("Data").EnumerateObject().Select(p => $"{p.Name}={p.Value.GetString()}"));
+        return $"push {push.GetProperty("Title").GetString()}|{push.GetProperty("Body").GetString()}|{data}";
+    }
+
+    // The payment's details validated with the PIN, from the page that shows them.
+    async Task ValidateShownPayment(string merchant)
+    {
+        Assert.True(await StartedApp.Shown<StrongAuthTransactionDetails>(), Screen.Describe());
+        Assert.Contains($"chez {merchant}", Screen.Describe());
+        await app.Do("tap Valider", $"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
+        Assert.True(await StartedApp.Shown<TorviVex.Galrivo.App.MyAccounts.Views.Login.GenericSuccess>(), Screen.Describe());
+        Assert.Contains("Opération confirmée", Screen.Describe());
+    }
+
+    [Fact]
+    public async Task A_pushed_payment_is_validated_from_its_notification_and_another_when_the_app_comes_back_to_the_foreground()
+    {
+        await OnDashboard();
+        await app.Do("background", await PaymentPush("Librairie du Port"));
+        Assert.Contains("Paiement à confirmer: Paiement de 42,50 € chez Librairie du Port", AndroidHost.Phone.Notifications);
+        await app.Do("notification Librairie du Port");
+        // The app, back on the screen, also says an operation waits: that popup is closed.
+        while (Screen.Current() is Mopups.Pages.PopupPage)
+            await app.Do("back");
+        await ValidateShownPayment("Librairie du Port");
+
+        // Another payment while the app is in the background, whose push does not reach the phone: the
+        // app back on the screen finds the transaction waiting.
+        await OnDashboard();
+        await app.Do("background");
+        await PaymentPush("Cinéma Lumière");
+        await app.Do("foreground");
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        Assert.Contains("Une opération attend votre confirmation.", Screen.Describe());
+        await app.Do("tap Voir le détail");
+        await ValidateShownPayment("Cinéma Lumière");
     }
 
     [Fact]

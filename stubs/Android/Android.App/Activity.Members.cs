@@ -34,7 +34,15 @@ namespace Android.App
 		{
 		}
 
-		protected virtual void OnPause ()
+		protected internal virtual void OnPause ()
+		{
+		}
+
+		protected internal virtual void OnStop ()
+		{
+		}
+
+		protected internal virtual void OnRestart ()
 		{
 		}
 

@@ -1,6 +1,6 @@
 // Stand-in for Android.App.Instrumentation (Mono.Android.dll): what Android itself does to start an
 // app, done here by the host (stubs/AndroidHost): create the application, then the launcher
-// activity, and call their lifecycle callbacks.
+// activity, and call their lifecycle callbacks (the activity leaving the screen and coming back too).
 using Android.OS;
 
 namespace Android.App
@@ -12,5 +12,11 @@ namespace Android.App
 		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
 
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
+
+		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
+
+		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
+
+		public void CallActivityOnRestart (Activity activity) => activity.OnRestart ();
 	}
 }

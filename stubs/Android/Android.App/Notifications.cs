@@ -65,5 +65,8 @@ namespace Android.App
 
 	public abstract partial class Service : ContextWrapper
 	{
+		public virtual void OnCreate ()
+		{
+		}
 	}
 }

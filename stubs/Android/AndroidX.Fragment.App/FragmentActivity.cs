@@ -1,6 +1,6 @@
 // Stand-in for AndroidX.Fragment.App.FragmentActivity (binding package Xamarin.AndroidX.Fragment): the
 // managed peer of an androidx.fragment.app.FragmentActivity. Its Lifecycle follows the activity's
-// callbacks: created in OnCreate, resumed in OnResume, back to started in OnPause.
+// callbacks: created in OnCreate, resumed in OnResume, back to started in OnPause, to created in OnStop.
 using Android.OS;
 using Android.Runtime;
 
@@ -25,10 +25,16 @@ namespace AndroidX.Fragment.App
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Resumed);
 		}
 
-		protected override void OnPause ()
+		protected internal override void OnPause ()
 		{
 			base.OnPause ();
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Started);
+		}
+
+		protected internal override void OnStop ()
+		{
+			base.OnStop ();
+			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Created);
 		}
 	}
 }

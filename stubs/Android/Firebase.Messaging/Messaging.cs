@@ -1,6 +1,6 @@
 // Stand-in for Firebase.Messaging (binding package Xamarin.Firebase.Messaging): the messaging service
 // and its messages. No Firebase backend is reached: the registration token is one made for the install
-// (the run), and no message comes.
+// (the run); a message comes when the host delivers one to the app's messaging service.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -8,9 +8,20 @@ namespace Firebase.Messaging
 {
 	public partial class RemoteMessage : Java.Lang.Object
 	{
-		public IDictionary<string, string> Data { get; } = new Dictionary<string, string> ();
+		readonly Notification notification;
 
-		public Notification GetNotification () => null;
+		/// <summary>A message as Firebase hands it to the app's messaging service: its data and, for a
+		/// notification message, the notification's title and body (the host delivers it).</summary>
+		public RemoteMessage (IDictionary<string, string> data, string title = null, string body = null)
+		{
+			Data = data ?? new Dictionary<string, string> ();
+			if (title != null || body != null)
+				notification = new Notification { Title = title, Body = body };
+		}
+
+		public IDictionary<string, string> Data { get; }
+
+		public Notification GetNotification () => notification;
 
 		public partial class Notification : Java.Lang.Object
 		{

@@ -2,7 +2,8 @@
 // that makes MAUI create the App and its window. OnCreate resolves IApplication from the
 // MauiApplication's services, gives it an application handler with a MauiContext, creates the
 // window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
-// lifecycle event is raised first, as MAUI does.
+// lifecycle event is raised first, as MAUI does. The window is told when the activity stops (the app
+// goes to the background: the App's OnSleep) and resumes after it (the App's OnResume).
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
@@ -13,6 +14,9 @@ namespace Microsoft.Maui
 {
 	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
+		IWindow window;
+		bool stopped;
+
 		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
@@ -29,7 +33,7 @@ namespace Microsoft.Maui
 			if (IPlatformApplication.Current is MauiApplication mauiApplication)
 				mauiApplication.Application = application;
 
-			var window = application.CreateWindow (new ActivationState (mauiContext));
+			window = application.CreateWindow (new ActivationState (mauiContext));
 			window.Created ();
 		}
 
@@ -37,6 +41,17 @@ namespace Microsoft.Maui
 		{
 			base.OnResume ();
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
+			if (stopped) {
+				stopped = false;
+				window?.Resumed ();
+			}
+		}
+
+		protected internal override void OnStop ()
+		{
+			base.OnStop ();
+			stopped = true;
+			window?.Stopped ();
 		}
 
 		/// <summary>The application handler without an Android application behind it: on net10.0 the

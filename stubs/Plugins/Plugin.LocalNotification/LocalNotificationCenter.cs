@@ -1,5 +1,6 @@
-// Stand-in for Plugin.LocalNotification (NuGet, not served here): there is no notification tray here,
-// so a notification is shown nowhere and no notification is ever tapped.
+// Stand-in for Plugin.LocalNotification (NuGet, not served here): a notification shown stays in the
+// device's tray (the host lists it) until a finger taps it there, which raises the plugin's
+// NotificationActionTapped for it.
 using System.Threading.Tasks;
 using Microsoft.Maui.Hosting;
 
@@ -23,9 +24,33 @@ namespace Plugin.LocalNotification
     {
         public static LocalNotificationCenter Current { get; } = new();
 
+        readonly System.Collections.Generic.List<NotificationRequest> shown = new();
+
         public event NotificationActionTappedEventHandler NotificationActionTapped;
 
-        public Task<bool> Show(NotificationRequest request) => Task.FromResult(false);
+        public Task<bool> Show(NotificationRequest request)
+        {
+            lock (shown)
+            {
+                shown.RemoveAll(n => n.NotificationId == request.NotificationId);
+                shown.Add(request);
+            }
+            return Task.FromResult(true);
+        }
+
+        /// <summary>The notifications in the device's tray.</summary>
+        public System.Collections.Generic.IList<NotificationRequest> Shown
+        {
+            get { lock (shown) return shown.ToArray(); }
+        }
+
+        /// <summary>A finger taps the notification in the tray: it leaves the tray, and the app is told.</summary>
+        public void Tap(NotificationRequest request)
+        {
+            lock (shown)
+                shown.Remove(request);
+            NotificationActionTapped?.Invoke(new NotificationActionEventArgs { IsTapped = true });
+        }
     }
 
     public class NotificationRequest
