@@ -19,6 +19,8 @@ public class Session
     public string FlowIdentifier { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
+    /// <summary>Contract whose detail (mob/product) the customer has open, until back on the dashboard.</summary>
+    public string Product { get; set; }
     /// <summary>The steps of the strong authentication flow under way, and the device or transaction it
     /// waits for (the device being enrolled, the transaction to validate).</summary>
     public List<TorviVex.Galrivo.App.MyAccounts.Model.Security.Step> Steps { get; set; }
