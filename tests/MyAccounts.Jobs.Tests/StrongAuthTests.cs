@@ -244,6 +244,8 @@ public class StrongAuthTests(StartedApp app)
         await app.Do("tap Valider", $"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
         Assert.True(await StartedApp.Shown<TorviVex.Galrivo.App.MyAccounts.Views.Login.GenericSuccess>(), Screen.Describe());
         Assert.Contains("Opération confirmée", Screen.Describe());
+        await app.Do("tap Terminer");
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 
     [Fact]
