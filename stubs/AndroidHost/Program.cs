@@ -10,6 +10,9 @@
 //                    reads WHAT (a switch turns over)
 //   back             goes back
 //   open LINK        a link tapped in another app while the app runs (MainActivity started with it)
+//   push TITLE|BODY|KEY=VALUE ...   a push message reaches the app's messaging service
+//   notifications    lists the notifications in the tray; notification TEXT taps the one reading TEXT
+//   background       sends the app to the background; foreground brings it back
 //   show             prints the page again
 //   quit             ends
 // The app's settings (appsettings.json) point APIs.BasePath at the BankApi on 127.0.0.1.
@@ -31,9 +34,14 @@ while ((line = Console.ReadLine()) != null)
         case "tap" when parts.Length >= 2: problem = Screen.Tap(string.Join(' ', parts.Skip(1))); break;
         case "back": problem = await Screen.Back(); break;
         case "open" when parts.Length == 2: problem = Phone.Open(parts[1]); break;
+        case "push" when parts.Length >= 2: problem = Phone.Push(line.Trim()[5..]); break;
+        case "notifications": Console.WriteLine(string.Join(Environment.NewLine, Phone.Notifications.Select(n => "  (" + n + ")"))); break;
+        case "notification" when parts.Length >= 2: problem = Phone.TapNotification(line.Trim()[13..]); break;
+        case "background": Phone.Background(); break;
+        case "foreground": Phone.Foreground(); break;
         case "show": break;
         case "quit": return;
-        default: problem = "commands: type NAME TEXT | tap WHAT | back | open LINK | show | quit"; break;
+        default: problem = "commands: type NAME TEXT | tap WHAT | back | open LINK | push TITLE|BODY|KEY=VALUE ... | notifications | notification TEXT | background | foreground | show | quit"; break;
     }
     Console.WriteLine($"> {line.Trim()}");
     if (problem != null) Console.WriteLine("  " + problem);

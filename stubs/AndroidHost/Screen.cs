@@ -74,7 +74,7 @@ public static class Screen
                 Entry e => $"<entry{Name(e)} \"{e.Text}\" ({e.Placeholder})>",
                 Editor e => $"<editor{Name(e)} \"{e.Text}\">",
                 Picker p => $"<picker{Name(p)} \"{(p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")}\" ({string.Join(" | ", p.Items)})>",
-                Switch sw => $"<switch{Name(sw)} {(sw.IsToggled ? "on" : "off")}>",
+                Switch sw => $"<switch {(sw.IsToggled ? "on" : "off")}>",
                 Label l => Text(l),
                 Span s => null,
                 _ => null,
@@ -83,7 +83,7 @@ public static class Screen
         }
     }
 
-    static string Name(Element e) => (e is Switch && string.IsNullOrEmpty(e.StyleId) ? e.AutomationId : e.StyleId) is { Length: > 0 } name ? " #" + name : "";
+    static string Name(Element e) => string.IsNullOrEmpty(e.StyleId) ? "" : " #" + e.StyleId;
 
     static string Text(Label l)
     {

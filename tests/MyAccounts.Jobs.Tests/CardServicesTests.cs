@@ -12,6 +12,7 @@ public class CardServicesTests(StartedApp app)
     public async Task Changing_a_cards_3D_Secure_phone_with_the_code_sent_to_the_new_number_is_confirmed()
     {
         await AccountsTests.OnDashboard(app);
+        await StartedApp.WithoutStrongAuthentication();
         var cards = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap 3 DS Label Title");
         Assert.Contains("Label Normal", cards);
 
@@ -26,12 +27,14 @@ public class CardServicesTests(StartedApp app)
     public async Task Unblocking_a_cards_3D_Secure_with_the_code_sent_by_SMS_shows_it_normal_again()
     {
         await AccountsTests.OnDashboard(app);
+        await StartedApp.WithoutStrongAuthentication();
         Assert.Contains("Label Blocked", await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title"));
 
         var done = await app.Do("tap Button Unblock", "tap Button Continue", "type entry 12345", "tap Button Continue");
         Assert.Contains("Les paiements en ligne de votre carte **** 7720 sont débloqués.", done);
 
         await AccountsTests.OnDashboard(app);
+        await StartedApp.WithoutStrongAuthentication();
         var after = await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title");
         Assert.Contains("Label Normal", after);
         Assert.DoesNotContain("Label Blocked", after);

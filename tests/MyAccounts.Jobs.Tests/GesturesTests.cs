@@ -35,6 +35,16 @@ public class GesturesTests(StartedApp app)
 
     Task<string> SignOut() => app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
 
+    // Once the code or password is taken: the device's enrolment if the bank asks for it, the
+    // fingerprint proposed left for later.
+    async Task<string> SignedIn()
+    {
+        await app.Enrol();
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
+            await app.Do("tap Plus tard");
+        return Screen.Describe();
+    }
+
     [Fact]
     public async Task Signing_in_with_the_email_address_and_password_refuses_a_wrong_password_and_takes_the_right_one()
     {
@@ -55,6 +65,7 @@ public class GesturesTests(StartedApp app)
         Assert.Null(Service<ISessionService>().CurrentUser);
 
         await app.Do("type EntryField:2 Printemps2026", "tap loginemail_button_login");
+        await SignedIn();
         while (Screen.Current() is DocumentPopup)
             await app.Do("back");
         Assert.IsType<Dashboard>(Screen.Current());
@@ -82,16 +93,20 @@ public class GesturesTests(StartedApp app)
         Assert.DoesNotContain("PRELEVEMENT MENSUALITE", card);
     }
 
+    // Whether the expenses switch shown is on.
+    static bool ExpensesOn() => Screen.OnUiThread(() => Screen.Visible(Screen.Current()).OfType<Switch>().Single(s => s.AutomationId == "profileservices_switch_expensesactivation").IsToggled);
+
     [Fact]
     public async Task The_expenses_subscription_turned_on_is_read_back_on()
     {
-        const string expenses = "<switch #profileservices_switch_expensesactivation";
         await AccountsTests.OnDashboard(app);
-        Assert.Contains(expenses + " off>", await app.Do("tap Menu", "tap Mon profil", "tap Communication"));
+        await app.Do("tap Menu", "tap Mon profil", "tap Communication");
+        Assert.False(ExpensesOn());
 
         await app.Do("tap profileservices_switch_expensesactivation", "back");
 
-        Assert.Contains(expenses + " on>", await app.Do("tap Menu", "tap Mon profil", "tap Communication"));
+        await app.Do("tap Menu", "tap Mon profil", "tap Communication");
+        Assert.True(ExpensesOn());
         // turned off again, as seeded
         await app.Do("tap profileservices_switch_expensesactivation", "back");
     }
@@ -153,7 +168,8 @@ public class GesturesTests(StartedApp app)
             if (Screen.Current() is ConsentForm)
                 await app.Do("tap Continuer sans accepter");
             await app.Do("type EntryField 123456789", "tap login_button_login");
-            var shown = await app.Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+            await app.Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+            var shown = await SignedIn();
 
             Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
         }

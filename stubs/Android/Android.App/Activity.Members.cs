@@ -38,6 +38,14 @@ namespace Android.App
 		{
 		}
 
+		protected internal virtual void OnStop ()
+		{
+		}
+
+		protected internal virtual void OnRestart ()
+		{
+		}
+
 		protected virtual void OnNewIntent (Intent intent)
 		{
 		}

@@ -1,6 +1,7 @@
 // Stand-in for Android.App.Instrumentation (Mono.Android.dll): what Android itself does to start an
 // app, done here by the host (stubs/AndroidHost): create the application, then the launcher
-// activity (a new one for each link tapped), and call their lifecycle callbacks.
+// activity (a new one for each link tapped), and call their lifecycle callbacks (the activity leaving
+// the screen and coming back too).
 using Android.OS;
 
 namespace Android.App
@@ -14,5 +15,9 @@ namespace Android.App
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
 
 		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
+
+		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
+
+		public void CallActivityOnRestart (Activity activity) => activity.OnRestart ();
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for AndroidX.Fragment.App.FragmentActivity (binding package Xamarin.AndroidX.Fragment): the
 // managed peer of an androidx.fragment.app.FragmentActivity. Its Lifecycle follows the activity's
-// callbacks: created in OnCreate, resumed in OnResume, back to started in OnPause.
+// callbacks: created in OnCreate, resumed in OnResume, back to started in OnPause, to created in OnStop.
 using Android.OS;
 using Android.Runtime;
 
@@ -29,6 +29,12 @@ namespace AndroidX.Fragment.App
 		{
 			base.OnPause ();
 			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Started);
+		}
+
+		protected internal override void OnStop ()
+		{
+			base.OnStop ();
+			lifecycle.SetCurrentState (AndroidX.Lifecycle.Lifecycle.State.Created);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Firebase.Messaging (binding package Xamarin.Firebase.Messaging): the messaging service
-// and its messages. No Firebase backend is reached: no token, no message.
+// and its messages. No Firebase backend is reached: the registration token is one made for the install
+// (the run); a message comes when the host delivers one to the app's messaging service.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -7,9 +8,20 @@ namespace Firebase.Messaging
 {
 	public partial class RemoteMessage : Java.Lang.Object
 	{
-		public IDictionary<string, string> Data { get; } = new Dictionary<string, string> ();
+		readonly Notification notification;
 
-		public Notification GetNotification () => null;
+		/// <summary>A message as Firebase hands it to the app's messaging service: its data and, for a
+		/// notification message, the notification's title and body (the host delivers it).</summary>
+		public RemoteMessage (IDictionary<string, string> data, string title = null, string body = null)
+		{
+			Data = data ?? new Dictionary<string, string> ();
+			if (title != null || body != null)
+				notification = new Notification { Title = title, Body = body };
+		}
+
+		public IDictionary<string, string> Data { get; }
+
+		public Notification GetNotification () => notification;
 
 		public partial class Notification : Java.Lang.Object
 		{
@@ -34,6 +46,8 @@ namespace Firebase.Messaging
 	{
 		public static FirebaseMessaging Instance { get; } = new FirebaseMessaging ();
 
-		public Android.Gms.Tasks.Task GetToken () => null;
+		static readonly Java.Lang.String token = new Java.Lang.String ("fcm-" + System.Guid.NewGuid ().ToString ("N"));
+
+		public Android.Gms.Tasks.Task GetToken () => Android.Gms.Tasks.Task.FromResult (token);
 	}
 }

@@ -4,6 +4,8 @@
 // window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
 // lifecycle event is raised first, as MAUI does. A later activity (a link tapped while the app runs
 // starts a new MainActivity) shows the app's window, which is already created, and the App goes on.
+// The window is told when the activity stops (the app goes to the background: the App's OnSleep) and
+// resumes after it (the App's OnResume).
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
@@ -14,6 +16,9 @@ namespace Microsoft.Maui
 {
 	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
+		IWindow window;
+		bool stopped;
+
 		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
@@ -23,8 +28,10 @@ namespace Microsoft.Maui
 			services.GetService<ILifecycleEventService> ()?.InvokeEvents<AndroidLifecycle.OnCreate> (nameof (AndroidLifecycle.OnCreate), del => del (this, savedInstanceState));
 
 			var application = services.GetRequiredService<IApplication> ();
-			if (application.Windows.Count > 0)
+			if (application.Windows.Count > 0) {
+				window = application.Windows [0];
 				return;
+			}
 			var mauiContext = new MauiContext (services);
 			var handler = new PlainApplicationHandler ();
 			handler.SetMauiContext (mauiContext);
@@ -32,7 +39,7 @@ namespace Microsoft.Maui
 			if (IPlatformApplication.Current is MauiApplication mauiApplication)
 				mauiApplication.Application = application;
 
-			var window = application.CreateWindow (new ActivationState (mauiContext));
+			window = application.CreateWindow (new ActivationState (mauiContext));
 			window.Created ();
 		}
 
@@ -40,6 +47,17 @@ namespace Microsoft.Maui
 		{
 			base.OnResume ();
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
+			if (stopped) {
+				stopped = false;
+				window?.Resumed ();
+			}
+		}
+
+		protected internal override void OnStop ()
+		{
+			base.OnStop ();
+			stopped = true;
+			window?.Stopped ();
 		}
 
 		/// <summary>The application handler without an Android application behind it: on net10.0 the
