@@ -78,34 +78,44 @@ JObject SignIn(JObject req, Session session)
         return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
-    if (!store.CodeMatches(username, (string)req["Password"]))
+    var right = !store.IsBlocked(username) && store.CodeMatches(username, (string)req["Password"]);
+    if (store.IsBlocked(username))
+        return Api.Fail(BadRequest, "account_locked", new { LoginStatus = LoginStatus.Locked.ToString() });
+    if (!right)
         return Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
-    session.SignedIn = true;
-    var c = store.Customer;
+    // A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked
+    // to link an e-mail address instead of reaching the dashboard.
+    var c = session.Customer = store.CustomerOf(username);
+    var status = (string)c["LoginStatus"] ?? LoginStatus.Successful.ToString();
+    session.SignedIn = status == LoginStatus.Successful.ToString();
     return Api.Ok(new
     {
-        LoginStatus = LoginStatus.Successful.ToString(), IdentifierStatus = IdentifierStatus.OK.ToString(),
+        LoginStatus = status, IdentifierStatus = IdentifierStatus.OK.ToString(),
         Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
-        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = username,
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c["Email"],
     });
 }
 Post(open, "security/auth/token", SignIn);
 Post(open, "mob/login/oauth", SignIn);
-Post(open, "security/auth/token/initactionflow", (req, session) => Api.Ok());
+// Sends the e-mail of an action (password reset, address verification) to a customer's address only.
+Post(open, "security/auth/token/initactionflow", (req, session) =>
+    (string)req["FactorValue"] is string email && email.Contains('@') && store.IsCustomer(email) ? Api.Ok() : Api.Fail(BadRequest, "IDENTITY_NOT_FOUND"));
 Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
 {
-    var email = (string)req["Email"] ?? "";
+    var email = (string)req["AuthenticationFactorValue"] ?? "";
     var code = !Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$") ? "INVALID_EMAIL" : store.IsCustomer(email) ? "ELIGIBLE" : "NOT_EXISTING";
     return Api.Ok(new { Code = code, AuthenticationFactorValue = email });
 });
 Post(open, "security/auth/token/merge", (req, session) =>
 {
-    // Links an e-mail and password to the signed-in identifier.
-    if (!session.SignedIn)
+    // Links an e-mail and password to the identifier whose code was given; an onboarding then waits for
+    // the address to be verified.
+    if (session.Customer is not JObject c)
         return Api.Fail(Unauthorized, "not_signed_in");
-    var c = store.Customer;
     c["Email"] = (string)req["Email"];
     c["Password"] = (string)req["Password"];
+    if ((string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
+        c["LoginStatus"] = LoginStatus.OnboardingPending.ToString();
     return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
 });
 Post(open, "security/auth/identifier", (req, session) =>
@@ -135,7 +145,7 @@ Post(open, "security/auth/identifier/postpasswordreset", (req, session) => store
 
 JObject FlowOf(Session session) => JObject.FromObject(new { session.FlowId, Steps = new[] { new Step { Type = "SCA", Status = "DONE" } } });
 Post(open, "security/strongauth/riskevaluation", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok() : Api.Fail(Unauthorized, "no_account"));
-Post(open, "security/strongauth/initiate", (req, session) => Api.Ok());
+Post(open, "security/strongauth/initiate", (req, session) => store.IsBlocked((string)req["Username"]) ? Api.Fail(BadRequest, "IDENTIFIER_TEMPO_BLOCKED") : Api.Ok());
 Post(open, "security/strongauth/complete", (req, session) => store.IsCustomer((string)req["Username"]) ? Api.Ok(new { Flow = FlowOf(session) }) : Api.Fail(Unauthorized, "no_account"));
 Post(open, "security/strongauth/initphonevalidation", (req, session) =>
 {
@@ -215,6 +225,8 @@ Post(open, "partners/inbenta/contents/search", (req, session) =>
     var contents = store.Items("FaqContents").Where(c => words.Length > 0 && words.All(w => ((string)c["Title"] + " " + c["Answer"]).Contains(w, StringComparison.OrdinalIgnoreCase)));
     return Api.Ok(new { Contents = contents, SessionToken = (string)req["SessionToken"] ?? Guid.NewGuid().ToString("N"), SessionExpiry = DateTime.Now.AddMinutes(30) });
 });
+// The bank's document repository (APIs.RepositoryPath): the files it holds (Repository), as PDFs.
+app.MapGet("repository/{**path}", (string path) => store.Data["Repository"].Any(f => (string)f == path) ? Results.File(Pdf(), "application/pdf", Path.GetFileName(path)) : Results.NotFound());
 Post(open, "events/processaborted", (req, session) =>
 {
     ((JArray)store.Customer["Events"]).Add(req);

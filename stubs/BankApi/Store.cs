@@ -17,6 +17,8 @@ public class Session
     /// <summary>Flow opened by security/auth/token/init, with the identifier it was opened for.</summary>
     public string FlowId { get; set; }
     public string FlowIdentifier { get; set; }
+    /// <summary>The customer whose code this session gave right (signed in only when that customer's sign-in ends on the dashboard).</summary>
+    public JObject Customer { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
 }
@@ -77,11 +79,34 @@ public class Store
         return sessions.TryGetValue(token, out var session) && session.Expiry > DateTime.Now ? session : null;
     }
 
-    public bool IsCustomer(string identifier) =>
-        identifier != null && (identifier == (string)Customer["Identifier"] || string.Equals(identifier, (string)Customer["Email"], StringComparison.OrdinalIgnoreCase));
+    /// <summary>The customer, then the other identifiers the bank knows (OtherCustomers: one marked for
+    /// onboarding by its LoginStatus, one that tests blocking).</summary>
+    public IEnumerable<JObject> Customers => Items("OtherCustomers").Prepend(Customer);
 
-    public bool CodeMatches(string identifier, string code) =>
-        IsCustomer(identifier) && code == (string)(identifier.Contains('@') ? Customer["Password"] : Customer["AccessCode"]);
+    /// <summary>The customer of an identifier or an e-mail address.</summary>
+    public JObject CustomerOf(string identifier) => identifier == null ? null :
+        Customers.FirstOrDefault(c => identifier == (string)c["Identifier"] || string.Equals(identifier, (string)c["Email"], StringComparison.OrdinalIgnoreCase));
+
+    public bool IsCustomer(string identifier) => CustomerOf(identifier) != null;
+
+    /// <summary>Wrong codes in a row, by identifier: the bank blocks an identifier at the third, and a right
+    /// code before that starts the count again.</summary>
+    public const int WrongCodesBeforeBlocking = 3;
+    readonly Dictionary<string, int> wrongCodes = new();
+
+    public bool IsBlocked(string identifier) => wrongCodes.GetValueOrDefault((string)CustomerOf(identifier)?["Identifier"] ?? "") >= WrongCodesBeforeBlocking;
+
+    /// <summary>Checks the access code of an identifier, or the password of an e-mail address, and counts a wrong one.</summary>
+    public bool CodeMatches(string identifier, string code)
+    {
+        var customer = CustomerOf(identifier);
+        if (customer == null)
+            return false;
+        var matches = code == (string)(identifier.Contains('@') ? customer["Password"] : customer["AccessCode"]);
+        var key = (string)customer["Identifier"];
+        wrongCodes[key] = matches ? 0 : wrongCodes.GetValueOrDefault(key) + 1;
+        return matches;
+    }
 
     static JObject Link(string rel, string href, string guid) => new() { ["Rel"] = rel, ["Href"] = href, ["Guid"] = guid };
 

@@ -73,7 +73,18 @@ public class ProfileTests(StartedApp app)
         await app.Do("1357913579".Select(digit => $"tap {digit}").Append("tap Button Validate").ToArray());
         Assert.IsType<ChangeConnectionSuccessStep>(Screen.Current());
 
-        // The bank now takes 13579 at sign-in; the seeded code is put back for the other tests.
+        // Back on Home, signed out, the customer signs in with the new code.
+        var home = await app.Do("tap Button Back To Account");
+        Assert.IsType<Home>(Screen.Current());
+        Assert.DoesNotContain("momentanément indisponible", home);
+        await app.Do("tap home_button_login");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
+            await app.Do("tap Continuer sans accepter");
+        await app.Do("type EntryField 123456789", "tap login_button_login");
+        await app.Do("13579".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+        Assert.IsType<Dashboard>(Screen.Current());
+
+        // The bank refuses the old code; the seeded code is put back for the other tests.
         using var bank = new HttpClient { BaseAddress = new Uri(new ConfigurationService().Configuration.APIs.BasePath + "/") };
         var token = (await bank.GetFromJsonAsync<System.Text.Json.JsonElement>("JWTToken/?")).GetProperty("Token").GetString();
         bank.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);

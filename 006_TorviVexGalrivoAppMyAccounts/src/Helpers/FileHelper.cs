@@ -34,7 +34,8 @@ public static class FileHelper
         // Obtenez le fichier à partir de l'URL
         using var httpClient = new HttpClient();
         var request = new HttpRequestMessage(HttpMethod.Get, url);
-        foreach(var header in headers)
+        // Callers pass null when the file needs no headers.
+        foreach(var header in headers ?? new Dictionary<string, string>())
         {
             request.Headers.Add(header.Key, header.Value);
         }

@@ -144,7 +144,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
             // Checks availability first so Home receives the disabled flag; this dereferences the
             // response's Value without a null check.
             GetRegistryBooleanValueResponse appErrorResponse = await AppAvailability.IsAppDisabledAsync();
-            currentApplication.MainPage = new NavigationPage(new Views.Home.Home(true, true, appErrorResponse.Value));
+            currentApplication.MainPage = new NavigationPage(new Views.Home.Home(appErrorResponse.Value, true, true));
         }
 
         #endregion
