@@ -745,25 +745,26 @@ Post(open, "subscriptions/followup", (req, session) =>
 Post(signed, "subscriptions/insurancecontexts", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/assurance/{(string)req["InsuranceType"]}?person={store.Customer["PersonNumber"]}" }));
 JObject Guarantee(JObject req)
 {
-    var gha = store.Items("Eligibilities").FirstOrDefault(e => (string)e["ActivityCode"] == "GHA");
+    var offer = store.Items("Eligibilities").FirstOrDefault(e => (string)e["ActivityCode"] == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION");
     var family = (string)req["FormulaCode"] == "FAMILY";
-    var annual = (double)gha[family ? "FamilyAnnualFeeAmount" : "SoloAnnualFeeAmount"];
+    var annual = (double)offer[family ? "FamilyAnnualFeeAmount" : "SoloAnnualFeeAmount"];
     var monthly = (string)req["DebitFrequencyCode"] == "MONTHLY";
     return JObject.FromObject(new
     {
-        CurrencyCode = (string)gha["CurrencyCode"], CurrencySymbol = (string)gha["CurrencySymbol"], FormulaCode = (string)req["FormulaCode"], DebitFrequencyCode = (string)req["DebitFrequencyCode"],
+        CurrencyCode = (string)offer["CurrencyCode"], CurrencySymbol = (string)offer["CurrencySymbol"], FormulaCode = (string)req["FormulaCode"], DebitFrequencyCode = (string)req["DebitFrequencyCode"],
         GuaranteeStartCode = (string)req["GuaranteeStartCode"], SubscriptionDate = DateTime.Today,
-        GuaranteeStartDate = (string)req["GuaranteeStartCode"] == "NEXT_MONTH" ? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1) : DateTime.Today,
-        AnnualFeeAmount = annual, DebitFeeAmount = monthly ? (double)gha[family ? "FamilyMonthlyFeeAmount" : "SoloMonthlyFeeAmount"] : annual,
+        // A deferred guarantee starts when the cancellation period ends.
+        GuaranteeStartDate = (string)req["GuaranteeStartCode"] == "DEFERRED" ? DateTime.Today.AddDays((int)offer["CancellationPeriod"]) : DateTime.Today,
+        AnnualFeeAmount = annual, DebitFeeAmount = monthly ? (double)offer[family ? "FamilyMonthlyFeeAmount" : "SoloMonthlyFeeAmount"] : annual,
     });
 }
 Post(signed, "subscriptions/simulationmeanguarantee", (req, session) => Api.Ok(new { Simulation = Guarantee(req) }));
 Post(signed, "subscriptions/paymentmeanguarantee", (req, session) =>
 {
-    var gha = store.Items("Eligibilities").First(e => (string)e["ActivityCode"] == "GHA");
-    if ((string)gha["StatusCode"] != "ELIGIBLE")
+    var offer = store.Items("Eligibilities").First(e => (string)e["ActivityCode"] == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION");
+    if ((string)offer["StatusCode"] != "POSSIBLE")
         return Api.Fail(BadRequest, "not_eligible");
-    gha["StatusCode"] = "SUBSCRIBED";
+    offer["StatusCode"] = "SUBSCRIBED";
     store.Customer["Guarantee"] = Guarantee(req);
     return Api.Ok();
 });
