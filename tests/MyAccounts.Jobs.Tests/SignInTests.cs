@@ -1,0 +1,133 @@
+using AndroidHost;
+using Microsoft.Extensions.DependencyInjection;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.Services.Data;
+using TorviVex.Galrivo.App.MyAccounts.Utilities;
+using TorviVex.Galrivo.App.MyAccounts.Views.Common;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.Email.ForgotPassword;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.Onboarding;
+
+namespace MyAccounts.Jobs.Tests;
+
+/// <summary>The sign-in jobs that start on Home, signed out: the forgotten password of the e-mail
+/// sign-in, the onboarding of a customer marked for it, and an identifier blocked by wrong codes.
+/// The onboarding and the blocking use identifiers of their own (234567891, 345678912).</summary>
+[Collection("Started app")]
+public class SignInTests(StartedApp app)
+{
+    /// <summary>On the dashboard as the seeded customer, the card documents popup closed: a sign-in
+    /// under another identifier makes the next one a first sign-in, which brings the popup up.</summary>
+    internal static async Task OnDashboard(StartedApp app)
+    {
+        await AccountsTests.OnDashboard(app);
+        var credentials = app.Application.Services.GetRequiredService<ICredentialsService>();
+        for (var i = 0; i < 50 && credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase)); i++)
+            await Task.Delay(200);
+        await Screen.Settle();
+        if (Screen.Current() is DocumentPopup)
+            await app.Do("back");
+    }
+
+    async Task SignedOut()
+    {
+        await OnDashboard(app);
+        await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+        Assert.IsType<Home>(Screen.Current());
+    }
+
+    async Task<string> Identifier(string identifier)
+    {
+        await app.Do("tap home_button_login");
+        if (Screen.Current() is ConsentForm)
+            await app.Do("tap Continuer sans accepter");
+        return await app.Do($"type EntryField {identifier}", "tap login_button_login");
+    }
+
+    Task<string> Code(string code) => app.Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+
+    [Fact]
+    public async Task A_forgotten_password_sends_the_reset_email_to_the_customers_address()
+    {
+        await SignedOut();
+
+        await Identifier("camille.durand@example.org");
+        await app.Do("tap loginemail_label_forgotpwd");
+        Assert.IsType<ForgotPassword>(Screen.Current());
+        var sent = await app.Do("tap Button Reset Password");
+
+        Assert.IsType<GenericSuccess>(Screen.Current());
+        Assert.Contains($"Un e-mail pour choisir un nouveau mot de passe a été envoyé à {StringOperations.MaskEmailAddress("camille.durand@example.org")}.", sent);
+        await app.Do("tap Terminer");
+        Assert.IsType<Home>(Screen.Current());
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task A_password_reset_for_an_address_that_is_no_customers_is_refused()
+    {
+        await SignedOut();
+
+        await Identifier("camille.durand@example.org");
+        await app.Do("tap loginemail_label_forgotpwd", "type EntryField inconnu@example.org", "tap Button Reset Password");
+
+        Assert.IsType<GenericError>(Screen.Current());
+        // (its button pushes a second navigation page with Home, where a sign-in stays nested)
+        while (Screen.Current() is not Home)
+            await app.Do("back");
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task An_identifier_is_blocked_at_the_third_wrong_access_code_in_a_row_and_stays_blocked()
+    {
+        await SignedOut();
+
+        await Identifier("345678912");
+        for (var i = 0; i < 2; i++)
+        {
+            Assert.Contains("Identifiant ou code d'accès incorrect.", await Code("11111"));
+            await app.Do("tap OK");
+        }
+        var blocked = await Code("11111");
+
+        Assert.IsType<BlockedAccount>(Screen.Current());
+        Assert.Contains("Votre accès est bloqué après plusieurs codes d'accès erronés.", blocked);
+        await app.Do("tap Terminer");
+        Assert.IsType<Home>(Screen.Current());
+        // The right code no longer opens it.
+        await Identifier("345678912");
+        await Code("97531");
+        Assert.IsType<BlockedAccount>(Screen.Current());
+        await app.Do("tap Terminer");
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task A_right_access_code_starts_the_count_of_wrong_codes_again()
+    {
+        await SignedOut();
+
+        await Identifier("123456789");
+        for (var i = 0; i < 2; i++)
+        {
+            await Code("13579");
+            await app.Do("tap OK");
+        }
+        await Code("24681");
+        Assert.IsType<Dashboard>(Screen.Current());
+        await SignedOut();
+        await Identifier("123456789");
+        var refusal = await Code("13579");
+
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        Assert.Contains("Identifiant ou code d'accès incorrect.", refusal);
+        await app.Do("tap OK");
+        Assert.IsType<Accordlibre>(Screen.Current());
+        await app.Do("back", "back");
+        await OnDashboard(app);
+    }
+}
