@@ -78,6 +78,7 @@ JObject SignIn(JObject req, Session session)
         return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
+    // A blocked identifier is refused whatever the code; the third wrong code in a row blocks it.
     var right = !store.IsBlocked(username) && store.CodeMatches(username, (string)req["Password"]);
     if (store.IsBlocked(username))
         return Api.Fail(BadRequest, "account_locked", new { LoginStatus = LoginStatus.Locked.ToString() });

@@ -79,8 +79,8 @@ public class Store
         return sessions.TryGetValue(token, out var session) && session.Expiry > DateTime.Now ? session : null;
     }
 
-    /// <summary>The customer, then the other identifiers the bank knows (OtherCustomers: one marked for
-    /// onboarding by its LoginStatus, one that tests blocking).</summary>
+    /// <summary>The customer, then the other identifiers the bank knows (OtherCustomers, such as one that its
+    /// LoginStatus marks for onboarding).</summary>
     public IEnumerable<JObject> Customers => Items("OtherCustomers").Prepend(Customer);
 
     /// <summary>The customer of an identifier or an e-mail address.</summary>
