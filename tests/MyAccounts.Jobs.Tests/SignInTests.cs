@@ -82,6 +82,32 @@ public class SignInTests(StartedApp app)
     }
 
     [Fact]
+    public async Task A_customer_marked_for_onboarding_links_an_email_address_and_password_and_is_sent_its_confirmation()
+    {
+        await SignedOut();
+
+        await Identifier("234567891");
+        await Code("86420");
+        Assert.IsType<OnboardingProposal>(Screen.Current());
+        await app.Do("tap Choisir mon adresse e-mail", "type EntryField dominique.martin@example.org", "tap Valider");
+        Assert.IsType<OnboardingChoosePasswordStep1>(Screen.Current());
+        await app.Do("type EntryField Soleil2027", "tap onboardingchoosepasswordstep1_button_login", "type EntryField:2 Soleil2027");
+        var sent = await app.Do("tap onboardingchoosepasswordstep2_button_login");
+
+        Assert.IsType<GenericSuccess>(Screen.Current());
+        Assert.Contains($"Un e-mail de confirmation a été envoyé à {StringOperations.MaskEmailAddress("dominique.martin@example.org")}.", sent);
+        // Signed in again, the customer is asked to confirm the address.
+        await app.Do("tap Retour à la connexion", "type EntryField 234567891", "tap login_button_login");
+        var pending = await Code("86420");
+        Assert.IsType<OnboardingProposal>(Screen.Current());
+        Assert.Contains("Pour terminer, cliquez sur le lien envoyé à dominique.martin@example.org.", pending);
+        Assert.Contains("Renvoyer l'e-mail", pending);
+        while (Screen.Current() is not Home)
+            await app.Do("back");
+        await OnDashboard(app);
+    }
+
+    [Fact]
     public async Task An_identifier_is_blocked_at_the_third_wrong_access_code_in_a_row_and_stays_blocked()
     {
         await SignedOut();
