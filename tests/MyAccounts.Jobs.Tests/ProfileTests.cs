@@ -82,6 +82,8 @@ public class ProfileTests(StartedApp app)
             await app.Do("tap Continuer sans accepter");
         await app.Do("type EntryField 123456789", "tap login_button_login");
         await app.Do("13579".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition)
+            await app.Do("tap Plus tard");
         Assert.IsType<Dashboard>(Screen.Current());
 
         // The bank refuses the old code; the seeded code is put back for the other tests.

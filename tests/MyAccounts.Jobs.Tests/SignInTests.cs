@@ -124,11 +124,11 @@ public class SignInTests(StartedApp app)
         Assert.Contains("Votre accès est bloqué après plusieurs codes d'accès erronés.", blocked);
         await app.Do("tap Terminer");
         Assert.IsType<Home>(Screen.Current());
-        // The right code no longer opens it.
-        await Identifier("345678912");
-        await Code("97531");
-        Assert.IsType<BlockedAccount>(Screen.Current());
-        await app.Do("tap Terminer");
+        // Signing in again, the identifier is refused before its code.
+        var refused = await Identifier("345678912");
+        Assert.IsType<GenericError>(Screen.Current());
+        Assert.Contains("Votre accès est bloqué.", refused);
+        await app.Do("tap genericerror_button_terminate");
         await OnDashboard(app);
     }
 
@@ -143,8 +143,8 @@ public class SignInTests(StartedApp app)
             await Code("13579");
             await app.Do("tap OK");
         }
-        await Code("24681");
-        Assert.IsType<Dashboard>(Screen.Current());
+        await app.Do("back", "back");
+        // The right code (the fixture's sign-in), then a wrong one.
         await SignedOut();
         await Identifier("123456789");
         var refusal = await Code("13579");
