@@ -78,38 +78,52 @@ JObject SignIn(JObject req, Session session)
         return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
-    if (!store.CodeMatches(username, (string)req["Password"]))
-        return Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
+    if (!CodeRight(username, (string)req["Password"]))
+        return CodeRefused(username);
     return SignedIn(session, username);
 }
+// A blocked identifier is refused whatever the code; the third wrong code in a row blocks it.
+bool CodeRight(string username, string code) => !store.IsBlocked(username) && store.CodeMatches(username, code);
+JObject CodeRefused(string username) => store.IsBlocked(username)
+    ? Api.Fail(BadRequest, "account_locked", new { LoginStatus = LoginStatus.Locked.ToString() })
+    : Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
+// A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked to link an
+// e-mail address instead of reaching the dashboard.
+string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] ?? LoginStatus.Successful.ToString();
 JObject SignedIn(Session session, string username)
 {
-    session.SignedIn = true;
-    var c = store.Customer;
+    var c = session.Customer = store.CustomerOf(username);
+    var status = StatusOf(username);
+    session.SignedIn = status == LoginStatus.Successful.ToString();
     return Api.Ok(new
     {
-        LoginStatus = LoginStatus.Successful.ToString(), IdentifierStatus = IdentifierStatus.OK.ToString(),
+        LoginStatus = status, IdentifierStatus = IdentifierStatus.OK.ToString(),
         Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
-        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = username, Ino = store.ActiveDevice?.AccountId,
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c["Email"],
+        Ino = store.ActiveDevice?.AccountId,
     });
 }
 Post(open, "security/auth/token", SignIn);
 Post(open, "mob/login/oauth", SignIn);
-Post(open, "security/auth/token/initactionflow", (req, session) => Api.Ok());
+// Sends the e-mail of an action (password reset, address verification) to a customer's address only.
+Post(open, "security/auth/token/initactionflow", (req, session) =>
+    (string)req["FactorValue"] is string email && email.Contains('@') && store.IsCustomer(email) ? Api.Ok() : Api.Fail(BadRequest, "IDENTITY_NOT_FOUND"));
 Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
 {
-    var email = (string)req["Email"] ?? "";
+    var email = (string)req["AuthenticationFactorValue"] ?? "";
     var code = !Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$") ? "INVALID_EMAIL" : store.IsCustomer(email) ? "ELIGIBLE" : "NOT_EXISTING";
     return Api.Ok(new { Code = code, AuthenticationFactorValue = email });
 });
 Post(open, "security/auth/token/merge", (req, session) =>
 {
-    // Links an e-mail and password to the signed-in identifier.
-    if (!session.SignedIn)
+    // Links an e-mail and password to the identifier whose code was given; an onboarding then waits for
+    // the address to be verified.
+    if (session.Customer is not JObject c)
         return Api.Fail(Unauthorized, "not_signed_in");
-    var c = store.Customer;
     c["Email"] = (string)req["Email"];
     c["Password"] = (string)req["Password"];
+    if ((string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
+        c["LoginStatus"] = LoginStatus.OnboardingPending.ToString();
     return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
 });
 Post(open, "security/auth/identifier", (req, session) =>
@@ -183,6 +197,8 @@ Post(open, "security/strongauth/initiate", (req, session) =>
     var username = (string)req["Username"];
     if (!store.IsCustomer(username))
         return Api.Fail(BadRequest, "IDENTIFIER_NOT_FOUND");
+    if (store.IsBlocked(username))
+        return Api.Fail(BadRequest, "IDENTIFIER_TEMPO_BLOCKED");
     session.FlowId = Guid.NewGuid().ToString("N");
     session.FlowIdentifier = username;
     session.Steps = new() { Todo(username.Contains('@') ? "EMAIL_PASSWORD" : "IAD_ACCESS_CODE") };
@@ -203,9 +219,9 @@ Post(open, "security/strongauth/complete", (req, session) =>
     {
         case null:
             return Api.Fail(BadRequest, "invalid_flow");
-        case "IAD_ACCESS_CODE" or "EMAIL_PASSWORD" when !store.CodeMatches(session.FlowIdentifier, value):
+        case "IAD_ACCESS_CODE" or "EMAIL_PASSWORD" when !CodeRight(session.FlowIdentifier, value):
             // The refusal comes as the token answer that the sign-in page reads.
-            return Api.Fail(BadRequest, "invalid_grant", new { TokenResponse = Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() }) });
+            return Api.Fail(BadRequest, "invalid_grant", new { TokenResponse = CodeRefused(session.FlowIdentifier) });
         case "SCA_UNENROLL":
             store.Devices.ForEach(d => d.Active = false);
             break;
@@ -220,6 +236,9 @@ Post(open, "security/strongauth/complete", (req, session) =>
             return Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
     }
     step.Status = "DONE";
+    // A customer marked for onboarding has no device to enrol yet: the sign-in ends with the code.
+    if (step.Type is "IAD_ACCESS_CODE" or "EMAIL_PASSWORD" && StatusOf(session.FlowIdentifier) != LoginStatus.Successful.ToString())
+        return Api.Ok(new { Flow = FlowOf(session), TokenResponse = SignedIn(session, session.FlowIdentifier) });
     if (Current(session) is Step next)
         return Api.Ok(new { Flow = FlowOf(session, Prepare(session, next, req)) });
     if (step.Type == "SCA_INAPP")
@@ -394,6 +413,8 @@ Post(open, "partners/inbenta/contents/search", (req, session) =>
     var contents = store.Items("FaqContents").Where(c => words.Length > 0 && words.All(w => ((string)c["Title"] + " " + c["Answer"]).Contains(w, StringComparison.OrdinalIgnoreCase)));
     return Api.Ok(new { Contents = contents, SessionToken = (string)req["SessionToken"] ?? Guid.NewGuid().ToString("N"), SessionExpiry = DateTime.Now.AddMinutes(30) });
 });
+// The bank's document repository (APIs.RepositoryPath): the files it holds (Repository), as PDFs.
+app.MapGet("repository/{**path}", (string path) => store.Data["Repository"].Any(f => (string)f == path) ? Results.File(Pdf(), "application/pdf", Path.GetFileName(path)) : Results.NotFound());
 Post(open, "events/processaborted", (req, session) =>
 {
     ((JArray)store.Customer["Events"]).Add(req);
@@ -951,25 +972,26 @@ Post(open, "subscriptions/followup", (req, session) =>
 Post(signed, "subscriptions/insurancecontexts", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/assurance/{(string)req["InsuranceType"]}?person={store.Customer["PersonNumber"]}" }));
 JObject Guarantee(JObject req)
 {
-    var gha = store.Items("Eligibilities").FirstOrDefault(e => (string)e["ActivityCode"] == "GHA");
+    var offer = store.Items("Eligibilities").FirstOrDefault(e => (string)e["ActivityCode"] == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION");
     var family = (string)req["FormulaCode"] == "FAMILY";
-    var annual = (double)gha[family ? "FamilyAnnualFeeAmount" : "SoloAnnualFeeAmount"];
+    var annual = (double)offer[family ? "FamilyAnnualFeeAmount" : "SoloAnnualFeeAmount"];
     var monthly = (string)req["DebitFrequencyCode"] == "MONTHLY";
     return JObject.FromObject(new
     {
-        CurrencyCode = (string)gha["CurrencyCode"], CurrencySymbol = (string)gha["CurrencySymbol"], FormulaCode = (string)req["FormulaCode"], DebitFrequencyCode = (string)req["DebitFrequencyCode"],
+        CurrencyCode = (string)offer["CurrencyCode"], CurrencySymbol = (string)offer["CurrencySymbol"], FormulaCode = (string)req["FormulaCode"], DebitFrequencyCode = (string)req["DebitFrequencyCode"],
         GuaranteeStartCode = (string)req["GuaranteeStartCode"], SubscriptionDate = DateTime.Today,
-        GuaranteeStartDate = (string)req["GuaranteeStartCode"] == "NEXT_MONTH" ? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1) : DateTime.Today,
-        AnnualFeeAmount = annual, DebitFeeAmount = monthly ? (double)gha[family ? "FamilyMonthlyFeeAmount" : "SoloMonthlyFeeAmount"] : annual,
+        // A deferred guarantee starts when the cancellation period ends.
+        GuaranteeStartDate = (string)req["GuaranteeStartCode"] == "DEFERRED" ? DateTime.Today.AddDays((int)offer["CancellationPeriod"]) : DateTime.Today,
+        AnnualFeeAmount = annual, DebitFeeAmount = monthly ? (double)offer[family ? "FamilyMonthlyFeeAmount" : "SoloMonthlyFeeAmount"] : annual,
     });
 }
 Post(signed, "subscriptions/simulationmeanguarantee", (req, session) => Api.Ok(new { Simulation = Guarantee(req) }));
 Post(signed, "subscriptions/paymentmeanguarantee", (req, session) =>
 {
-    var gha = store.Items("Eligibilities").First(e => (string)e["ActivityCode"] == "GHA");
-    if ((string)gha["StatusCode"] != "ELIGIBLE")
+    var offer = store.Items("Eligibilities").First(e => (string)e["ActivityCode"] == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION");
+    if ((string)offer["StatusCode"] != "POSSIBLE")
         return Api.Fail(BadRequest, "not_eligible");
-    gha["StatusCode"] = "SUBSCRIBED";
+    offer["StatusCode"] = "SUBSCRIBED";
     store.Customer["Guarantee"] = Guarantee(req);
     return Api.Ok();
 });
