@@ -677,12 +677,14 @@ JObject StopOrder(JObject req)
     card["IsDisabled"] = true;
     return Api.Ok(new { StopOrderId = id });
 }
-// 3-D Secure: an OTP request gives a reference; the customer's OTP (seed "OtpCode") confirms it.
+// 3-D Secure: an OTP request gives a reference; the customer's OTP (seed "OtpCode") confirms it. The third wrong
+// OTP for a reference ends it: a new OTP must be asked.
 JObject SendOtp(JObject req, Session session)
 {
     if (CardOf(req) == null)
         return NotFound();
     session.OtpReference = Guid.NewGuid().ToString("N")[..10];
+    session.WrongOtps = 0;
     Console.WriteLine($"BankApi: OTP {store.Customer["OtpCode"]} sent to {(string)req["PhoneNumber"]}");
     return Api.Ok(new { OTPReferenceCode = session.OtpReference });
 }
@@ -691,7 +693,12 @@ JObject ConfirmOtp(JObject req, Session session, Action<JObject> apply)
     if (CardOf(req) is not JObject card)
         return NotFound();
     if ((string)req["OTPReferenceCode"] != session.OtpReference || (string)req["OTP"] != (string)store.Customer["OtpCode"])
-        return Api.Fail(BadRequest, "WRONG_VALUE");
+    {
+        if (session.OtpReference == null || ++session.WrongOtps < 3)
+            return Api.Fail(BadRequest, "WRONG_VALUE");
+        session.OtpReference = null;
+        return Api.Fail(BadRequest, "OTP_ATTEMPT_MAXIMUM_REACHED");
+    }
     session.OtpReference = null;
     var secure = (JObject)card["3dsecure"];
     apply(secure);

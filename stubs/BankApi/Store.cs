@@ -21,6 +21,8 @@ public class Session
     public JObject Customer { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
+    /// <summary>Wrong OTPs given for that reference.</summary>
+    public int WrongOtps { get; set; }
     /// <summary>Contract whose detail (mob/product) the customer has open, until back on the dashboard.</summary>
     public string Product { get; set; }
     /// <summary>The steps of the strong authentication flow under way, and the device or transaction it

@@ -30,7 +30,19 @@ public class CardServicesTests(StartedApp app)
         await StartedApp.WithoutStrongAuthentication();
         Assert.Contains("Label Blocked", await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title"));
 
-        var done = await app.Do("tap Button Unblock", "tap Button Continue", "type entry 12345", "tap Button Continue");
+        // Two wrong codes are refused on the page; the third ends the code sent, and a new one is asked.
+        await app.Do("tap Button Unblock", "tap Button Continue");
+        for (var wrong = 0; wrong < 2; wrong++)
+        {
+            Assert.Contains("Wrong Value Popup Label Information", await app.Do("type entry 54321", "tap Button Continue"));
+            await app.Do("tap OK");
+        }
+        await app.Do("type entry 54321", "tap Button Continue");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.Unblock.ErrorAttemptMaximumReached>(Screen.Current());
+        await app.Do("tap Button Resend Security Code");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecure.Unblock.Step2>(Screen.Current());
+
+        var done = await app.Do("type entry 12345", "tap Button Continue");
         Assert.Contains("Les paiements en ligne de votre carte **** 7720 sont débloqués.", done);
 
         await AccountsTests.OnDashboard(app);

@@ -53,7 +53,7 @@ public class ContractTypesTests(StartedApp app)
     }
 
     [Fact]
-    public async Task The_card_contracts_cash_advance_credit_transfer_and_transfer_in_several_times_are_listed()
+    public async Task The_card_contracts_cash_advance_credit_transfer_and_transfer_in_several_times_are_listed_its_Virement_plus_left_to_the_co_holder()
     {
         await AccountsTests.OnDashboard(app);
 
@@ -62,5 +62,11 @@ public class ContractTypesTests(StartedApp app)
         Assert.Contains("Avance d'argent du 25/11/2026\n  400,00 € remboursés en 1 fois", detail);
         Assert.Contains("Transfert en crédit du 05/10/2026\n  600,00 € remboursés en 6 mois", detail);
         Assert.Contains("Virement en plusieurs fois du 02/11/2026", detail);
+
+        // Its Virement+ banner: the co-holder must call the bank.
+        Assert.Contains("Votre co-emprunteur doit nous contacter", await app.Do("tap Demander un Virement+"));
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Shared.CoHolderErrorPage>(Screen.Current());
+        await app.Do("tap Button Close");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard>(Screen.Current());
     }
 }

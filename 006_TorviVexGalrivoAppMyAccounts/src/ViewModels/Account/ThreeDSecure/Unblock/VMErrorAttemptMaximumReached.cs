@@ -81,7 +81,7 @@ public class VMErrorAttemptMaximumReached : PageViewModel
     private async Task ExecuteResendCodeAsync()
     {
         await ShowLoaderAsync();
-        var threeDSUnblockOtpLink = mSelectedCard.ThreeDSecure.Links.Where(l => l.Rel == "3dsecure_unblock_otp").FirstOrDefault();
+        var threeDSUnblockOtpLink = mSelectedCard.ThreeDSecure.Links.Where(l => l.Rel == "3dsecure_unblocking_otp").FirstOrDefault();
         var threeDSUnblockOtpRes = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICardsService>().Get3DSUnblockingOTP(new Model.Web.Cards.Get3DSUnblockingOTPRequest { PhoneNumber = mSelectedCard.ThreeDSecure.PhoneNumber, Guid = threeDSUnblockOtpLink.Guid, Href = threeDSUnblockOtpLink.Href });
         await HideLoaderAsync();
         await threeDSUnblockOtpRes.ProcessUnsuccessfulResponseAsync(Navigation);
