@@ -19,18 +19,10 @@ namespace MyAccounts.Jobs.Tests;
 [Collection("Started app")]
 public class ProfileTests(StartedApp app)
 {
-    static bool cardPopInAwaited;
-
     /// <summary>From the dashboard (its one-time card pop-in dismissed), Menu → Mon profil → item.</summary>
     async Task<string> Profile(string item)
     {
-        await app.Dashboard();
-        // The first dashboard of the session ends its loading with a card pop-in (shown once a run).
-        for (var i = 0; i < 100 && !cardPopInAwaited && Screen.Current() is not DocumentPopup; i++)
-            await Task.Delay(200);
-        cardPopInAwaited = true;
-        if (Screen.Current() is DocumentPopup)
-            await app.Do("back");
+        await SignInTests.OnDashboard(app);
         return await app.Do("tap Menu", "tap Mon profil", $"tap {item}");
     }
 

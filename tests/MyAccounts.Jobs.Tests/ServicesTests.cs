@@ -1,7 +1,4 @@
 using AndroidHost;
-using Microsoft.Extensions.DependencyInjection;
-using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
-using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared;
 using TorviVex.Galrivo.App.MyAccounts.Views.Shared;
 
@@ -12,16 +9,7 @@ public class ServicesTests(StartedApp app)
 {
     /// <summary>On the dashboard, loaded; the card's terms popup that the first dashboard brings up a
     /// moment later is closed as a person would.</summary>
-    async Task Dashboard()
-    {
-        await AccountsTests.OnDashboard(app);
-        var credentials = app.Application.Services.GetRequiredService<ICredentialsService>();
-        for (var i = 0; i < 50 && credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase)); i++)
-            await Task.Delay(200);
-        await Screen.Settle();
-        if (Screen.Current() is DocumentPopup)
-            await app.Do("back");
-    }
+    Task Dashboard() => SignInTests.OnDashboard(app);
 
     [Fact]
     public async Task Purchase_guarantee_from_the_menu_shows_the_offer_and_joining_opens_the_banks_subscription_page()
