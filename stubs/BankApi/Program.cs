@@ -582,7 +582,7 @@ JObject SimulateTCC(JObject offer, double amount, int? duration)
 JObject Simulation(JObject offer, double amount, Func<JObject> simulate) => InRange(offer, amount) ? Api.Ok(new { Simulation = simulate() }) : Api.Fail(BadRequest, "amount_out_of_range");
 
 // A registration draws the amount from the revolving availability into the outstanding, as an operation;
-// an advance (AA), cash-credit transfer (TCC) or N-times transfer (VNF) is repaid as a loan of its own.
+// an advance (AA), cash-credit transfer (TCC) or N-times transfer (VNF) is repaid as a loan of its own, holding its next installment as the seeded loans do.
 JObject Draw(JObject req, string offerName, string label, string loan = null)
 {
     var dc = store.Contract((string)req["Guid"]);
@@ -611,7 +611,7 @@ JObject Draw(JObject req, string offerName, string label, string loan = null)
             ContractGuid = Store.GuidOf(dc), Kind = loan,
             Account = new
             {
-                Guid = Guid.NewGuid().ToString("N"), CreditAmount = amount, Installments = plan, RepaidInstallments = 0, RemainingInstallments = plan.Count, InitialDuration = plan.Count,
+                Guid = Guid.NewGuid().ToString("N"), CreditAmount = amount, Installments = plan.Take(1), RepaidInstallments = 0, RemainingInstallments = plan.Count, InitialDuration = plan.Count,
                 OpeningDate = DateTime.Today, ClosingDate = DateTime.Today.AddMonths(plan.Count), AnnualPercentageRate = Rate(offer), TotalInterestAmount = Math.Round(Total(plan) - amount, 2),
                 TotalCapitalAmount = amount, Status = 1, IsSuccess = true,
             },

@@ -26,6 +26,9 @@ public class ContractTypesTests(StartedApp app)
         Assert.IsType<FPInstallmentPlan>(Screen.Current());
         Assert.Contains("Paiement en 4x", plan);
         Assert.Contains("20/11/2026\n  Label Total\n  480,00 €", plan);
+        // The four installments and the down payment.
+        Assert.Contains("20/02/2027\n  120,00 €", plan);
+        Assert.Equal(5, plan.Split("120,00 €").Length - 1);
     }
 
     [Fact]
@@ -61,7 +64,8 @@ public class ContractTypesTests(StartedApp app)
         Assert.IsType<Detail>(Screen.Current());
         Assert.Contains("Avance d'argent du 25/11/2026\n  400,00 € remboursés en 1 fois", detail);
         Assert.Contains("Transfert en crédit du 05/10/2026\n  600,00 € remboursés en 6 mois", detail);
-        Assert.Contains("Virement en plusieurs fois du 02/11/2026", detail);
+        Assert.Contains("Virement en plusieurs fois du 02/11/2026\n  900,00 € remboursés en 3 mois", detail);
+        Assert.Contains("02/01/2027\n  300,00  €", detail);
 
         // Its Virement+ banner: the co-holder must call the bank.
         Assert.Contains("Votre co-emprunteur doit nous contacter", await app.Do("tap Demander un Virement+"));

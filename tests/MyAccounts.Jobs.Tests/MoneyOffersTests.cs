@@ -125,6 +125,8 @@ public class MoneyOffersTests(StartedApp app)
         var detail = Plain(await app.Do("tap Carte Galrivo"));
         Assert.Equal(available - 400, Amount(detail, "Disponible virement"));
         Assert.Contains("400,00 € remboursés en 3 mois", detail);
+        // Its next installment, in a month.
+        Assert.Contains(DateTime.Today.AddMonths(1).ToString("dd/MM/yyyy"), detail);
     }
 
     [Fact]
@@ -181,6 +183,10 @@ public class MoneyOffersTests(StartedApp app)
 
         Assert.Contains("Votre demande de virement est enregistrée", await app.Do("tap Confirmer"));
         await AccountsTests.OnDashboard(app);
-        Assert.Equal(available - 800, Amount(Plain(await app.Do("tap Carte Horizon")), "Disponible virement"));
+        var detail = Plain(await app.Do("tap Carte Horizon"));
+        Assert.Equal(available - 800, Amount(detail, "Disponible virement"));
+        // Its amount, duration and next monthly payment, in a month.
+        Assert.Contains("800,00 € remboursés en 3 mois", detail);
+        Assert.Contains(DateTime.Today.AddMonths(1).ToString("dd/MM/yyyy") + "\n  266,67  €", detail);
     }
 }

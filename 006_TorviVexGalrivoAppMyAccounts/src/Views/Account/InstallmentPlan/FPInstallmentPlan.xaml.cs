@@ -16,6 +16,7 @@ public partial class FPInstallmentPlan : ContentPage
     public FPInstallmentPlan(DepriciableAccount depricibaleAccount, bool disableInitialInstallment = false, bool useUpdatedInstallment = false)
     {
         InitializeComponent();
+        BindableLayout.SetItemTemplate(InstallmentList, CreateInstallmentTemplate());
 
         // The translation service is resolved here from the app's service container, so this must
         // run after the app handler exists.
