@@ -76,6 +76,29 @@ public class MoneyOffersTests(StartedApp app)
     }
 
     [Fact]
+    public async Task Virement_plus_from_its_banner_classic_offer_chosen_amount_and_duration_registered()
+    {
+        var available = Amount(await Detail("Carte Horizon"), "Disponible virement");
+
+        await app.Do("tap Demander un Virement+");
+        // The transfer in several times: its validity date (none) and its rate (0 %).
+        await app.Do("tap Label VNFClassic Offer : , 0", "tap Button Continue");
+        // 1 500 € less 9 slices of 100 €; the durations are listed for the amount a second after the last tap.
+        await app.Do(Taps("picto_btn_minuscircle", 9));
+        for (var i = 0; i < 50 && !Screen.Describe().Contains("10 mois"); i++)
+            await Task.Delay(200);
+
+        var step2 = Plain(await app.Do("type MonthlyAmountPicker 6 mois", "tap Button Continue"));
+        Assert.Contains("Label Repayment Value : 6", step2);
+        Assert.Contains("600,00 €", step2);
+        Assert.Contains("100,00 €", step2);
+        Assert.Contains("Votre demande de Virement+ est enregistrée", await app.Do("tap Button Validate"));
+
+        await AccountsTests.OnDashboard(app);
+        Assert.Equal(available - 600, Amount(Plain(await app.Do("tap Carte Horizon")), "Disponible virement"));
+    }
+
+    [Fact]
     public async Task Transfer_of_available_from_the_card_contract_to_the_transfer_availability_registered()
     {
         var before = await Detail("Carte Galrivo");

@@ -147,7 +147,7 @@ public class ProfileTests(StartedApp app)
         Assert.Contains("Agregateur Budget", grants);
 
         await app.Do("tap Agregateur Budget", "tap Label Remove Permission", "tap CONFIRMATION POPUP OK");
-        Assert.Contains("Popup Label Success", Screen.Describe());
+        Assert.Contains("Popup Label Success : Agregateur Budget", Screen.Describe());
 
         await Profile("Sécurité");
         grants = await app.Do("tap Label Account Access Heading");
