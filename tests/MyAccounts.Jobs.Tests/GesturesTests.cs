@@ -134,13 +134,22 @@ public class GesturesTests(StartedApp app)
         ("oneymescomptes://PRIVE/VIREMENT/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages)),
         ("oneymescomptes://PRIVE/VIREMENT/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer)),
         ("oneymescomptes://PRIVE/AA/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Advantages)),
-        ("oneymescomptes://PRIVE/AA/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step1)),
         ("oneymescomptes://PRIVE/TDI/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1DoubleChoice)),
+        ("oneymescomptes://PRIVE/AA/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step1)),
         ("oneymescomptes://PRIVE/NEEDMONEY/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.IntroView)),
     ];
 
+    // The transfer of available (500 €, the top of the offer) and the cash advance (2 500 € less 40
+    // slices of 50 €) carried to their registration, then "back to my account": the advance draws
+    // what the transfer moved, so the account found (Accord libre) keeps its seeded availability.
+    static readonly Dictionary<string, string[]> ToBackToMyAccount = new()
+    {
+        ["oneymescomptes://PRIVE/TDI/1"] = ["tap Label Increase", "tap Button Continue", "tap Button Continue", "tap Button Continue", "tap Button Validate", "tap Retour à mon compte"],
+        ["oneymescomptes://PRIVE/AA/1"] = [.. Enumerable.Repeat("tap picto_btn_minuscircle", 40), "tap Continuer", "tap Button Validate", "tap Button Back To Account"],
+    };
+
     [Fact]
-    public async Task Each_start_link_tapped_while_signed_in_opens_its_page()
+    public async Task Each_start_link_tapped_while_signed_in_opens_its_page_its_request_registered_goes_back_to_its_account_and_back_goes_to_the_dashboard()
     {
         await AccountsTests.OnDashboard(app);
         foreach (var (link, page) in StartLinks)
@@ -148,11 +157,15 @@ public class GesturesTests(StartedApp app)
             var shown = await app.Do($"open {link}");
 
             Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
+            if (ToBackToMyAccount.TryGetValue(link, out var steps))
+            {
+                var account = await app.Do(steps);
+                Assert.True(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Detail && account.Contains("Crédit renouvelable Accord libre"), $"{link}:\n{account}");
+            }
         }
-        // Back leads to the contract's detail, then to the link's page again (the app's RootPage
-        // redoes its redirect each time it shows): the person signs out from the detail's menu.
-        await app.Do("back");
-        await SignOut();
+        // Back from the link's page: the contract's detail, then the dashboard.
+        await app.Do("back", "back");
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 
     [Fact]

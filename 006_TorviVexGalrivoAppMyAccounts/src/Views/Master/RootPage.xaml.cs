@@ -63,13 +63,10 @@ public partial class RootPage : ContentPage
             { "IsApplicationDisabled",  isApplicationDisabled.ToString() }
         });
 
-        // MainPage is replaced right away, so navigation in OnAppearingAsync goes through this new
-        // NavigationPage and not through RootPage's own stack.
-        if (mSessionService.CurrentUser != null)
-        {
-            Application.Current.MainPage = new NavigationPage(new Dashboard(String.Empty, String.Empty));
-        }
-        else
+        // A signed-out user's MainPage is replaced right away. A signed-in user's dashboard opens
+        // once RootPage shows again (OnAppearingAsync): opened here, it loaded under the link's
+        // pages and took the session's current contract from the contract the link found.
+        if (mSessionService.CurrentUser == null)
         {
             Application.Current.MainPage = new NavigationPage(new Home.Home(isApplicationDisabled, translationsSuccessful));
         }
@@ -79,10 +76,10 @@ public partial class RootPage : ContentPage
     }
 
     /// <summary>
-    /// Runs on every Appearing event, and the link target is never cleared here, so a page shown
-    /// again repeats the whole redirect. Login, email and strong-authentication targets are pushed
-    /// directly. Offer and service targets are pushed only after a contract is found eligible. Any
-    /// other target falls back to the home redirect.
+    /// Runs on every Appearing event. The link target is cleared once handled, so the page shown
+    /// again (back from the link's pages) opens a signed-in user's dashboard. Login, email and
+    /// strong-authentication targets are pushed directly. Offer and service targets are pushed only
+    /// after a contract is found eligible. Any other target falls back to the home redirect.
     /// </summary>
     protected async Task OnAppearingAsync()
     {
@@ -405,6 +402,11 @@ public partial class RootPage : ContentPage
                     this.mSessionService.RedirectAfterLogin = null;
                 }
             }
+            this.mAppLinkTargetType = null;
+        }
+        else if (mSessionService.CurrentUser != null)
+        {
+            Application.Current.MainPage = new NavigationPage(new Dashboard(String.Empty, String.Empty));
         }
     }
 
