@@ -6,7 +6,8 @@
 // service, created as Android creates it (the service declared for Firebase's MESSAGING_EVENT: its
 // constructor, then OnCreate), on the calling thread as Firebase's own worker; a notification in the
 // tray tapped; the app sent to the background (the activity paused and stopped) and brought back
-// (restarted and resumed).
+// (restarted and resumed). The back key goes to the activity on the screen; one that finishes leaves
+// the screen to the one started before it, and the last one's finishing closes the app.
 using System.Reflection;
 using Android.App;
 using Android.Content;
@@ -23,6 +24,9 @@ public static class Phone
 
     /// <summary>The activity on the screen.</summary>
     public static Activity Activity { get; set; }
+
+    /// <summary>The activities started and not finished, the one on the screen last.</summary>
+    static readonly List<Activity> activities = new();
 
     public static MainApplication Start(string link = null) => Screen.OnUiThread(() =>
     {
@@ -47,7 +51,25 @@ public static class Phone
         android.CallActivityOnCreate(activity, null);
         android.CallActivityOnResume(activity);
         Activity = activity;
+        activities.Add(activity);
     }
+
+    /// <summary>The app's icon tapped once the app closed: MainActivity started again.</summary>
+    public static void Relaunch() => Screen.OnUiThread(() => { Launch(null); return true; });
+
+    /// <summary>The back key, which the activity on the screen handles.</summary>
+    public static string Back() => Screen.OnUiThread(() =>
+    {
+        Activity.OnBackPressed();
+        if (!Activity.IsFinishing)
+            return null;
+        activities.Remove(Activity);
+        if (activities.Count == 0)
+            return "the app closed";
+        Activity = activities[^1];
+        android.CallActivityOnResume(Activity);
+        return null;
+    });
 
     /// <summary>"TITLE|BODY|KEY=VALUE KEY=VALUE": the notification and the data of the message.</summary>
     public static string Push(string message)

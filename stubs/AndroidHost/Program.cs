@@ -8,7 +8,7 @@
 //                    NAME:N is the Nth entry of that name (type EntryField:2 … on a page of two)
 //   tap WHAT         taps the element named WHAT, or the button, text or link in a text that
 //                    reads WHAT (a switch turns over)
-//   back             goes back
+//   back             presses the back key (at the app's first page, the app closes and the host ends)
 //   open LINK        a link tapped in another app while the app runs (MainActivity started with it)
 //   push TITLE|BODY|KEY=VALUE ...   a push message reaches the app's messaging service
 //   notifications    lists the notifications in the tray; notification TEXT taps the one reading TEXT
@@ -32,7 +32,7 @@ while ((line = Console.ReadLine()) != null)
     {
         case "type" when parts.Length == 3: problem = Screen.Type(parts[1], parts[2]); break;
         case "tap" when parts.Length >= 2: problem = Screen.Tap(string.Join(' ', parts.Skip(1))); break;
-        case "back": problem = await Screen.Back(); break;
+        case "back": problem = Phone.Back(); break;
         case "open" when parts.Length == 2: problem = Phone.Open(parts[1]); break;
         case "push" when parts.Length >= 2: problem = Phone.Push(line.Trim()[5..]); break;
         case "notifications": Console.WriteLine(string.Join(Environment.NewLine, Phone.Notifications.Select(n => "  (" + n + ")"))); break;
@@ -45,6 +45,7 @@ while ((line = Console.ReadLine()) != null)
     }
     Console.WriteLine($"> {line.Trim()}");
     if (problem != null) Console.WriteLine("  " + problem);
+    if (Phone.Activity.IsFinishing) return;
     await Screen.Settle();
     Console.WriteLine(Screen.Describe());
 }

@@ -1,7 +1,7 @@
 // What a person sees and does on the phone, for the host: prints the shown page's visible texts and
-// does what a finger would (type into a named entry, tap a named button or a text, pick a list item,
-// go back). Each gesture, and each reading of the page, is done on the UI thread, as Android delivers
-// a touch there.
+// does what a finger would (type into a named entry, tap a named button or a text, pick a list item;
+// the back key is the phone's: Phone.Back). Each gesture, and each reading of the page, is done on the
+// UI thread, as Android delivers a touch there.
 using System.Collections;
 using System.Diagnostics.Metrics;
 using System.Reflection;
@@ -173,13 +173,13 @@ public static class Screen
             ?? Visible(page).FirstOrDefault(e => e is Span s && Same(s.Text, what))
             ?? Visible(page).FirstOrDefault(e => e is Image i && i.Source is FileImageSource f && (Same(f.File, what) || Same(Path.GetFileNameWithoutExtension(f.File), what)));
         // "switch": the page's one switch, when it has no name.
-        if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) { only[0].IsToggled = !only[0].IsToggled; return null; }
+        if (target == null && what == "switch" && Visible(page).OfType<Switch>().ToList() is { Count: 1 } only) return Turn(only[0]);
         if (target == null) return $"nothing named or reading \"{what}\"";
         // A link in a text (a span with a tap of its own) takes the finger's tap itself.
         if (target is Span { Parent.Parent: View text } span && span.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } link)
             return TapOn(text, link);
         // A switch takes the finger's tap itself and turns over.
-        if (target is Switch { IsEnabled: true } tapped) { tapped.IsToggled = !tapped.IsToggled; return null; }
+        if (target is Switch tapped) return Turn(tapped);
         for (var el = target; el != null && el != page; el = el.Parent)
         {
             if (el is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
@@ -193,22 +193,27 @@ public static class Screen
             }
         }
         // A text beside a switch (the switch of its row): the finger taps that switch.
-        if (target.Parent is Layout row && row.Children.OfType<Switch>().Count() == 1 && row.Children.OfType<Switch>().Single() is { IsEnabled: true } toggle)
-        {
-            toggle.IsToggled = !toggle.IsToggled;
-            return null;
-        }
+        if (target.Parent is Layout row && row.Children.OfType<Switch>().Count() == 1)
+            return Turn(row.Children.OfType<Switch>().Single());
         // A text beside the one thing that can be tapped in its row (a radio button next to a card's name).
         for (var el = target.Parent; el != null && el != page; el = el.Parent)
         {
             var taps = Visible(el).OfType<View>().Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
             if (taps.Count == 1) return TapOn(taps[0], taps[0].GestureRecognizers.OfType<TapGestureRecognizer>().First());
             // or the one switch in its row (an option beside a card's name), which the tap turns over
-            if (taps.Count == 0 && Visible(el).OfType<Switch>().ToList() is [var onOff]) { onOff.IsToggled = !onOff.IsToggled; return null; }
+            if (taps.Count == 0 && Visible(el).OfType<Switch>().ToList() is [var onOff]) return Turn(onOff);
             if (taps.Count > 1) break;
         }
         return $"\"{what}\" does nothing when tapped";
     });
+
+    // A finger turns a switch over, unless the switch is disabled.
+    static string Turn(Switch s)
+    {
+        if (!s.IsEnabled) return "the switch is disabled: it does not turn";
+        s.IsToggled = !s.IsToggled;
+        return null;
+    }
 
     static string TapOn(View v, TapGestureRecognizer tap)
     {
@@ -217,16 +222,6 @@ public static class Screen
             ?.Invoke(tap, tap.GetType().GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetParameters().Length == 1 ? new object[] { v } : new object[] { v, null });
         return null;
     }
-
-    public static Task<string> Back() => OnUiThread(async () =>
-    {
-        var page = Current();
-        // Back on a popup closes it through the popup library, as its back handling does.
-        if (page is Mopups.Pages.PopupPage popup) { await Mopups.Services.MopupService.Instance.RemovePageAsync(popup); return null; }
-        if (page?.Navigation.ModalStack.Count > 0) { await page.Navigation.PopModalAsync(); return null; }
-        if (page?.Navigation.NavigationStack.Count > 1) { await page.Navigation.PopAsync(); return null; }
-        return "nothing to go back to";
-    });
 
     static Element Find(string name)
     {

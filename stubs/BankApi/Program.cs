@@ -327,6 +327,8 @@ Answer(sdk, "transaction", (req, session) =>
     if (Pending(req) is not AuthTransaction transaction)
         return Results.NotFound();
     transaction.Status = (string)req["Status"] == "VALIDATED" ? "VALIDATED" : "REFUSED";
+    // cancelled on the device (its PIN page left): the operation is not carried out, nor is it asked again
+    transaction.Used = transaction.Status == "REFUSED";
     return Api.Json(new JObject());
 }, "POST");
 // A merchant's online payment by card asks the bank (its 3-D Secure access control server) to have the customer

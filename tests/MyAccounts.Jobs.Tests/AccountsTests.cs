@@ -17,7 +17,7 @@ public class AccountsTests(StartedApp app)
         for (var i = 0; i < 100 && Screen.Current() is Dashboard { BindingContext: VMDashboard { LastOperationSection.IsLoading: not false } }; i++)
             await Task.Delay(200);
         if (Screen.Current() is DocumentPopup)
-            await app.Do("back");
+            await app.Do("tap picto_gry_close");
     }
 
     [Fact]

@@ -16,8 +16,7 @@ public class CardsTests(StartedApp app)
         await app.Dashboard();
         for (var i = 0; i < 40 && !documentsPopupClosed && Screen.Current() is not Mopups.Pages.PopupPage; i++)
             await Task.Delay(200);
-        while (Screen.Current() is Mopups.Pages.PopupPage)
-            await app.Do("back");
+        await app.ClosePopups();
         documentsPopupClosed = true;
     }
 

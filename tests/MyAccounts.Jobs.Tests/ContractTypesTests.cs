@@ -50,6 +50,7 @@ public class ContractTypesTests(StartedApp app)
         var error = await app.Do("tap Réserve Azur");
         Assert.IsType<ConfirmDialog>(Screen.Current());
         Assert.Contains("Une erreur est survenue", error);
+        await app.Do("tap popup_button_ok");
     }
 
     [Fact]

@@ -66,8 +66,7 @@ public class GesturesTests(StartedApp app)
 
         await app.Do("type EntryField:2 Printemps2026", "tap loginemail_button_login");
         await SignedIn();
-        while (Screen.Current() is DocumentPopup)
-            await app.Do("back");
+        await app.ClosePopups();
         Assert.IsType<Dashboard>(Screen.Current());
         Assert.Contains("Bonjour Camille", Screen.Describe());
 

@@ -106,6 +106,9 @@ public class HelpTests(StartedApp app)
 
         await app.Do("tap Informations légales", "tap Gestion des cookies", personalise);
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentChoices>(Screen.Current());
+        // The technical cookies' switch is disabled: a finger does not turn it.
+        Screen.Tap("Cookies techniques");
+        Assert.Contains("Cookies techniques\n  <switch on>", Screen.Describe());
         await app.Do("tap Mesure d'audience", "tap Valider mes choix");
 
         Assert.IsType<Home>(Screen.Current());

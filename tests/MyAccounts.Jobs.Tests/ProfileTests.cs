@@ -97,7 +97,7 @@ public class ProfileTests(StartedApp app)
 
         await app.Do("tap Visa", "tap Label Delete", "tap Popup Delete Option");
         while (Screen.Current() is ConfirmDialog)
-            await app.Do("back");
+            await app.Do("tap popup_button_ok");
 
         bankInfo = await Profile("Informations bancaires");
         Assert.DoesNotContain("**** 4412", bankInfo);

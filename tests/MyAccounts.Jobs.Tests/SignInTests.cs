@@ -29,7 +29,7 @@ public class SignInTests(StartedApp app)
             await Task.Delay(200);
         await Screen.Settle();
         if (Screen.Current() is DocumentPopup)
-            await app.Do("back");
+            await app.Do("tap picto_gry_close");
     }
 
     async Task SignedOut()
@@ -155,5 +155,49 @@ public class SignInTests(StartedApp app)
         Assert.IsType<Accordlibre>(Screen.Current());
         await app.Do("back", "back");
         await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task A_forgotten_access_code_is_sent_by_SMS_and_the_new_code_signs_in()
+    {
+        await SignedOut();
+        await Identifier("123456789");
+        await app.Do("tap Code oublié ?", "type DOBDatePicker 21/03/1984", "tap Button Continue", "tap Label SMS", "tap Button Continue");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Login.Accordlibre.ForgotAccessCode.Step3>(Screen.Current());
+        // The new code, as the SMS the bank sends reads it.
+        var code = app.Bank.Output.Last(line => line.StartsWith("BankApi: new access code sent by SMS: "))[^5..];
+
+        await app.Do("tap Button Finish");
+        await Identifier("123456789");
+        await Code(code);
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition)
+            await app.Do("tap Plus tard");
+        await app.ClosePopups();
+        Assert.IsType<Dashboard>(Screen.Current());
+
+        // The seeded code is put back for the other jobs, from the profile.
+        await app.Do("tap Menu", "tap Mon profil", "tap Sécurité", "tap Label Access Code");
+        await app.Do("2468124681".Select(digit => $"tap {digit}").Append("tap Button Validate").Append("tap Button Back To Account").ToArray());
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task Back_on_the_card_conditions_popup_keeps_it_and_its_cross_closes_it()
+    {
+        // A sign-in under another identifier makes the customer's next one a first, which shows the popup.
+        await SignedOut();
+        await Identifier("234567891");
+        await Code("86420");
+        while (Screen.Current() is not Home)
+            await app.Do("back");
+        await Identifier("123456789");
+        await Code("24681");
+        await app.Enrol();
+        Assert.True(await StartedApp.Shown<DocumentPopup>(), Screen.Describe());
+
+        await app.Do("back");
+        Assert.IsType<DocumentPopup>(Screen.Current());
+        await app.Do("tap picto_gry_close");
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 }

@@ -22,4 +22,16 @@ public class StartTests(StartedApp app)
         Assert.Contains("Bonjour Camille", dashboard);
         Assert.Contains("Accord libre", dashboard);
     }
+
+    [Fact]
+    public async Task Back_on_the_dashboard_closes_the_app()
+    {
+        await AccountsTests.OnDashboard(app);
+
+        Assert.Equal("the app closed", AndroidHost.Phone.Back());
+
+        // Started again from its icon, for the next jobs.
+        AndroidHost.Phone.Relaunch();
+        await AndroidHost.Screen.Settle();
+    }
 }

@@ -16,7 +16,8 @@ public sealed class SettingsBankApiServer() : BankApiServer(new Uri(new TorviVex
 /// </summary>
 public sealed class StartedApp : IDisposable
 {
-    readonly SettingsBankApiServer server = new();
+    /// <summary>The bank; its output holds the codes it sends by SMS.</summary>
+    public SettingsBankApiServer Bank { get; } = new();
 
     public StartedApp()
     {
@@ -46,7 +47,7 @@ public sealed class StartedApp : IDisposable
             {
                 "tap" => Screen.Tap(command[4..]),
                 "type" => Screen.Type(parts[1], parts[2]),
-                "back" => await Screen.Back(),
+                "back" => Phone.Back(),
                 "open" => Phone.Open(parts[1]),
                 "push" => Phone.Push(command[5..]),
                 "notification" => Phone.TapNotification(command[13..]),
@@ -81,14 +82,20 @@ public sealed class StartedApp : IDisposable
             if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
                 await Do("tap Plus tard");
         }
-        // A popup left open (a toast without a timer) is closed as a finger on the background does.
-        while (Screen.Current() is Mopups.Pages.PopupPage)
-            await Do("back");
+        await ClosePopups();
         // Back home as the home tab does (pages that act again when they reappear are not shown).
         if (Screen.Current().Navigation.NavigationStack.Count > 1)
             await Screen.OnUiThread(async () => { await Screen.Current().Navigation.PopToRootAsync(); return true; });
         await Screen.Settle();
         return Screen.Describe();
+    }
+
+    /// <summary>The popups left open closed as a finger does: the card documents' by its cross, which
+    /// back does not close, a toast without a timer by the back key.</summary>
+    public async Task ClosePopups()
+    {
+        while (Screen.Current() is Mopups.Pages.PopupPage)
+            await Do(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups.DocumentPopup ? "tap picto_gry_close" : "back");
     }
 
     /// <summary>A sign-in from a device that is not enrolled goes on with its enrolment: the other
@@ -125,7 +132,7 @@ public sealed class StartedApp : IDisposable
         return Screen.Current() is T;
     }
 
-    public void Dispose() => server.Dispose();
+    public void Dispose() => Bank.Dispose();
 }
 
 [CollectionDefinition("Started app", DisableParallelization = true)]

@@ -255,9 +255,9 @@ public class StrongAuthTests(StartedApp app)
         await app.Do("background", await PaymentPush("Librairie du Port"));
         Assert.Contains("Paiement à confirmer: Paiement de 42,50 € chez Librairie du Port", AndroidHost.Phone.Notifications);
         await app.Do("notification Librairie du Port");
-        // The app, back on the screen, also says an operation waits: that popup is closed.
-        while (Screen.Current() is Mopups.Pages.PopupPage)
-            await app.Do("back");
+        // The app, back on the screen, also says an operation waits: its detail is the one shown.
+        if (Screen.Current() is ConfirmDialog)
+            await app.Do("tap Voir le détail");
         await ValidateShownPayment("Librairie du Port");
 
         // Another payment while the app is in the background, whose push does not reach the phone: the
@@ -288,5 +288,18 @@ public class StrongAuthTests(StartedApp app)
         await app.Enrol();
         Assert.IsType<Dashboard>(Screen.Current());
         Assert.True(Enrolled);
+    }
+
+    [Fact]
+    public async Task Back_on_the_PIN_validation_cancels_the_operation()
+    {
+        await PinDisplayValidation();
+
+        await app.Do("back");
+
+        Assert.IsType<Dashboard>(Screen.Current());
+        // The bank no longer holds it pending: the app back from the background finds none to confirm.
+        await app.Do("background", "foreground");
+        Assert.IsNotType<ConfirmDialog>(Screen.Current());
     }
 }

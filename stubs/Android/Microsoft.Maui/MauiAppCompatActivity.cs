@@ -5,7 +5,10 @@
 // lifecycle event is raised first, as MAUI does. A later activity (a link tapped while the app runs
 // starts a new MainActivity) shows the app's window, which is already created, and the App goes on.
 // The window is told when the activity stops (the app goes to the background: the App's OnSleep) and
-// resumes after it (the App's OnResume).
+// resumes after it (the App's OnResume). The back key goes to the popup shown, as the popup library's
+// back handling takes it first (its OnBackButtonPressed; unhandled, the popup is removed), else to the
+// window (the top modal page's or the page's OnBackButtonPressed: a navigation page pops); unhandled,
+// the activity's own back finishes it.
 using Android.OS;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
@@ -58,6 +61,18 @@ namespace Microsoft.Maui
 			base.OnStop ();
 			stopped = true;
 			window?.Stopped ();
+		}
+
+		public override void OnBackPressed ()
+		{
+			var popups = Mopups.Services.MopupService.Instance;
+			if (popups.PopupStack.Count > 0) {
+				if (!popups.PopupStack [^1].SendBackButtonPressed ())
+					_ = popups.PopAsync ();
+				return;
+			}
+			if (window?.BackButtonClicked () != true)
+				base.OnBackPressed ();
 		}
 
 		/// <summary>The application handler without an Android application behind it: on net10.0 the

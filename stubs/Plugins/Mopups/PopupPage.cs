@@ -17,6 +17,9 @@ namespace Mopups.Pages
             set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
         }
 
+        /// <summary>The back key closes the popup unless it keeps itself open (true).</summary>
+        protected override bool OnBackButtonPressed() => false;
+
         /// <summary>Awaited before the popup is removed.</summary>
         protected internal virtual Task OnDisappearingAnimationBeginAsync() => Task.CompletedTask;
     }

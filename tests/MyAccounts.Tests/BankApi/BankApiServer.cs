@@ -20,7 +20,9 @@ public class BankApiServer : IDisposable
         listener.Start();
         port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}"));
+        process = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "BankApi.dll")}\" --urls http://127.0.0.1:{port}") { RedirectStandardOutput = true });
+        process.OutputDataReceived += (_, line) => { lock (output) output.Add(line.Data); };
+        process.BeginOutputReadLine();
         // A test run that crashes (the app's unhandled exception) stops its server too.
         AppDomain.CurrentDomain.UnhandledException += (_, _) => Dispose();
         BaseAddress = new Uri($"http://127.0.0.1:{port}/");
@@ -34,6 +36,10 @@ public class BankApiServer : IDisposable
     }
 
     public Uri BaseAddress { get; }
+
+    /// <summary>What the BankApi wrote so far (the codes it sends by SMS among them), line by line.</summary>
+    public List<string> Output { get { lock (output) return output.ToList(); } }
+    readonly List<string> output = new();
 
     public void Dispose()
     {
