@@ -11,9 +11,9 @@ public class AccountsTests(StartedApp app)
 {
     /// <summary>On the dashboard once it has loaded its operations, with the card-conditions popup
     /// (shown once, a moment after the first dashboard) closed as a person would.</summary>
-    internal static async Task OnDashboard(StartedApp app)
+    internal static async Task OnDashboard(StartedApp app, string identifier = StartedApp.Identifier, string code = StartedApp.Code)
     {
-        await app.Dashboard();
+        await app.Dashboard(identifier, code);
         for (var i = 0; i < 100 && Screen.Current() is Dashboard { BindingContext: VMDashboard { LastOperationSection.IsLoading: not false } }; i++)
             await Task.Delay(200);
         if (Screen.Current() is DocumentPopup)

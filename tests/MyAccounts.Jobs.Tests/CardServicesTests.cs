@@ -4,15 +4,15 @@ namespace MyAccounts.Jobs.Tests;
 
 /// <summary>The card services of the options beside those of CardsTests: the 3-D Secure phone change
 /// (the Galrivo card contract's Classic card) and unblocking, and the LyfPay enrolment (the Platinum
-/// card contract's card, whose 3-D Secure is seeded blocked).</summary>
+/// card contract's card, whose 3-D Secure is seeded blocked). The 3-D Secure services are offered to a
+/// device without strong authentication: signed in under the identifier exempt from it.</summary>
 [Collection("Started app")]
 public class CardServicesTests(StartedApp app)
 {
     [Fact]
     public async Task Changing_a_cards_3D_Secure_phone_with_the_code_sent_to_the_new_number_is_confirmed()
     {
-        await AccountsTests.OnDashboard(app);
-        await StartedApp.WithoutStrongAuthentication();
+        await SignInTests.OnDashboard(app, StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
         var cards = await app.Do("tap Carte Galrivo", "tap tabbedmenu_options", "tap 3 DS Label Title");
         Assert.Contains("Label Normal", cards);
 
@@ -26,8 +26,7 @@ public class CardServicesTests(StartedApp app)
     [Fact]
     public async Task Unblocking_a_cards_3D_Secure_with_the_code_sent_by_SMS_shows_it_normal_again()
     {
-        await AccountsTests.OnDashboard(app);
-        await StartedApp.WithoutStrongAuthentication();
+        await SignInTests.OnDashboard(app, StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
         Assert.Contains("Label Blocked", await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title"));
 
         // Two wrong codes are refused on the page; the third ends the code sent, and a new one is asked.
@@ -45,8 +44,7 @@ public class CardServicesTests(StartedApp app)
         var done = await app.Do("type entry 12345", "tap Button Continue");
         Assert.Contains("Les paiements en ligne de votre carte **** 7720 sont débloqués.", done);
 
-        await AccountsTests.OnDashboard(app);
-        await StartedApp.WithoutStrongAuthentication();
+        await SignInTests.OnDashboard(app, StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
         var after = await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap 3 DS Label Title");
         Assert.Contains("Label Normal", after);
         Assert.DoesNotContain("Label Blocked", after);
@@ -55,7 +53,7 @@ public class CardServicesTests(StartedApp app)
     [Fact]
     public async Task Enrolling_a_card_in_LyfPay_after_reviewing_the_customers_data_ends_on_its_confirmation()
     {
-        await AccountsTests.OnDashboard(app);
+        await SignInTests.OnDashboard(app);
         var review = await app.Do("tap Carte Platinum", "tap tabbedmenu_options", "tap LyfPay", "tap Button Register", "tap switch", "tap Button Continue");
 
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Step2>(Screen.Current());

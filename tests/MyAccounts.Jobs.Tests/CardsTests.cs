@@ -7,19 +7,9 @@ namespace MyAccounts.Jobs.Tests;
 [Collection("Started app")]
 public class CardsTests(StartedApp app)
 {
-    static bool documentsPopupClosed;
-
-    /// <summary>On the dashboard, with the card documents popup that the first dashboard of an install
+    /// <summary>On the dashboard, with the card documents popup that the first dashboard of an identifier
     /// shows (once its cards are loaded) closed.</summary>
-    async Task Dashboard()
-    {
-        await app.Dashboard();
-        for (var i = 0; i < 40 && !documentsPopupClosed && Screen.Current() is not Mopups.Pages.PopupPage; i++)
-            await Task.Delay(200);
-        while (Screen.Current() is Mopups.Pages.PopupPage)
-            await app.Do("back");
-        documentsPopupClosed = true;
-    }
+    Task Dashboard(string identifier = StartedApp.Identifier, string code = StartedApp.Code) => SignInTests.OnDashboard(app, identifier, code);
 
     [Fact]
     public async Task A_stop_order_on_a_lost_card_from_the_menu_is_registered_and_the_card_is_no_longer_offered()
@@ -65,17 +55,17 @@ public class CardsTests(StartedApp app)
     [Fact]
     public async Task Enrolling_a_card_in_3D_Secure_with_the_code_sent_by_SMS_leaves_no_card_to_enrol()
     {
-        await Dashboard();
-        await StartedApp.WithoutStrongAuthentication();
+        // Offered to a device without strong authentication: signed in under the identifier exempt from it.
+        await Dashboard(StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
         Assert.Contains("3 DS Label Description Enrollment", await Options());
 
         await app.Do("tap 3 DS Label Title", "tap Button Secure Card", "tap Button Continue");
         Assert.Contains("06******78", Screen.Describe());
-        await app.Do("tap Button Continue", "type entry 12345", "tap Button Continue");
+        Assert.Contains("Wrong Value Popup Label Information", await app.Do("tap Button Continue", "type entry 54321", "tap Button Continue"));
+        await app.Do("tap Ok", "type entry 12345", "tap Button Continue");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.ThreeDSecureEnrolment.Step4>(Screen.Current());
 
-        await Dashboard();
-        await StartedApp.WithoutStrongAuthentication();
+        await Dashboard(StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
         var after = await Options();
         Assert.DoesNotContain("3 DS Label Description Enrollment", after);
     }

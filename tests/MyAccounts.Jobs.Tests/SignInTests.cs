@@ -1,5 +1,6 @@
 using AndroidHost;
 using Microsoft.Extensions.DependencyInjection;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.Utilities;
@@ -15,15 +16,16 @@ namespace MyAccounts.Jobs.Tests;
 
 /// <summary>The sign-in jobs that start on Home, signed out: the forgotten password of the e-mail
 /// sign-in, the onboarding of a customer marked for it, and an identifier blocked by wrong codes.
-/// The onboarding and the blocking use identifiers of their own (234567891, 345678912).</summary>
+/// The onboarding and the blocking use identifiers of their own (234567891, 345678912), the fingerprint
+/// sign-in the identifier exempt from strong authentication.</summary>
 [Collection("Started app")]
 public class SignInTests(StartedApp app)
 {
     /// <summary>On the dashboard as the seeded customer, the card documents popup closed: a sign-in
     /// under another identifier makes the next one a first sign-in, which brings the popup up.</summary>
-    internal static async Task OnDashboard(StartedApp app)
+    internal static async Task OnDashboard(StartedApp app, string identifier = StartedApp.Identifier, string code = StartedApp.Code)
     {
-        await AccountsTests.OnDashboard(app);
+        await AccountsTests.OnDashboard(app, identifier, code);
         var credentials = app.Application.Services.GetRequiredService<ICredentialsService>();
         for (var i = 0; i < 50 && credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase)); i++)
             await Task.Delay(200);
@@ -154,6 +156,27 @@ public class SignInTests(StartedApp app)
         await app.Do("tap OK");
         Assert.IsType<Accordlibre>(Screen.Current());
         await app.Do("back", "back");
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task The_fingerprint_accepted_at_the_sign_in_signs_in_again_by_the_finger()
+    {
+        await SignedOut();
+
+        await Identifier(StartedApp.UnenrolledIdentifier);
+        await Code(StartedApp.UnenrolledCode);
+        Assert.IsType<FingerprintActivationFirstProposition>(Screen.Current());
+        await app.Do("tap Button Reactivate", "tap Button Activate");
+        Assert.IsType<FingerprintActivationConfirmation>(Screen.Current());
+        await app.Do("tap Button Finish");
+        await OnDashboard(app, StartedApp.UnenrolledIdentifier, StartedApp.UnenrolledCode);
+        await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+        // Signing in again, the finger gives the access code back.
+        var signedIn = await app.Do("tap home_button_login", "tap login_button_login");
+
+        Assert.IsType<Dashboard>(Screen.Current());
+        Assert.Contains("Bonjour Camille", signedIn);
         await OnDashboard(app);
     }
 }

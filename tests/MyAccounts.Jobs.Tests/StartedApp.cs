@@ -66,16 +66,34 @@ public sealed class StartedApp : IDisposable
     /// <summary>The PIN that the sign-in chooses when it enrols the device for strong authentication.</summary>
     public const string Pin = "135790";
 
-    /// <summary>Signed in as the seeded customer, on the dashboard.</summary>
-    public async Task<string> Dashboard()
+    /// <summary>The seeded customer's identifier and access code.</summary>
+    public const string Identifier = "123456789", Code = "24681";
+
+    /// <summary>The seeded customer's second identifier and its access code, which the registry exempts from
+    /// strong authentication (IsUsernameIgnoreStrongAuth): its sign-in leaves the device unenrolled.</summary>
+    public const string UnenrolledIdentifier = "456789123", UnenrolledCode = "36925";
+
+    /// <summary>Signed in as the seeded customer (under the given identifier), on the dashboard; signed out
+    /// first where another identifier is signed in.</summary>
+    public async Task<string> Dashboard(string identifier = Identifier, string code = Code)
     {
-        if ((App.CurrentApp.MainPage as Microsoft.Maui.Controls.NavigationPage)?.RootPage is not (TorviVex.Galrivo.App.MyAccounts.Views.Master.RootPage or TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard))
+        static bool SignedIn() => (App.CurrentApp.MainPage as Microsoft.Maui.Controls.NavigationPage)?.RootPage is TorviVex.Galrivo.App.MyAccounts.Views.Master.RootPage or TorviVex.Galrivo.App.MyAccounts.Views.Home.Dashboard;
+        var signedInAs = App.CurrentApp.Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Model.Common.ISessionService>().CurrentUser?.Id;
+        if (SignedIn() && signedInAs != null && signedInAs != identifier)
+        {
+            await Dashboard(signedInAs, null);
+            await Do("tap Menu", "tap Se déconnecter", "tap Oui");
+        }
+        if (!SignedIn())
         {
             await Do("tap home_button_login");
             if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
                 await Do("tap Continuer sans accepter");
-            await Do("type EntryField 123456789", "tap login_button_login");
-            await Do("24681".Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+            await Do($"type EntryField {identifier}", "tap login_button_login");
+            // The other identifier's fingerprint sign-in is turned off, as the sign-in asks.
+            if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.FingerprintDeactivatePopup)
+                await Do("tap Button Deactivate");
+            await Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
             await Enrol();
             // With the device's fingerprint sensor, the sign-in proposes the fingerprint for the next ones.
             if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
@@ -111,11 +129,6 @@ public sealed class StartedApp : IDisposable
             await Do("tap Plus tard");
         await Do("tap Terminer");
     }
-
-    /// <summary>The device forgets its enrolment for strong authentication (until its next sign-in), as
-    /// one that never had it: the 3-D Secure options by SMS are offered to such a device only.</summary>
-    public static Task WithoutStrongAuthentication() =>
-        App.CurrentApp.Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Services.Security.Authentication.ICAAuthentication>().UnenrollDeviceIfPinExists();
 
     /// <summary>Waits (20 seconds at most) while the app works towards the page T; whether T is shown.</summary>
     public static async Task<bool> Shown<T>()

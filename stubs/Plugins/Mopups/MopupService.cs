@@ -19,8 +19,9 @@ namespace Mopups.Services
 
         public Task PushAsync(PopupPage page, bool animate = true)
         {
-            // The application's resources and the window's services reach the popup through it.
-            page.Parent = Application.Current;
+            // The window holds the popup (MAUI sends Appearing to a page in a window only); the
+            // application's resources and the window's services reach the popup through it.
+            page.Parent = Application.Current.Windows[0];
             popupStack.Add(page);
             page.SendAppearing();
             return Task.CompletedTask;

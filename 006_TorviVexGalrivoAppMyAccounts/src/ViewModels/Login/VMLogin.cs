@@ -76,7 +76,7 @@ internal class VMLogin : PageViewModel
         // Setting Username also runs validation, so numericId and the Continue button state are
         // correct before the page first appears.
         Username = preFilledText ?? mCredentialsService.UserName ?? "";
-        Password = "";
+        Password = mCredentialsService.Password ?? "";
         FingerprintActivationCounter = mCredentialsService.FingerprintActivationCounter;
         IsFingerprintActivated = mCredentialsService.IsFingerprintActivated;
         HasFingerprintBeenActivatedBefore = mCredentialsService.HasFingerprintBeenActivatedBefore;
