@@ -21,16 +21,7 @@ public class HelpTests(StartedApp app)
 
     // Signed in, on the dashboard. The first sign-in shows the card documents popup once, when the
     // dashboard has loaded: a person closes it.
-    async Task OnDashboard()
-    {
-        await app.Dashboard();
-        var credentials = Service<ICredentialsService>();
-        for (var i = 0; i < 25 && (credentials.IsFirstTimeLoggingWithUser || credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase))); i++)
-            await Task.Delay(200);
-        await Screen.Settle();
-        if (Screen.Current() is DocumentPopup)
-            await app.Do("tap picto_gry_close");
-    }
+    Task OnDashboard() => SignInTests.OnDashboard(app);
 
     Task<string> SignOut() => app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
 

@@ -30,13 +30,7 @@ public class StrongAuthTests(StartedApp app)
     // first dashboard of an install shows closed. A device left unenrolled is enrolled again at sign-in.
     async Task OnDashboard()
     {
-        await app.Dashboard();
-        var credentials = Service<ICredentialsService>();
-        for (var i = 0; i < 25 && (credentials.IsFirstTimeLoggingWithUser || credentials.DocumentsPopups.Any(p => p.Equals("card", StringComparison.OrdinalIgnoreCase))); i++)
-            await Task.Delay(200);
-        await Screen.Settle();
-        if (Screen.Current() is DocumentPopup)
-            await app.Do("tap picto_gry_close");
+        await SignInTests.OnDashboard(app);
         if (!Enrolled)
         {
             await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
