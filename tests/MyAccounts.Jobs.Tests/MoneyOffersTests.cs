@@ -43,6 +43,8 @@ public class MoneyOffersTests(StartedApp app)
         var summary = Plain(await app.Do("tap Continuer"));
         Assert.Contains("350,00 €", summary);
         Assert.Contains("5,78 €", summary);
+        // The repayment's heading, then its one installment: amount and due date.
+        Assert.Contains($"Label Reinboursement\n  355,78 €\n  Label Deadline : {DateTime.Today.AddMonths(1):dd/MM/yyyy}\n", summary);
 
         await app.Do("tap Button Validate");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step3>(Screen.Current());

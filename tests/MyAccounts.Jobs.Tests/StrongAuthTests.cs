@@ -17,7 +17,8 @@ namespace MyAccounts.Jobs.Tests;
 
 /// <summary>Strong authentication: the device enrolled at sign-in (SMS code, PIN), the card
 /// operations validated with its PIN (unlock, PIN display, activation), the PIN changed, the device
-/// unenrolled. The card jobs use the card contract seeded for them, "Carte Privilège".</summary>
+/// unenrolled. The card jobs use the card contract seeded for them, "Carte Privilège" (the PIN display
+/// also Carte Galrivo's card).</summary>
 [Collection("Started app")]
 public class StrongAuthTests(StartedApp app)
 {
@@ -38,7 +39,7 @@ public class StrongAuthTests(StartedApp app)
         }
     }
 
-    async Task<string> PrivilegeCardOptions()
+    async Task<string> CardOptions(string contract = "Carte Privilège")
     {
         // The dashboard's loading ends by making its first card contract the current one: the
         // contract is opened once the loading has ended.
@@ -47,14 +48,14 @@ public class StrongAuthTests(StartedApp app)
         await OnDashboard();
         for (var i = 0; i < 50 && session.CurrentContract == null; i++)
             await Task.Delay(200);
-        return await app.Do("tap Carte Privilège", "tap tabbedmenu_options");
+        return await app.Do($"tap {contract}", "tap tabbedmenu_options");
     }
 
     // The PIN display of the card **** 7741 asked (the card is chosen where the contract has other
     // active cards), up to its validation.
     async Task PinDisplay()
     {
-        await PrivilegeCardOptions();
+        await CardOptions();
         await app.Do("tap Display Pin Label Title");
         if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.CardChoice)
             await app.Do("tap **** 7741", "tap Button Continue");
@@ -115,7 +116,7 @@ public class StrongAuthTests(StartedApp app)
     [Fact]
     public async Task Unlocking_a_card_is_validated_with_the_PIN_a_wrong_PIN_refused_and_the_card_is_then_shown_unlocked()
     {
-        Assert.Contains("Unlock Card Label Title", await PrivilegeCardOptions());
+        Assert.Contains("Unlock Card Label Title", await CardOptions());
 
         var validation = await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card");
         Assert.IsType<AuthenticateWithPIN>(Screen.Current());
@@ -140,12 +141,19 @@ public class StrongAuthTests(StartedApp app)
 
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.DisplayPin>(Screen.Current());
         Assert.Contains("\n  4821\n", shown);
+
+        // The same on Carte Galrivo's card, unlocked first where the cards tests have locked it.
+        await app.Do("tap Button Continue");
+        if ((await CardOptions("Carte Galrivo")).Contains("Unlock Card Label Title"))
+            await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card", $"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish", "tap Button Finish");
+        Assert.Contains("Affichage du code de la carte **** 4412", await app.Do("tap Display Pin Label Title"));
+        Assert.Contains("\n  2604\n", await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish"));
     }
 
     [Fact]
     public async Task A_card_activated_with_its_code_and_validated_with_the_PIN_is_no_longer_to_activate()
     {
-        await PrivilegeCardOptions();
+        await CardOptions();
         await app.Do("tap Activate Card Label Title", "tap Button Continue");
         var validation = await app.Do("246810".Select((digit, i) => $"type EntryDigit{i + 1} {digit}").Append("tap Button Continue").ToArray());
         Assert.Contains("Activation de la carte **** 6634", validation);

@@ -70,13 +70,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
             Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("CashAdvanceStep2");
             var plan = mSimulation.InstallmentPlan ?? new List<Installment>();
             RepaymentPeriod = plan.Count + " " + Translations.GetValueOrDefault("CashAdvanceStep2_Label_Months");
-            // One line per instalment: its amount, then its due date, each in the page's wording.
+            // One line per instalment: its amount, then its due date in the page's wording.
             var culture = new CultureInfo("fr-FR");
             ReinboursementPeriodPlansBlock = plan.Select(i => new VMInstallmentLine
             {
                 Translations = new Dictionary<string, string>
                 {
-                    { "CashAdvanceStep2_Label_Reinboursement", string.Format(Translations.GetValueOrDefault("CashAdvanceStep2_Label_Reinboursement") ?? "{0}", i.TotalAmount.ToString("N2", culture) + " " + mCurrency) },
+                    { "CashAdvanceStep2_Label_Reinboursement", i.TotalAmount.ToString("N2", culture) + " " + mCurrency },
                     { "CashAdvanceStep2_Label_Deadline", string.Format(Translations.GetValueOrDefault("CashAdvanceStep2_Label_Deadline") ?? "{0}", i.InstallmentDate.ToString("dd/MM/yyyy")) }
                 }
             }).ToList();
