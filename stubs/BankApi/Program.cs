@@ -153,9 +153,11 @@ Post(open, "security/auth/identifier/postpasswordreset", (req, session) => store
 
 // Strong authentication. A flow's steps are done one at a time, each by security/strongauth/complete. Signing in
 // from a device that is not enrolled: the access code (or password), the unenrolment of the customer's other
-// device if one is enrolled (SCA_UNENROLL), the code sent by SMS (PHONE_OTP), then the device's enrolment with the
-// PIN chosen on it (SCA_ENROLL: its SDK activates the account the step gives, at the SDK's server below); from the
-// enrolled device, the access code alone. An operation that needs it is validated on the enrolled device (SCA_INAPP).
+// device if one is enrolled (SCA_UNENROLL), the secure phone validated where the bank has not validated it yet for
+// the identifier (PHONE_VALIDATION, once: SecurePhoneValidated false), the code sent by SMS to it (PHONE_OTP), then
+// the device's enrolment with the PIN chosen on it (SCA_ENROLL: its SDK activates the account the step gives, at the
+// SDK's server below); from the enrolled device, the access code alone. An operation that needs it is validated on
+// the enrolled device (SCA_INAPP).
 var sdkServer = (builder.Configuration["urls"] ?? "http://127.0.0.1:5080").Split(';')[0].TrimEnd('/') + "/sca/sdk";
 Step Todo(string type) => new() { Type = type, Status = "TODO", Action = "COMPLETE" };
 Step Current(Session session) => session.Steps?.FirstOrDefault(s => s.Status != "DONE");
@@ -207,6 +209,8 @@ Post(open, "security/strongauth/initiate", (req, session) =>
     {
         if (device != null)
             session.Steps.Add(Todo("SCA_UNENROLL"));
+        if ((bool?)store.CustomerOf(username)["SecurePhoneValidated"] == false)
+            session.Steps.Add(Todo("PHONE_VALIDATION"));
         session.Steps.AddRange(new[] { Todo("PHONE_OTP"), Todo("SCA_ENROLL") });
     }
     return Api.Ok(new { Flow = FlowOf(session) });
@@ -224,6 +228,9 @@ Post(open, "security/strongauth/complete", (req, session) =>
             return Api.Fail(BadRequest, "invalid_grant", new { TokenResponse = CodeRefused(session.FlowIdentifier) });
         case "SCA_UNENROLL":
             store.Devices.ForEach(d => d.Active = false);
+            break;
+        case "PHONE_VALIDATION":
+            store.CustomerOf(session.FlowIdentifier)["SecurePhoneValidated"] = true;
             break;
         case "PHONE_OTP" when value != (string)store.Customer["SmsCode"]:
             return Api.Fail(BadRequest, "LOGIN_FAILED");
@@ -246,14 +253,24 @@ Post(open, "security/strongauth/complete", (req, session) =>
     // The sign-in's last step is done.
     return Api.Ok(new { Flow = FlowOf(session), TokenResponse = SignedIn(session, session.FlowIdentifier), ExtraData = new[] { new { device_id_galrivo = store.ActiveDevice?.Id } } });
 });
+// The phone validation: its first call answers the secure phone the bank knows, masked; a number typed becomes
+// the secure phone, validated by the step's complete.
 Post(open, "security/strongauth/initphonevalidation", (req, session) =>
 {
-    if (req["SecurePhoneNumber"] != null)
-        store.Customer["SecurePhone"] = (string)req["SecurePhoneNumber"];
-    return Api.Ok(new { Flow = FlowOf(session) });
+    if ((string)req["SecurePhoneNumber"] is string number)
+        store.Customer["SecurePhone"] = number;
+    return Api.Ok(new { Flow = FlowOf(session, (bool?)req["InitialCall"] == true ? new { masked_phone = Mask((string)store.Customer["SecurePhone"]) } : null) });
 });
-// The SMS code sent again.
-Post(open, "security/strongauth/initphoneotp", (req, session) => Api.Ok(new { Flow = FlowOf(session, Prepare(session, Current(session), req)) }));
+// The SMS code sent, once the known number is confirmed (the phone validation's step done), or sent again.
+Post(open, "security/strongauth/initphoneotp", (req, session) =>
+{
+    if (Current(session) is { Type: "PHONE_VALIDATION" } validation)
+    {
+        validation.Status = "DONE";
+        store.CustomerOf(session.FlowIdentifier)["SecurePhoneValidated"] = true;
+    }
+    return Api.Ok(new { Flow = FlowOf(session, Prepare(session, Current(session), req)) });
+});
 // The customer's answer to a transaction: OK once the device validated it; any other answer refuses it, and
 // DISABLED also turns the device's confirmation off (the PIN forgotten), so the next sign-in enrols it again.
 Post(open, "security/strongauth/resultpush", (req, session) =>

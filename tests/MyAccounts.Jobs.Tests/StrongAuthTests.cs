@@ -8,6 +8,8 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Authentication;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Enrollment;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.OTP;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Pedagogic;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.PhoneValidation;
 using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.Unenrollment;
 using TorviVex.Galrivo.App.MyAccounts.Views.Profile.Security;
 using Screen = AndroidHost.Screen;
@@ -67,12 +69,35 @@ public class StrongAuthTests(StartedApp app)
         return Screen.Describe();
     }
 
-    async Task SignIn()
+    async Task SignIn(string identifier = StartedApp.Identifier, string code = StartedApp.Code)
     {
         await app.Do("tap home_button_login");
         if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
             await app.Do("tap Continuer sans accepter");
-        await app.Do("type EntryField 123456789", "tap login_button_login", "tap 2", "tap 4", "tap 6", "tap 8", "tap 1", "tap Valider");
+        await app.Do($"type EntryField {identifier}", "tap login_button_login");
+        await app.Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+    }
+
+    // Signed out, the device forgets its enrolment, as a new install would have none, and signs in again.
+    async Task SignInFromAForgottenDevice(string identifier, string code)
+    {
+        await app.Do("tap Menu", "tap Se déconnecter", "tap Oui");
+        await Service<ICAAuthentication>().UnenrollDeviceIfPinExists();
+        await SignIn(identifier, code);
+    }
+
+    // Signed in, from the device that forgot its enrolment, under an identifier of the customer's whose secure phone
+    // the bank has not validated yet (one a job: it is validated once): the enrolment's first pages, the phone
+    // named, up to the number the bank knows.
+    async Task PhoneValidation(string identifier, string code, string name)
+    {
+        await OnDashboard();
+        await SignInFromAForgottenDevice(identifier, code);
+        await app.Do("tap J’ai compris");
+        Assert.IsType<SecureOperationsProposal>(Screen.Current());
+        await app.Do("tap Button Lets Go", "tap Button Start", "tap Notification Permission Popup Button Ok", "tap Button Lets Go",
+            "tap CustomButton", $"type EntryField {name}", "tap Button Validate", "tap Button Continue", "tap Button Lets Go");
+        Assert.IsType<ViewPhoneNumber>(Screen.Current());
     }
 
     [Fact]
@@ -110,6 +135,45 @@ public class StrongAuthTests(StartedApp app)
         // The bank now knows an active device: the PIN can be changed from the security page.
         await OnDashboard();
         Assert.Contains("Label Update Pin Heading", await app.Do("tap Menu", "tap Mon profil", "tap Sécurité"));
+    }
+
+    [Fact]
+    public async Task A_first_enrolment_validates_the_known_phone_number_and_names_the_phone_as_the_bank_then_keeps_it()
+    {
+        await PhoneValidation("912345678", "52741", "Pixel de Camille");
+        await app.Do("tap Button Validate");
+        Assert.True(await StartedApp.Shown<EnterOTPCode>());
+        await app.Do("123456".Select((digit, i) => $"type EntryDigit{i + 1} {digit}").Append("tap enterotpcode_button_validate").ToArray());
+        await app.Do("tap Continuer", "tap C’est parti", $"type PinEntry {StartedApp.Pin}", "tap choosepin_button_validate", $"type PinEntry {StartedApp.Pin}", "tap choosepin_button_validate");
+        Assert.True(await StartedApp.Shown<TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.PIN.Step3GreenScreen>());
+        Assert.Contains("Téléphone enregistré : Pixel de Camille", await app.Do("tap Continuer", "tap Plus tard"));
+        await app.Do("tap Terminer");
+        await SignInTests.OnDashboard(app, "912345678", "52741");
+
+        // The bank names the device so at the next enrolment, and does not ask for the phone's validation again.
+        await SignInFromAForgottenDevice("912345678", "52741");
+        Assert.Contains("La confirmation mobile est active sur le téléphone Pixel de Camille.", Screen.Describe());
+        await app.Do("tap J’ai compris");
+        Assert.True(await StartedApp.Shown<EnterOTPCode>());
+        await app.Enrol();
+    }
+
+    [Fact]
+    public async Task A_first_enrolment_with_the_phone_number_changed_sends_the_SMS_code_to_the_new_number()
+    {
+        await PhoneValidation("891234567", "63852", "Mobile de Camille");
+
+        // A number that is no French mobile's is not sent.
+        await app.Do("tap picto_gry_pencil", "type EntryField 512345678", "tap Button Validate");
+        Assert.IsType<EditPhoneNumber>(Screen.Current());
+        await app.Do("type EntryField 798765432", "tap Button Validate");
+        Assert.Contains("par SMS au 07******32", Screen.Describe());
+        Assert.Contains("BankApi: SMS code 123456 sent to 0798765432", app.Bank.Output);
+        Assert.DoesNotContain(app.Bank.Output, line => line?.Contains("0512345678") == true);
+
+        await app.Enrol();
+        await app.ClosePopups();
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 
     [Fact]
