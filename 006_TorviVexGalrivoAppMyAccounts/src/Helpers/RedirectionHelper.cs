@@ -251,7 +251,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 												if (revolvingAccount.TransfertComptantCreditOffer != null)
 												{
 													((App)Application.Current).Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;
-													redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, revolvingAccount.TransfertComptantCreditOffer);
+													redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, revolvingAccount.TransfertComptantCreditOffer, sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Advantages) ? revolvingAccountLink.Guid : revolvingAccount.RateScaleCode);
 													break;
 												}
 											}

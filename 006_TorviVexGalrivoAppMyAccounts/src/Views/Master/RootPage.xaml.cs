@@ -195,7 +195,7 @@ public partial class RootPage : ContentPage
                                 }
                                 else if ((this.mAppLinkTargetType == typeof(Views.Account.TransferCC.Advantages) || this.mAppLinkTargetType == typeof(Views.Account.TransferCC.Step1)) && revolvingAccount.TransfertComptantCreditOffer != null)
                                 {
-                                     page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, revolvingAccount.TransfertComptantCreditOffer);
+                                     page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, revolvingAccount.TransfertComptantCreditOffer, this.mAppLinkTargetType == typeof(Views.Account.TransferCC.Advantages) ? getLinkContract.Guid : revolvingAccount.RateScaleCode);
                                      break;
                                 }
                                 else if (this.mAppLinkTargetType == typeof(Step1DoubleChoice) && revolvingAccount.TransfertDisponibleOffer != null)
@@ -379,13 +379,13 @@ public partial class RootPage : ContentPage
                 // not jump to the same target again.
                 this.mSessionService.RedirectAfterLogin = null;
             }
-            else
+            else if (this.mAppLinkTargetType != typeof(WebViewPage))
             {
                 await XamarinOperations.RedirectToHomeAsync(mdPage.Navigation);
             }
 
-            // WebViewPage matches none of the lists above, so the home redirect has already run.
-            // The web view is then pushed on top of it only for a signed-in user.
+            // WebViewPage matches none of the lists above and skips the home redirect, which
+            // clears the session. The web view is pushed only for a signed-in user.
             if (this.mAppLinkTargetType == typeof(WebViewPage))
             {
                 if (this.mSessionService.CurrentUser == null)
