@@ -147,6 +147,33 @@ public class GesturesTests(StartedApp app)
         ["oneymescomptes://PRIVE/AA/1"] = [.. Enumerable.Repeat("tap picto_btn_minuscircle", 40), "tap Continuer", "tap Button Validate", "tap Button Back To Account"],
     };
 
+    // The transfer of cash payments to credit's start links, which open on the contract with its offer
+    // (Accord libre); signed in, its presentation's link opens the advantages as well.
+    static readonly (string Link, Type Page)[] TransferToCreditLinks =
+    [
+        ("oneymescomptes://PRIVE/TCC/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Advantages)),
+        ("oneymescomptes://PRIVE/TCC/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Step1)),
+    ];
+
+    [Fact]
+    public async Task Each_transfer_to_credit_link_tapped_while_signed_in_opens_its_page_on_the_contract_with_the_offer_and_its_request_is_registered()
+    {
+        await AccountsTests.OnDashboard(app);
+        foreach (var (link, page) in TransferToCreditLinks.Append(("oneymescomptes://PRIVE/TCC/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Advantages))))
+        {
+            var shown = await app.Do($"open {link}");
+            Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
+            var account = await app.Do("back");
+            Assert.True(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail.Detail && account.Contains("Crédit renouvelable Accord libre"), $"{link}:\n{account}");
+        }
+
+        // The transfer of available first moves to the account the 500 € that the request draws, so that
+        // the account keeps its availability for the other jobs.
+        await app.Do(["open oneymescomptes://PRIVE/TDI/1", .. ToBackToMyAccount["oneymescomptes://PRIVE/TDI/1"]]);
+        await app.Do("open oneymescomptes://PRIVE/TCC/0", "tap Faire une demande", "type customTransferValueEntry 500", "tap Simuler");
+        Assert.Contains("Votre demande de transfert est enregistrée", await app.Do("tap Valider"));
+    }
+
     [Fact]
     public async Task Each_start_link_tapped_while_signed_in_opens_its_page_its_request_registered_goes_back_to_its_account_and_back_goes_to_the_dashboard()
     {
@@ -170,7 +197,7 @@ public class GesturesTests(StartedApp app)
     [Fact]
     public async Task Each_start_link_tapped_before_sign_in_opens_its_page_once_signed_in()
     {
-        foreach (var (link, page) in StartLinks)
+        foreach (var (link, page) in StartLinks.Concat(TransferToCreditLinks))
         {
             await AccountsTests.OnDashboard(app);
             await SignOut();
@@ -185,5 +212,17 @@ public class GesturesTests(StartedApp app)
 
             Assert.True(Screen.Current().GetType() == page, $"{link}:\n{shown}");
         }
+    }
+
+    [Fact]
+    public async Task The_personal_loan_link_tapped_while_signed_in_opens_its_web_page_and_the_customer_stays_signed_in()
+    {
+        await AccountsTests.OnDashboard(app);
+
+        await app.Do("open oneymescomptes://PRIVE/HABILITATION/PP");
+
+        Assert.Contains("PERSONAL_LOAN", (Screen.Current().BindingContext as TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.VMWebViewPage)?.Source);
+        await app.Do("back");
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 }
