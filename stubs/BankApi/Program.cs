@@ -90,15 +90,19 @@ JObject CodeRefused(string username) => store.IsBlocked(username)
 // A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked to link an
 // e-mail address instead of reaching the dashboard.
 string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] ?? LoginStatus.Successful.ToString();
+// The access code the bank sent after a forgotten one is to be personalised (security/auth/identifier) first.
+bool ToPersonalise(string username) => !username.Contains('@') && (bool?)store.CustomerOf(username)["AccessCodeToPersonalise"] == true;
 JObject SignedIn(Session session, string username)
 {
     var c = session.Customer = store.CustomerOf(username);
+    session.Username = username;
     var status = StatusOf(username);
     session.SignedIn = status == LoginStatus.Successful.ToString();
     return Api.Ok(new
     {
-        LoginStatus = status, IdentifierStatus = IdentifierStatus.OK.ToString(),
-        Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
+        LoginStatus = status, IdentifierStatus = (ToPersonalise(username) ? IdentifierStatus.UpdatePassword : IdentifierStatus.OK).ToString(),
+        // An identifier already onboarded gives the e-mail address it was onboarded into, to sign in with.
+        Id = (string)c[status == LoginStatus.AlreadyOnboarded.ToString() ? "Email" : "Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
         PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c["Email"],
         Ino = store.ActiveDevice?.AccountId,
     });
@@ -130,7 +134,10 @@ Post(open, "security/auth/identifier", (req, session) =>
 {
     if (!session.SignedIn)
         return Api.Fail(Unauthorized, "not_signed_in");
-    store.Customer["Password"] = (string)req["Value"];
+    // The new factor of the identifier signed in: the access code of an identifier, the password of an e-mail address.
+    session.Customer[session.Username.Contains('@') ? "Password" : "AccessCode"] = (string)req["Value"];
+    if (!session.Username.Contains('@'))
+        session.Customer.Remove("AccessCodeToPersonalise");
     return Api.Ok();
 }, "PATCH");
 Post(open, "security/auth/identifier/check", (req, session) =>
@@ -146,6 +153,7 @@ Post(open, "security/auth/identifier/postaccesscodereedition", (req, session) =>
     if (!IdentifiedByBirthdate(req))
         return Api.Fail(BadRequest, "unknown_customer");
     store.Customer["AccessCode"] = RandomNumberGenerator.GetInt32(0, 100000).ToString("D5");
+    store.Customer["AccessCodeToPersonalise"] = true;
     Console.WriteLine($"BankApi: new access code sent by {(string)req["CodeMedia"]}: {store.Customer["AccessCode"]}");
     return Api.Ok();
 });
@@ -236,8 +244,8 @@ Post(open, "security/strongauth/complete", (req, session) =>
             return Api.Fail(BadRequest, "AUTHENTICATION_FAILED");
     }
     step.Status = "DONE";
-    // A customer marked for onboarding has no device to enrol yet: the sign-in ends with the code.
-    if (step.Type is "IAD_ACCESS_CODE" or "EMAIL_PASSWORD" && StatusOf(session.FlowIdentifier) != LoginStatus.Successful.ToString())
+    // A customer marked for onboarding has no device to enrol yet, and a code to personalise comes first: the sign-in ends with the code.
+    if (step.Type is "IAD_ACCESS_CODE" or "EMAIL_PASSWORD" && (StatusOf(session.FlowIdentifier) != LoginStatus.Successful.ToString() || ToPersonalise(session.FlowIdentifier)))
         return Api.Ok(new { Flow = FlowOf(session), TokenResponse = SignedIn(session, session.FlowIdentifier) });
     if (Current(session) is Step next)
         return Api.Ok(new { Flow = FlowOf(session, Prepare(session, next, req)) });

@@ -19,6 +19,8 @@ public class Session
     public string FlowIdentifier { get; set; }
     /// <summary>The customer whose code this session gave right (signed in only when that customer's sign-in ends on the dashboard).</summary>
     public JObject Customer { get; set; }
+    /// <summary>The identifier or e-mail address that customer signed in with.</summary>
+    public string Username { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
     public string OtpReference { get; set; }
     /// <summary>Wrong OTPs given for that reference.</summary>
