@@ -16,8 +16,8 @@ namespace MyAccounts.Jobs.Tests;
 
 /// <summary>The sign-in jobs that start on Home, signed out: the forgotten password of the e-mail
 /// sign-in, the onboarding of a customer marked for it, and an identifier blocked by wrong codes.
-/// The onboarding and the blocking use identifiers of their own (234567891, 345678912), the fingerprint
-/// sign-in the identifier exempt from strong authentication.</summary>
+/// The onboarding, the blocking and the identifier already onboarded use identifiers of their own
+/// (234567891, 345678912, 567891234), the fingerprint sign-in the identifier exempt from strong authentication.</summary>
 [Collection("Started app")]
 public class SignInTests(StartedApp app)
 {
@@ -160,7 +160,22 @@ public class SignInTests(StartedApp app)
     }
 
     [Fact]
-    public async Task A_forgotten_access_code_is_sent_by_SMS_and_the_new_code_signs_in()
+    public async Task An_identifier_already_onboarded_is_not_usable_and_leads_to_its_email_sign_in()
+    {
+        await SignedOut();
+
+        await Identifier("567891234");
+        await Code("75319");
+
+        Assert.IsType<IdentifierNotUsable>(Screen.Current());
+        Assert.Contains("<entry #EntryField \"camille.durand@example.org\"", await app.Do("tap Button Login"));
+        while (Screen.Current() is not Home)
+            await app.Do("back");
+        await OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task A_forgotten_access_code_is_sent_by_SMS_and_personalised_at_the_sign_in_with_it()
     {
         await SignedOut();
         await Identifier("123456789");
@@ -172,14 +187,23 @@ public class SignInTests(StartedApp app)
         await app.Do("tap Button Finish");
         await Identifier("123456789");
         await Code(code);
+        Assert.IsType<PersonaliseAccessCode>(Screen.Current());
+        // Two codes that differ are refused; the seeded code, chosen twice, is kept for the other jobs.
+        await app.Do("1357913570".Select(digit => $"tap {digit}").ToArray());
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+        await app.Do("tap OK");
+        await app.Do("2468124681".Select(digit => $"tap {digit}").Append("tap Button Confirm Button").ToArray());
+        Assert.IsType<PersonaliseAccessCodeConfirmation>(Screen.Current());
+
+        // The code sent no longer signs in, the personalised one does.
+        await app.Do("tap Button Continue", "tap login_button_login");
+        Assert.Contains("Identifiant ou code d'accès incorrect.", await Code(code));
+        await app.Do("tap OK");
+        await Code(StartedApp.Code);
         if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition)
             await app.Do("tap Plus tard");
         await app.ClosePopups();
         Assert.IsType<Dashboard>(Screen.Current());
-
-        // The seeded code is put back for the other jobs, from the profile.
-        await app.Do("tap Menu", "tap Mon profil", "tap Sécurité", "tap Label Access Code");
-        await app.Do("2468124681".Select(digit => $"tap {digit}").Append("tap Button Validate").Append("tap Button Back To Account").ToArray());
         await OnDashboard(app);
     }
 
