@@ -72,14 +72,22 @@ Post(open, "security/auth/token/init", (req, session) =>
 
 JObject SignIn(JObject req, Session session)
 {
-    var username = (string)req["Username"];
     var flowId = (string)req["FlowId"];
+    // A sign-in by the flow's FlowId alone (an onboarding's) is for the identifier the flow was opened for; it
+    // answers a wrong code as the flow's LOGIN_FAILED, and a right one gives the account that merge joins.
+    var byFlow = (string)req["Username"] == null && flowId != null && flowId == session.FlowId;
+    var username = byFlow ? session.FlowIdentifier : (string)req["Username"];
     if (!store.IsCustomer(username))
         return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (!CodeRight(username, (string)req["Password"]))
-        return CodeRefused(username);
+        return byFlow ? Api.Fail(BadRequest, "LOGIN_FAILED") : CodeRefused(username);
+    if (byFlow)
+    {
+        session.FlowAccount = store.CustomerOf(username);
+        return Api.Ok();
+    }
     return SignedIn(session, username);
 }
 // A blocked identifier is refused whatever the code; the third wrong code in a row blocks it.
@@ -88,7 +96,8 @@ JObject CodeRefused(string username) => store.IsBlocked(username)
     ? Api.Fail(BadRequest, "account_locked", new { LoginStatus = LoginStatus.Locked.ToString() })
     : Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
 // A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked to link an
-// e-mail address instead of reaching the dashboard.
+// e-mail address (signed in by its e-mail, its identifier: AuthenticationFactorValue names the other factor)
+// instead of reaching the dashboard.
 string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] ?? LoginStatus.Successful.ToString();
 JObject SignedIn(Session session, string username)
 {
@@ -99,7 +108,7 @@ JObject SignedIn(Session session, string username)
     {
         LoginStatus = status, IdentifierStatus = IdentifierStatus.OK.ToString(),
         Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
-        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c["Email"],
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c[username.Contains('@') ? "Identifier" : "Email"],
         Ino = store.ActiveDevice?.AccountId,
     });
 }
@@ -117,12 +126,13 @@ Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
 Post(open, "security/auth/token/merge", (req, session) =>
 {
     // Links an e-mail and password to the identifier whose code was given; an onboarding then waits for
-    // the address to be verified.
+    // the address to be verified. With no e-mail, the identifier joins the account that the flow's sign-in gave.
     if (session.Customer is not JObject c)
         return Api.Fail(Unauthorized, "not_signed_in");
-    c["Email"] = (string)req["Email"];
-    c["Password"] = (string)req["Password"];
-    if ((string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
+    var account = (string)req["Email"] == null ? session.FlowAccount : req;
+    c["Email"] = (string)account?["Email"];
+    c["Password"] = (string)account?["Password"];
+    if (account == req && (string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
         c["LoginStatus"] = LoginStatus.OnboardingPending.ToString();
     return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
 });

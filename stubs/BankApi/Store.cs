@@ -17,6 +17,8 @@ public class Session
     /// <summary>Flow opened by security/auth/token/init, with the identifier it was opened for.</summary>
     public string FlowId { get; set; }
     public string FlowIdentifier { get; set; }
+    /// <summary>The account whose code a sign-in by the flow's FlowId alone gave: an onboarding's merge with no e-mail joins it.</summary>
+    public JObject FlowAccount { get; set; }
     /// <summary>The customer whose code this session gave right (signed in only when that customer's sign-in ends on the dashboard).</summary>
     public JObject Customer { get; set; }
     /// <summary>OTP reference sent by a 3-D Secure OTP request, waiting for its confirmation.</summary>
