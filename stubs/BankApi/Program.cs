@@ -211,7 +211,8 @@ Post(open, "security/strongauth/initiate", (req, session) =>
         return Api.Fail(BadRequest, "IDENTIFIER_TEMPO_BLOCKED");
     session.FlowId = Guid.NewGuid().ToString("N");
     session.FlowIdentifier = username;
-    session.Steps = new() { Todo(username.Contains('@') ? "EMAIL_PASSWORD" : "IAD_ACCESS_CODE") };
+    // The enrolment that follows an onboarding (IsEnrolling) goes on from the code that its flow's sign-in gave.
+    session.Steps = (bool?)req["IsEnrolling"] == true && session.FlowAccount == store.CustomerOf(username) ? new() : new() { Todo(username.Contains('@') ? "EMAIL_PASSWORD" : "IAD_ACCESS_CODE") };
     var device = store.ActiveDevice;
     if ((bool?)req["IsAppEnrolled"] != true || device == null || device.Id != (string)req["DeviceIdGalrivo"])
     {
@@ -219,7 +220,7 @@ Post(open, "security/strongauth/initiate", (req, session) =>
             session.Steps.Add(Todo("SCA_UNENROLL"));
         session.Steps.AddRange(new[] { Todo("PHONE_OTP"), Todo("SCA_ENROLL") });
     }
-    return Api.Ok(new { Flow = FlowOf(session) });
+    return Api.Ok(new { Flow = FlowOf(session, Prepare(session, Current(session), req)) });
 });
 Post(open, "security/strongauth/complete", (req, session) =>
 {

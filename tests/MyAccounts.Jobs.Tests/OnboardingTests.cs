@@ -1,0 +1,72 @@
+using AndroidHost;
+using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home;
+using TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent;
+using TorviVex.Galrivo.App.MyAccounts.Views.Login.Onboarding;
+
+namespace MyAccounts.Jobs.Tests;
+
+/// <summary>The onboardings that join an identifier to an e-mail address the bank already knows: identifier
+/// 234567891 into the seeded customer's e-mail account, and the e-mail sign-in of a customer (918273645,
+/// alex.bernard@example.org) whom the bank offers to join its identifier.</summary>
+[Collection("Started app")]
+public class OnboardingTests(StartedApp app)
+{
+    async Task<string> SignIn(string identifier)
+    {
+        await SignInTests.OnDashboard(app);
+        await app.Do("tap Menu", "tap Se déconnecter", "tap Oui", "tap home_button_login");
+        if (Screen.Current() is ConsentForm)
+            await app.Do("tap Continuer sans accepter");
+        await app.Do($"type EntryField {identifier}", "tap login_button_login");
+        if (Screen.Current() is FingerprintDeactivatePopup)
+            await app.Do("tap Button Deactivate");
+        return Screen.Describe();
+    }
+
+    Task<string> Code(string code) => app.Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+
+    [Fact]
+    public async Task An_identifier_to_onboard_joins_the_email_account_whose_password_it_gives_which_then_signs_in()
+    {
+        await SignIn("234567891");
+        var proposal = await Code("86420");
+        // (the onboarding job leaves the identifier waiting for its new address's confirmation: another address is chosen)
+        await app.Do(proposal.Contains("Choisir mon adresse e-mail") ? "tap Choisir mon adresse e-mail" : "tap Changer d'adresse e-mail",
+            "type EntryField camille.durand@example.org", "tap Valider");
+        Assert.IsType<OnboardingEmailLogin3x4x>(Screen.Current());
+        Assert.Contains("Adresse e-mail ou mot de passe incorrect.", await app.Do("type PasswordEntry Hiver2025", "tap Valider"));
+        await app.Do("tap OK");
+
+        var joined = await app.Do("type PasswordEntry Printemps2026", "tap Valider");
+        Assert.IsType<OnboardingSuccess>(Screen.Current());
+        Assert.Contains("Connectez-vous désormais avec camille.durand@example.org.", joined);
+        await app.Do("tap Accéder à mon compte");
+        await app.Enrol();
+        await app.ClosePopups();
+        Assert.IsType<Dashboard>(Screen.Current());
+        Assert.Contains("Bonjour Camille", Screen.Describe());
+        await SignInTests.OnDashboard(app);
+    }
+
+    [Fact]
+    public async Task An_email_customer_offered_to_onboard_joins_its_identifier_by_its_access_code()
+    {
+        await SignIn("alex.bernard@example.org");
+        var offered = await app.Do("type EntryField:2 Automne2026", "tap loginemail_button_login");
+        Assert.IsType<OnboardingAccessCodeLogin3x4x>(Screen.Current());
+        Assert.Contains("*****3645", offered);
+        await app.Do("tap Ce n'est pas mon identifiant");
+        Assert.IsType<OnboardingAreYouSure>(Screen.Current());
+        await app.Do("tap Saisir le code d'accès");
+        Assert.Contains("Code d'accès incorrect.", await Code("11111"));
+        await app.Do("tap OK", "tap picto_gry_backspace");
+
+        var joined = await Code("51739");
+        Assert.IsType<OnboardingSuccess>(Screen.Current());
+        Assert.Contains("Connectez-vous désormais avec alex.bernard@example.org.", joined);
+        while (Screen.Current() is not Home)
+            await app.Do("back");
+        await SignInTests.OnDashboard(app);
+    }
+}
