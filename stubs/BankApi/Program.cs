@@ -72,14 +72,22 @@ Post(open, "security/auth/token/init", (req, session) =>
 
 JObject SignIn(JObject req, Session session)
 {
-    var username = (string)req["Username"];
     var flowId = (string)req["FlowId"];
+    // A sign-in by the flow's FlowId alone (an onboarding's) is for the identifier the flow was opened for; it
+    // answers a wrong code as the flow's LOGIN_FAILED, and a right one gives the account that merge joins.
+    var byFlow = (string)req["Username"] == null && flowId != null && flowId == session.FlowId;
+    var username = byFlow ? session.FlowIdentifier : (string)req["Username"];
     if (!store.IsCustomer(username))
         return Api.Fail(Unauthorized, "no_account", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (flowId != null && (flowId != session.FlowId || username != session.FlowIdentifier))
         return Api.Fail(BadRequest, "invalid_flow", new { LoginStatus = LoginStatus.Failed.ToString() });
     if (!CodeRight(username, (string)req["Password"]))
-        return CodeRefused(username);
+        return byFlow ? Api.Fail(BadRequest, "LOGIN_FAILED") : CodeRefused(username);
+    if (byFlow)
+    {
+        session.FlowAccount = store.CustomerOf(username);
+        return Api.Ok();
+    }
     return SignedIn(session, username);
 }
 // A blocked identifier is refused whatever the code; the third wrong code in a row blocks it.
@@ -88,7 +96,8 @@ JObject CodeRefused(string username) => store.IsBlocked(username)
     ? Api.Fail(BadRequest, "account_locked", new { LoginStatus = LoginStatus.Locked.ToString() })
     : Api.Fail(BadRequest, "invalid_grant", new { LoginStatus = LoginStatus.Failed.ToString() });
 // A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked to link an
-// e-mail address instead of reaching the dashboard.
+// e-mail address (signed in by its e-mail, its identifier: AuthenticationFactorValue names the other factor)
+// instead of reaching the dashboard.
 string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] ?? LoginStatus.Successful.ToString();
 // The access code the bank sent after a forgotten one is to be personalised (security/auth/identifier) first.
 bool ToPersonalise(string username) => !username.Contains('@') && (bool?)store.CustomerOf(username)["AccessCodeToPersonalise"] == true;
@@ -103,7 +112,7 @@ JObject SignedIn(Session session, string username)
         LoginStatus = status, IdentifierStatus = (ToPersonalise(username) ? IdentifierStatus.UpdatePassword : IdentifierStatus.OK).ToString(),
         // An identifier already onboarded gives the e-mail address it was onboarded into, to sign in with.
         Id = (string)c[status == LoginStatus.AlreadyOnboarded.ToString() ? "Email" : "Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = username.Contains('@') ? "EML" : "IAD",
-        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c["Email"],
+        PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"], AuthenticationFactorValue = session.SignedIn ? username : (string)c[username.Contains('@') ? "Identifier" : "Email"],
         Ino = store.ActiveDevice?.AccountId,
     });
 }
@@ -121,12 +130,13 @@ Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
 Post(open, "security/auth/token/merge", (req, session) =>
 {
     // Links an e-mail and password to the identifier whose code was given; an onboarding then waits for
-    // the address to be verified.
+    // the address to be verified. With no e-mail, the identifier joins the account that the flow's sign-in gave.
     if (session.Customer is not JObject c)
         return Api.Fail(Unauthorized, "not_signed_in");
-    c["Email"] = (string)req["Email"];
-    c["Password"] = (string)req["Password"];
-    if ((string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
+    var account = (string)req["Email"] == null ? session.FlowAccount : req;
+    c["Email"] = (string)account?["Email"];
+    c["Password"] = (string)account?["Password"];
+    if (account == req && (string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
         c["LoginStatus"] = LoginStatus.OnboardingPending.ToString();
     return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
 });
@@ -211,7 +221,8 @@ Post(open, "security/strongauth/initiate", (req, session) =>
         return Api.Fail(BadRequest, "IDENTIFIER_TEMPO_BLOCKED");
     session.FlowId = Guid.NewGuid().ToString("N");
     session.FlowIdentifier = username;
-    session.Steps = new() { Todo(username.Contains('@') ? "EMAIL_PASSWORD" : "IAD_ACCESS_CODE") };
+    // The enrolment that follows an onboarding (IsEnrolling) goes on from the code that its flow's sign-in gave.
+    session.Steps = (bool?)req["IsEnrolling"] == true && session.FlowAccount == store.CustomerOf(username) ? new() : new() { Todo(username.Contains('@') ? "EMAIL_PASSWORD" : "IAD_ACCESS_CODE") };
     var device = store.ActiveDevice;
     if ((bool?)req["IsAppEnrolled"] != true || device == null || device.Id != (string)req["DeviceIdGalrivo"])
     {
@@ -221,7 +232,7 @@ Post(open, "security/strongauth/initiate", (req, session) =>
             session.Steps.Add(Todo("PHONE_VALIDATION"));
         session.Steps.AddRange(new[] { Todo("PHONE_OTP"), Todo("SCA_ENROLL") });
     }
-    return Api.Ok(new { Flow = FlowOf(session) });
+    return Api.Ok(new { Flow = FlowOf(session, Prepare(session, Current(session), req)) });
 });
 Post(open, "security/strongauth/complete", (req, session) =>
 {
