@@ -49,6 +49,7 @@ public static class Phone
     {
         var activity = new MainActivity { Intent = link == null ? null : new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(link)) };
         android.CallActivityOnCreate(activity, null);
+        android.CallActivityOnPostCreate(activity, null);
         android.CallActivityOnResume(activity);
         Activity = activity;
         activities.Add(activity);

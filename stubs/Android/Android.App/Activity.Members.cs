@@ -30,6 +30,10 @@ namespace Android.App
 		{
 		}
 
+		protected internal virtual void OnPostCreate (Bundle savedInstanceState)
+		{
+		}
+
 		protected internal virtual void OnResume ()
 		{
 		}

@@ -12,6 +12,8 @@ namespace Android.App
 
 		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
 
+		public void CallActivityOnPostCreate (Activity activity, Bundle icicle) => activity.OnPostCreate (icicle);
+
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
 
 		public void CallActivityOnPause (Activity activity) => activity.OnPause ();

@@ -1,9 +1,10 @@
 // Stand-in for Microsoft.Maui.MauiAppCompatActivity (MAUI's Android platform layer): the activity
 // that makes MAUI create the App and its window. OnCreate resolves IApplication from the
-// MauiApplication's services, gives it an application handler with a MauiContext, creates the
-// window and tells it it was created, so MAUI runs the App's OnStart. The activity's OnCreate
-// lifecycle event is raised first, as MAUI does. A later activity (a link tapped while the app runs
-// starts a new MainActivity) shows the app's window, which is already created, and the App goes on.
+// MauiApplication's services, gives it an application handler with a MauiContext and creates the
+// window; OnPostCreate (Android calls it after OnCreate) tells the window, once, that it was created,
+// as MAUI does there, so MAUI runs the App's OnStart. The activity's OnCreate lifecycle event is
+// raised first, as MAUI does. A later activity (a link tapped while the app runs starts a new
+// MainActivity) shows the app's window, already created, and the App goes on.
 // The window is told when the activity stops (the app goes to the background: the App's OnSleep) and
 // resumes after it (the App's OnResume). The back key goes to the popup shown, as the popup library's
 // back handling takes it first (its OnBackButtonPressed; unhandled, the popup is removed), else to the
@@ -20,7 +21,7 @@ namespace Microsoft.Maui
 	public partial class MauiAppCompatActivity : global::AndroidX.AppCompat.App.AppCompatActivity
 	{
 		IWindow window;
-		bool stopped;
+		bool stopped, windowToCreate;
 
 		protected internal override void OnCreate (Bundle savedInstanceState)
 		{
@@ -43,7 +44,16 @@ namespace Microsoft.Maui
 				mauiApplication.Application = application;
 
 			window = application.CreateWindow (new ActivationState (mauiContext));
-			window.Created ();
+			windowToCreate = true;
+		}
+
+		protected internal override void OnPostCreate (Bundle savedInstanceState)
+		{
+			base.OnPostCreate (savedInstanceState);
+			if (windowToCreate) {
+				windowToCreate = false;
+				window.Created ();
+			}
 		}
 
 		protected internal override void OnResume ()

@@ -77,7 +77,8 @@ public partial class RootPage : ContentPage
 
     /// <summary>
     /// Runs on every Appearing event. The link target is cleared once handled, so the page shown
-    /// again (back from the link's pages) opens a signed-in user's dashboard. Login, email and
+    /// again (back from the link's pages) opens a signed-in user's dashboard, a signed-out user's
+    /// Home (as when a presentation's button replaces the main page with it). Login, email and
     /// strong-authentication targets are pushed directly. Offer and service targets are pushed only
     /// after a contract is found eligible. Any other target falls back to the home redirect.
     /// </summary>
@@ -407,6 +408,10 @@ public partial class RootPage : ContentPage
         else if (mSessionService.CurrentUser != null)
         {
             Application.Current.MainPage = new NavigationPage(new Dashboard(String.Empty, String.Empty));
+        }
+        else
+        {
+            Application.Current.MainPage = new NavigationPage(new Home.Home(mIsApplicationDisabled, mTranslationsSuccessful));
         }
     }
 
