@@ -30,6 +30,8 @@ public static class Phone
 
     public static MainApplication Start(string link = null) => Screen.OnUiThread(() =>
     {
+        // The app's process started (again): no activity of an earlier one is left.
+        activities.Clear();
         var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
         android.CallApplicationOnCreate(application);
         Launch(link);

@@ -1,4 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
+using AndroidHost;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 
 namespace MyAccounts.Jobs.Tests;
@@ -33,5 +34,28 @@ public class StartTests(StartedApp app)
         // Started again from its icon, for the next jobs.
         AndroidHost.Phone.Relaunch();
         await AndroidHost.Screen.Settle();
+    }
+
+    [Fact]
+    public async Task A_presentation_link_that_starts_the_app_before_sign_in_shows_its_presentation_whose_button_leads_home_where_the_sign_in_opens_its_offer()
+    {
+        foreach (var (link, presentation) in new[] {
+            ("oneymescomptes://PRIVE/TCC/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Presentation)),
+            ("oneymescomptes://PRIVE/VIREMENT/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Presentation)) })
+        {
+            // The link starts the app (its process started again), signed out.
+            Phone.Start(link);
+            await Screen.Settle();
+            Assert.True(Screen.Current().GetType() == presentation, $"{link}:\n{Screen.Describe()}");
+
+            await app.Do("tap Button Continue");
+            Assert.IsType<Home>(Screen.Current());
+        }
+
+        await app.SignIn();
+        await app.ClosePopups();
+
+        // Virement+'s offer, on the first contract whose revolving account offers it.
+        Assert.True(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer or TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages, Screen.Describe());
     }
 }

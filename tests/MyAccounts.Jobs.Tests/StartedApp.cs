@@ -26,12 +26,13 @@ public sealed class StartedApp : IDisposable
         builder.RegisterAppServices();
         Registered = builder.Services.Skip(before).Select(d => d.ServiceType).Distinct().ToList();
 
-        Application = Phone.Start();
+        Phone.Start();
         Screen.Settle().Wait();
         FirstPage = Screen.Current();
     }
 
-    public MainApplication Application { get; }
+    /// <summary>The app's Android application (a start from a link makes a new one).</summary>
+    public MainApplication Application => (MainApplication)Microsoft.Maui.MauiApplication.Current;
     public List<Type> Registered { get; }
     public Microsoft.Maui.Controls.Page FirstPage { get; }
 
@@ -86,26 +87,31 @@ public sealed class StartedApp : IDisposable
             await Do("tap Menu", "tap Se déconnecter", "tap Oui");
         }
         if (!SignedIn())
-        {
-            await Do("tap home_button_login");
-            if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
-                await Do("tap Continuer sans accepter");
-            await Do($"type EntryField {identifier}", "tap login_button_login");
-            // The other identifier's fingerprint sign-in is turned off, as the sign-in asks.
-            if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.FingerprintDeactivatePopup)
-                await Do("tap Button Deactivate");
-            await Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
-            await Enrol();
-            // With the device's fingerprint sensor, the sign-in proposes the fingerprint for the next ones.
-            if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
-                await Do("tap Plus tard");
-        }
+            await SignIn(identifier, code);
         await ClosePopups();
         // Back home as the home tab does (pages that act again when they reappear are not shown).
         if (Screen.Current().Navigation.NavigationStack.Count > 1)
             await Screen.OnUiThread(async () => { await Screen.Current().Navigation.PopToRootAsync(); return true; });
         await Screen.Settle();
         return Screen.Describe();
+    }
+
+    /// <summary>Signs in from Home (signed out) as the seeded customer (under the given identifier), the
+    /// device enrolled on the way and the fingerprint left for later.</summary>
+    public async Task SignIn(string identifier = Identifier, string code = Code)
+    {
+        await Do("tap home_button_login");
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Home.Consent.ConsentForm)
+            await Do("tap Continuer sans accepter");
+        await Do($"type EntryField {identifier}", "tap login_button_login");
+        // The other identifier's fingerprint sign-in is turned off, as the sign-in asks.
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Login.FingerprintDeactivatePopup)
+            await Do("tap Button Deactivate");
+        await Do(code.Select(digit => $"tap {digit}").Append("tap Valider").ToArray());
+        await Enrol();
+        // With the device's fingerprint sensor, the sign-in proposes the fingerprint for the next ones.
+        if (Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationFirstProposition or TorviVex.Galrivo.App.MyAccounts.Droid.Views.Activation.FingerprintActivationSecondProposition)
+            await Do("tap Plus tard");
     }
 
     /// <summary>The popups left open closed as a finger does: the card documents' by its cross, which
