@@ -1,7 +1,8 @@
-// What the phone does around the app, for the host, on the UI thread where Android does it. The start:
-// MainApplication created, then the launcher activity MainActivity, whose Intent carries the link
-// that was tapped, if one was (an app link such as oneymescomptes://PRIVE/VIREMENT/1); MainActivity
-// has Android's standard launch mode, so a link tapped while the app runs starts a new MainActivity
+// What the phone does around the app, for the host, on the UI thread where Android does it. The start
+// (the app's process started): MainApplication created, then the launcher activity MainActivity
+// (created, post-created, resumed, as Android calls them), whose Intent carries the link that was
+// tapped, if one was (an app link such as oneymescomptes://PRIVE/VIREMENT/1); MainActivity has
+// Android's standard launch mode, so a link tapped while the app runs starts a new MainActivity
 // with that link, the one shown before paused. A push message delivered to the app's messaging
 // service, created as Android creates it (the service declared for Firebase's MESSAGING_EVENT: its
 // constructor, then OnCreate), on the calling thread as Firebase's own worker; a notification in the

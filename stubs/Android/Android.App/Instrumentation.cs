@@ -1,7 +1,7 @@
 // Stand-in for Android.App.Instrumentation (Mono.Android.dll): what Android itself does to start an
 // app, done here by the host (stubs/AndroidHost): create the application, then the launcher
-// activity (a new one for each link tapped), and call their lifecycle callbacks (the activity leaving
-// the screen and coming back too).
+// activity (a new one for each link tapped), and call their lifecycle callbacks in Android's order
+// (OnCreate, OnPostCreate, OnResume; the activity leaving the screen and coming back too).
 using Android.OS;
 
 namespace Android.App
