@@ -489,10 +489,15 @@ namespace TorviVex.Galrivo.App.MyAccounts
                     };
                     page = "TorviVex.Galrivo.App.MyAccounts.Views.Shared.WebViewPage";
                     // WebViewPage receives two arguments: the site URL request and the translated
-                    // title.
-                    mAppLinksTargetTypeParams = new Object[2];
-                    mAppLinksTargetTypeParams[0] = getWebSiteUrlRequest;
-                    mAppLinksTargetTypeParams[1] = Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("Menu", "MenuOnline_OurSolutions_PersonalLoan");
+                    // title. Only a signed-in user's RootPage takes them: before sign-in (the link
+                    // may start the app, before its translations), RedirectionHelper builds the page
+                    // once signed in.
+                    if (publicSession.CurrentUser != null)
+                    {
+                        mAppLinksTargetTypeParams = new Object[2];
+                        mAppLinksTargetTypeParams[0] = getWebSiteUrlRequest;
+                        mAppLinksTargetTypeParams[1] = Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("Menu", "MenuOnline_OurSolutions_PersonalLoan");
+                    }
                 }
                 else if (page.ToUpper().EndsWith("AA/0"))
                 {

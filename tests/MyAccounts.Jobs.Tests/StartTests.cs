@@ -58,4 +58,16 @@ public class StartTests(StartedApp app)
         // Virement+'s offer, on the first contract whose revolving account offers it.
         Assert.True(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer or TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages, Screen.Describe());
     }
+
+    [Fact]
+    public async Task The_personal_loan_link_that_starts_the_app_before_sign_in_opens_its_web_page_once_signed_in()
+    {
+        Phone.Start("oneymescomptes://PRIVE/HABILITATION/PP");
+        await Screen.Settle();
+        Assert.IsType<Home>(Screen.Current());
+
+        await app.SignIn();
+
+        Assert.Contains("PERSONAL_LOAN", (Screen.Current().BindingContext as TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.VMWebViewPage)?.Source);
+    }
 }
