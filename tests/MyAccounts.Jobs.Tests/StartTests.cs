@@ -67,6 +67,7 @@ public class StartTests(StartedApp app)
         Assert.IsType<Home>(Screen.Current());
 
         await app.SignIn();
+        await app.ClosePopups();
 
         Assert.Contains("PERSONAL_LOAN", (Screen.Current().BindingContext as TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.VMWebViewPage)?.Source);
     }
