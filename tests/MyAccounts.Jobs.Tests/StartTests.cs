@@ -39,9 +39,11 @@ public class StartTests(StartedApp app)
     [Fact]
     public async Task A_presentation_link_that_starts_the_app_before_sign_in_shows_its_presentation_whose_button_leads_home_where_the_sign_in_opens_its_offer()
     {
-        foreach (var (link, presentation) in new[] {
-            ("oneymescomptes://PRIVE/TCC/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Presentation)),
-            ("oneymescomptes://PRIVE/VIREMENT/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Presentation)) })
+        foreach (var (link, presentation, offers) in new[] {
+            ("oneymescomptes://PRIVE/TCC/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Presentation), new[] { typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferCC.Advantages) }),
+            ("oneymescomptes://PRIVE/VIREMENT/PRESENTATION", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Presentation),
+                // Virement+'s offer, on the first contract whose revolving account offers it.
+                new[] { typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer), typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages) }) })
         {
             // The link starts the app (its process started again), signed out.
             Phone.Start(link);
@@ -50,13 +52,11 @@ public class StartTests(StartedApp app)
 
             await app.Do("tap Button Continue");
             Assert.IsType<Home>(Screen.Current());
+
+            await app.SignIn();
+            await app.ClosePopups();
+            Assert.True(offers.Contains(Screen.Current().GetType()), $"{link}:\n{Screen.Describe()}");
         }
-
-        await app.SignIn();
-        await app.ClosePopups();
-
-        // Virement+'s offer, on the first contract whose revolving account offers it.
-        Assert.True(Screen.Current() is TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.StepOffer or TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages, Screen.Describe());
     }
 
     [Fact]
