@@ -22,7 +22,7 @@ public class GesturesTests(StartedApp app)
     static T Service<T>() => MyApp.CurrentApp.Handler.MauiContext.Services.GetService<T>();
 
     // The customer's e-mail address as the bank holds it now (the profile's jobs change it).
-    static async Task<string> CustomersEmail()
+    internal static async Task<string> CustomersEmail()
     {
         using var bank = new HttpClient { BaseAddress = new Uri(new ConfigurationService().Configuration.APIs.BasePath + "/") };
         var token = (await bank.GetFromJsonAsync<JsonElement>("JWTToken/?")).GetProperty("Token").GetString();

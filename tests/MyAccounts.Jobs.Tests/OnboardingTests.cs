@@ -29,18 +29,20 @@ public class OnboardingTests(StartedApp app)
     [Fact]
     public async Task An_identifier_to_onboard_joins_the_email_account_whose_password_it_gives_which_then_signs_in()
     {
+        // The seeded customer's address (the profile's job may have changed it).
+        var email = await GesturesTests.CustomersEmail();
         await SignIn("234567891");
         var proposal = await Code("86420");
         // (the onboarding job leaves the identifier waiting for its new address's confirmation: another address is chosen)
         await app.Do(proposal.Contains("Choisir mon adresse e-mail") ? "tap Choisir mon adresse e-mail" : "tap Changer d'adresse e-mail",
-            "type EntryField camille.durand@example.org", "tap Valider");
+            $"type EntryField {email}", "tap Valider");
         Assert.IsType<OnboardingEmailLogin3x4x>(Screen.Current());
         Assert.Contains("Adresse e-mail ou mot de passe incorrect.", await app.Do("type PasswordEntry Hiver2025", "tap Valider"));
         await app.Do("tap OK");
 
         var joined = await app.Do("type PasswordEntry Printemps2026", "tap Valider");
         Assert.IsType<OnboardingSuccess>(Screen.Current());
-        Assert.Contains("Connectez-vous désormais avec camille.durand@example.org.", joined);
+        Assert.Contains($"Connectez-vous désormais avec {email}.", joined);
         await app.Do("tap Accéder à mon compte");
         await app.Enrol();
         await app.ClosePopups();
