@@ -21,11 +21,9 @@ public class AccountsTests(StartedApp app)
     }
 
     [Fact]
-    public async Task The_dashboard_shows_the_card_contracts_reset_date_and_the_revolving_contract_its_amounts_and_monthly_installment()
+    public async Task Opening_the_revolving_contract_shows_its_amounts_and_monthly_installment()
     {
         await OnDashboard(app);
-        // The card contract's card: its payments' availability (three lines), then the date it is reset.
-        Assert.Matches(@"\n  Carte Galrivo\n(  .*\n){4}  RCP Date Value Label : 01/01/2027\n", Screen.Describe());
 
         // fr-FR groups thousands with a narrow no-break space.
         var detail = (await app.Do("tap Accord libre")).Replace('\u202F', ' ');

@@ -22,6 +22,9 @@ public class StartTests(StartedApp app)
         Assert.IsType<Dashboard>(AndroidHost.Screen.Current());
         Assert.Contains("Bonjour Camille", dashboard);
         Assert.Contains("Accord libre", dashboard);
+        // The card contract's card: its payments' availability, then the date it is reset (until the
+        // services' job passes the contract to deferred debit, which shows it as the other card contracts).
+        Assert.Matches(@"\n  Carte Galrivo\n(  .*\n){4}  RCP Date Value Label : 01/01/2027\n", dashboard);
     }
 
     [Fact]
