@@ -143,6 +143,9 @@ public class MoneyOffersTests(StartedApp app)
         await app.Do("tap Button Continue", "tap INeed Money TCCStep1 Button Continue");
         var summary = Plain(await app.Do("tap Button View Simulation V2"));
         Assert.Contains("400,00 €", summary);
+        // The recap is the duration's own plan, its monthly payment the one the bank registers below.
+        Assert.Contains("Durée\n  3 Label Months", summary);
+        Assert.Contains("Label Payment Of\n  137,76 €", summary);
         Assert.Contains("Confirmer", summary);
 
         Assert.Contains("Votre demande de transfert en crédit est enregistrée", await app.Do("tap Confirmer"));
@@ -151,7 +154,7 @@ public class MoneyOffersTests(StartedApp app)
         Assert.Equal(available - 400, Amount(detail, "Disponible virement"));
         Assert.Contains("400,00 € remboursés en 3 mois", detail);
         // Its next installment, in a month.
-        Assert.Contains(DateTime.Today.AddMonths(1).ToString("dd/MM/yyyy"), detail);
+        Assert.Contains($"Prochaine mensualité le {DateTime.Today.AddMonths(1):dd/MM/yyyy}\n  137,76 €", detail);
     }
 
     [Fact]

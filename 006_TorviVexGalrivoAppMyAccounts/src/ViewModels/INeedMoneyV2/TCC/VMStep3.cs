@@ -34,7 +34,7 @@ public class VMStep3 : PageViewModel
     private readonly AccountOffer _accountOffer;
     private readonly double _amountToRequest;
     private readonly int _durationRequested;
-    private readonly SimulationTransfertComptantCredit _sim;
+    private SimulationTransfertComptantCredit _sim;
     
     private bool _isRunning;
     private string _legalMentions;
@@ -47,6 +47,8 @@ public class VMStep3 : PageViewModel
     private string _totalCost;
     private string _insuranceCost;
     private bool _isInsurance;
+    private string _firstPayment;
+    private string _otherPayments;
     private string _otherPaymentDescription;
     private string _firstPaymentDescription;
     private FormattedString _disclaimerText;
@@ -69,23 +71,7 @@ public class VMStep3 : PageViewModel
         _sim = simTCC;
         _revolvingAccount = account;
 
-        // All figures are formatted once here with fr-FR and the account currency symbol, e.g.
-        // 1234.5 becomes "1 234,50" followed by the symbol. FirstPayment and OtherPayments raise
-        // no change notification, so they must be set before binding reads them.
         AmountRequested = $"{_amountToRequest.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        TAEG = $"{_sim.EffectiveAnnualPercentageRate.ToString("N2",culture)}%";
-        Cost = $"{_sim.InterestAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        TotalCost = $"{_sim.TotalAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        FirstPayment = $"{_sim.FirstPayment.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        OtherPayments = $"{_sim.OtherPayments.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        
-        // Insurance lines stay hidden when the amount is zero or negative; InsuranceCost is then
-        // left null.
-        if (_sim.InsuranceAmount > 0)
-        {
-            IsInsurance = true;
-            InsuranceCost = $"{_sim.InsuranceAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
-        }
         
         SetCommands();
         SetTags();
@@ -124,10 +110,10 @@ public class VMStep3 : PageViewModel
     async Task OnAppearingAsync()
     {
         await ShowLoaderAsync();
-        await LoadTranslationsAsync();
-        // Runs after translations so the error screen can only be pushed once the labels are
-        // loaded; both run again on every Appearing.
+        // Runs before translations, which build the payment rows and the disclaimer from the
+        // simulation it loads; both run again on every Appearing.
         await LoadData();
+        await LoadTranslationsAsync();
         await HideLoaderAsync();
     }
     
@@ -150,6 +136,24 @@ public class VMStep3 : PageViewModel
         if (response.Header.IsSuccess)
         {
             _legalMentions = response.LegalMentions;
+            // The figures come from the bank's simulation for the amount and duration asked (the one
+            // passed on from step 0 was made before any duration was chosen), formatted with fr-FR and
+            // the account currency symbol, e.g. 1234.5 becomes "1 234,50" followed by the symbol.
+            _sim = response.Simulation;
+            var culture = new CultureInfo("fr-FR");
+            TAEG = $"{_sim.EffectiveAnnualPercentageRate.ToString("N2",culture)}%";
+            Cost = $"{_sim.InterestAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
+            TotalCost = $"{_sim.TotalAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
+            FirstPayment = $"{_sim.FirstPayment.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
+            OtherPayments = $"{_sim.OtherPayments.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
+
+            // Insurance lines stay hidden when the amount is zero or negative; InsuranceCost is then
+            // left null.
+            if (_sim.InsuranceAmount > 0)
+            {
+                IsInsurance = true;
+                InsuranceCost = $"{_sim.InsuranceAmount.ToString("N2",culture)} {_revolvingAccount.CurrencySymbol}";
+            }
         }
         else
         {
@@ -164,8 +168,8 @@ public class VMStep3 : PageViewModel
         DurationNeeded = $"{_durationRequested.ToString()} {Translations["INeedMoneyTCCStep3_Label_Months"]}";
         OtherPaymentDescription = string.Format(Translations["INeedMoneyTCCStep3_Label_OtherPaymentsOf"], _sim.OtherPaymentsCount);
         FirstPaymentDescription = Translations["INeedMoneyTCCStep3_Label_PaymentOf"];
-        // The disclaimer embeds the already formatted first payment, so it needs the constructor
-        // to have set FirstPayment.
+        // The disclaimer embeds the already formatted first payment, so it needs LoadData to have
+        // set FirstPayment.
         DisclaimerText = string.Format(Translations["INeedMoneyTCCStep3_Label_DisclaimerV2"], FirstPayment).ToFormattedString();
 
         // Groups installments by exact amount, so a plan of 1 × 120.35 and 11 × 100.00 gives two
@@ -308,7 +312,11 @@ public class VMStep3 : PageViewModel
         set => SetProperty(ref _continueCommand, value);
     }
 
-    public string FirstPayment { get; set; }
+    public string FirstPayment
+    {
+        get => _firstPayment;
+        set => SetProperty(ref _firstPayment, value);
+    }
     
     public string FirstPaymentDescription
     {
@@ -316,7 +324,11 @@ public class VMStep3 : PageViewModel
         set => SetProperty(ref _firstPaymentDescription, value);
     }
 
-    public string OtherPayments { get; set; }
+    public string OtherPayments
+    {
+        get => _otherPayments;
+        set => SetProperty(ref _otherPayments, value);
+    }
     
     public string OtherPaymentDescription
     {
