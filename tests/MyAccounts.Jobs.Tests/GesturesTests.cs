@@ -127,7 +127,7 @@ public class GesturesTests(StartedApp app)
     }
 
     // The start links App opens (Virement+, the cash advance, the transfer of available, I need
-    // money v1) and the page each opens.
+    // money v1, LyfPay) and the page each opens.
     static readonly (string Link, Type Page)[] StartLinks =
     [
         ("oneymescomptes://PRIVE/VIREMENT/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages)),
@@ -136,6 +136,7 @@ public class GesturesTests(StartedApp app)
         ("oneymescomptes://PRIVE/TDI/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferOfAvailable.Step1DoubleChoice)),
         ("oneymescomptes://PRIVE/AA/1", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.CashAdvance.Step1)),
         ("oneymescomptes://PRIVE/NEEDMONEY/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.IntroView)),
+        ("oneymescomptes://PRIVE/LYFPAY/0", typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Advantages)),
     ];
 
     // The transfer of available (500 €, the top of the offer) and the cash advance (2 500 € less 40
@@ -192,6 +193,11 @@ public class GesturesTests(StartedApp app)
         // Back from the link's page: the contract's detail, then the dashboard.
         await app.Do("back", "back");
         Assert.IsType<Dashboard>(Screen.Current());
+
+        // LyfPay's carried to the enrolment of the card found (Carte Galrivo's; Carte Platinum's is
+        // CardServicesTests'), whose end opens that contract: its card no longer offers LyfPay.
+        var options = await app.Do("open oneymescomptes://PRIVE/LYFPAY/0", "tap Button Register", "tap switch", "tap Button Continue", "tap Valider", "tap Button Done", "tap tabbedmenu_options");
+        Assert.True(options.Contains("Carte Galrivo") && !options.Contains("LyfPay"), options);
     }
 
     [Fact]

@@ -136,7 +136,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Activities.BankStatements.BankStatements)
 						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.SecurityAssurance.Advantages)
 						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.IntroView)
-						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.DeferredDebit.Step1))
+						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.DeferredDebit.Step1)
+						|| sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Advantages))
 						&& sessionService.CurrentUser != null)
 					{
 						// These deep link targets depend on the user's contracts, so they need a
@@ -340,6 +341,27 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 															break;
 														}
 													}
+												}
+											}
+											else if (sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.Account.LyfPay.Advantages))
+											{
+												// The contract's card options, as the deferred debit asks
+												// them: a LyfPay option gives the page its cards, as the
+												// contract's options open it.
+												var selfLink = contract.Links.Where(l => l.Rel == "self").FirstOrDefault();
+												var getCardOptionsResponse = await ((App)Application.Current).Handler.MauiContext.Services.GetService<ICardOptionsService>().GetCardOptionsAsync(new GetCardOptionsRequest()
+												{
+													Guid = selfLink.Guid,
+													ExternalReference = contract.ExternalReference,
+													PersonNumber = sessionService.CurrentUser.PersonNumber,
+													CheckStopOrderLink = true
+												});
+												var lyfPayOption = getCardOptionsResponse?.CardOptions?.FirstOrDefault(x => x.Type.Equals("LyfPay"));
+												if (lyfPayOption != null)
+												{
+													((App)Application.Current).Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;
+													redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, lyfPayOption.Guids);
+													break;
 												}
 											}
 											else if (sessionService.RedirectAfterLogin == typeof(TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.IntroView))

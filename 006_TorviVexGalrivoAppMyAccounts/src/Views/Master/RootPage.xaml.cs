@@ -133,7 +133,8 @@ public partial class RootPage : ContentPage
                       this.mAppLinkTargetType == typeof(Views.Activities.BankStatements.BankStatements) ||
                       this.mAppLinkTargetType == typeof(Views.SecurityAssurance.Advantages) ||
                       this.mAppLinkTargetType == typeof(IntroView) ||
-                      this.mAppLinkTargetType == typeof(Views.DeferredDebit.Step1)))
+                      this.mAppLinkTargetType == typeof(Views.DeferredDebit.Step1) ||
+                      this.mAppLinkTargetType == typeof(Views.Account.LyfPay.Advantages)))
             {
                 GetContractsResponse getContractsResponse;
 
@@ -287,6 +288,20 @@ public partial class RootPage : ContentPage
                                                 break;
                                             }
                                         }
+                                    }
+                                }
+                                else if (this.mAppLinkTargetType == typeof(Views.Account.LyfPay.Advantages))
+                                {
+                                    // The contract's card options, as the deferred debit asks them:
+                                    // a LyfPay option gives the page its cards, as the contract's
+                                    // options open it. Without one, the next contract is tried.
+                                    Model.Common.Link getLinkCustomer = contract.Links.Where(l => l.Rel == "self").FirstOrDefault();
+                                    GetCardOptionsResponse getCardOptionsResponse = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICardOptionsService>().GetCardOptionsAsync(new GetCardOptionsRequest { Guid = getLinkCustomer.Guid, ExternalReference = contract.ExternalReference, PersonNumber = mSessionService.CurrentUser.PersonNumber, CheckStopOrderLink = true });
+                                    var lyfPayOption = getCardOptionsResponse?.CardOptions?.FirstOrDefault(x => x.Type.Equals("LyfPay"));
+                                    if (lyfPayOption != null)
+                                    {
+                                        page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, lyfPayOption.Guids);
+                                        break;
                                     }
                                 }
                                 else if(this.mAppLinkTargetType == typeof(IntroView))
