@@ -356,7 +356,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 													PersonNumber = sessionService.CurrentUser.PersonNumber,
 													CheckStopOrderLink = true
 												});
-												var lyfPayOption = getCardOptionsResponse?.CardOptions?.FirstOrDefault(x => x.Type.Equals("LyfPay"));
+												var lyfPayOption = getCardOptionsResponse?.CardOptions.FirstOrDefault(x => x.Type.Equals("LyfPay"));
 												if (lyfPayOption != null)
 												{
 													((App)Application.Current).Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;

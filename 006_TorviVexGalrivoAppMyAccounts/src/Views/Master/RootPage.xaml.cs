@@ -297,7 +297,7 @@ public partial class RootPage : ContentPage
                                     // options open it. Without one, the next contract is tried.
                                     Model.Common.Link getLinkCustomer = contract.Links.Where(l => l.Rel == "self").FirstOrDefault();
                                     GetCardOptionsResponse getCardOptionsResponse = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICardOptionsService>().GetCardOptionsAsync(new GetCardOptionsRequest { Guid = getLinkCustomer.Guid, ExternalReference = contract.ExternalReference, PersonNumber = mSessionService.CurrentUser.PersonNumber, CheckStopOrderLink = true });
-                                    var lyfPayOption = getCardOptionsResponse?.CardOptions?.FirstOrDefault(x => x.Type.Equals("LyfPay"));
+                                    var lyfPayOption = getCardOptionsResponse?.CardOptions.FirstOrDefault(x => x.Type.Equals("LyfPay"));
                                     if (lyfPayOption != null)
                                     {
                                         page = (Page)Activator.CreateInstance(this.mAppLinkTargetType, lyfPayOption.Guids);
