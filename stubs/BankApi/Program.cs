@@ -794,7 +794,7 @@ Post(signed, "mob/cardoptions/all", (req, session) =>
         options.Add(new { Type = "Debit", Guid = Store.GuidOf(dc), Price = (string)store.Data["CardOptionsPrice"], CurrencySymbol = (string)dc["Contract"]["CurrencySymbol"] });
     return Api.Ok(new { CardOptions = options, Cards = cards, ContactlessCard = cards.FirstOrDefault(c => (string)c["ContactlessOption"]["StatusCode"] == "ENABLED") });
 });
-Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = store.Items("Cards").Where(c => !(bool)c["IsDisabled"]) }));
+Post(signed, "mob/cardlock/step0", (req, session) => Api.Ok(new { Cards = CardsIn(Guids(req)).Where(c => !(bool)c["IsDisabled"]) }));
 Post(signed, "mob/cardlock/step1", (req, session) => CardOf(req) is JObject card ? Api.Ok(new { Card = card }) : NotFound());
 Post(signed, "mob/cardlock/lockcard", (req, session) =>
 {

@@ -181,6 +181,10 @@ public class StrongAuthTests(StartedApp app)
     public async Task Unlocking_a_card_is_validated_with_the_PIN_a_wrong_PIN_refused_and_the_card_is_then_shown_unlocked()
     {
         Assert.Contains("Unlock Card Label Title", await CardOptions());
+        // The lock's card choice lists the contract's own cards (its locked one listed apart), none of Carte Galrivo's or Carte Platinum's.
+        Assert.DoesNotMatch(@"\*{4} (4412|9031|7720)", await app.Do("tap Lock Card Label Title"));
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.CardChoice>(Screen.Current());
+        await app.Do("back");
 
         var validation = await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card");
         Assert.IsType<AuthenticateWithPIN>(Screen.Current());
@@ -218,7 +222,8 @@ public class StrongAuthTests(StartedApp app)
     public async Task A_card_activated_with_its_code_and_validated_with_the_PIN_is_no_longer_to_activate()
     {
         await CardOptions();
-        await app.Do("tap Activate Card Label Title", "tap Button Continue");
+        Assert.Contains("Label Card Emission Date : 01/12/2026", await app.Do("tap Activate Card Label Title"));
+        await app.Do("tap Button Continue");
         var validation = await app.Do("246810".Select((digit, i) => $"type EntryDigit{i + 1} {digit}").Append("tap Button Continue").ToArray());
         Assert.Contains("Activation de la carte **** 6634", validation);
         await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
