@@ -178,6 +178,13 @@ public class GesturesTests(StartedApp app)
     public async Task Each_start_link_tapped_while_signed_in_opens_its_page_its_request_registered_goes_back_to_its_account_and_back_goes_to_the_dashboard()
     {
         await AccountsTests.OnDashboard(app);
+        // Virement+'s presentation: its button opens the advantages on the contract that offers it (Accord
+        // libre), carried to the registration of 500 € (2 500 € less 40 slices of 50 €), which the transfer
+        // of available gives the account first, so that it keeps its availability.
+        await app.Do(["open oneymescomptes://PRIVE/TDI/1", .. ToBackToMyAccount["oneymescomptes://PRIVE/TDI/1"], "open oneymescomptes://PRIVE/VIREMENT/PRESENTATION", "tap Button Continue"]);
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.TransferPlus.Advantages>(Screen.Current());
+        await app.Do(["tap Button Make Demand", "tap Label VNFReport Offer1 : 3, , 2500 €, 2", "tap Button Continue", .. Enumerable.Repeat("tap picto_btn_minuscircle", 40), "tap Button Continue"]);
+        Assert.Contains("Votre demande de Virement+ est enregistrée", await app.Do("tap Button Validate"));
         foreach (var (link, page) in StartLinks)
         {
             var shown = await app.Do($"open {link}");
@@ -214,14 +221,19 @@ public class GesturesTests(StartedApp app)
         }
     }
 
+    // The address the personal loan's page shows in its web view (its title bar reads the translation
+    // MenuOnline_OurSolutions_PersonalLoan).
+    internal static string PersonalLoanWebView() => Screen.OnUiThread(() => (Screen.Visible(Screen.Current()).OfType<WebView>().Single().Source as UrlWebViewSource)?.Url);
+
     [Fact]
     public async Task The_personal_loan_link_tapped_while_signed_in_opens_its_web_page_and_the_customer_stays_signed_in()
     {
         await AccountsTests.OnDashboard(app);
 
-        await app.Do("open oneymescomptes://PRIVE/HABILITATION/PP");
+        var page = await app.Do("open oneymescomptes://PRIVE/HABILITATION/PP");
 
-        Assert.Contains("PERSONAL_LOAN", (Screen.Current().BindingContext as TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.VMWebViewPage)?.Source);
+        Assert.Contains("Menu Online Our Solutions Personal Loan", page);
+        Assert.Contains("PERSONAL_LOAN", PersonalLoanWebView());
         await app.Do("back");
         Assert.IsType<Dashboard>(Screen.Current());
     }

@@ -72,6 +72,9 @@ public class StartTests(StartedApp app)
         await app.SignIn();
         await app.ClosePopups();
 
-        Assert.Contains("PERSONAL_LOAN", (Screen.Current().BindingContext as TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.VMWebViewPage)?.Source);
+        Assert.Contains("Menu Online Our Solutions Personal Loan", Screen.Describe());
+        Assert.Contains("PERSONAL_LOAN", GesturesTests.PersonalLoanWebView());
+        await app.Do("back");
+        Assert.IsType<Dashboard>(Screen.Current());
     }
 }

@@ -25,6 +25,7 @@ public partial class WebViewPage : ContentPage
     public WebViewPage(Model.Web.Customers.GetWebsiteUrlRequest request, string title)
     {
         PageViewModel.TitleBarDTO titlebarDTO = new PageViewModel.TitleBarDTO() { HasBackButton = true, HasCloseButton = false, PageTranslation = title };
+        InitializeComponent();
         BindingContext = new VMWebViewPage(Navigation, this, titlebarDTO, request);
     }
 

@@ -102,7 +102,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
             {
                 // Replacing MainPage drops the current navigation stack, so this page cannot be
                 // reached with back.
-                Application.Current.MainPage = new RootPage(mTranslationSuccess, mIsDisabled, typeof(Advantages));
+                Application.Current.MainPage = new NavigationPage(new RootPage(mTranslationSuccess, mIsDisabled, typeof(Advantages)));
             }
             else
             {
