@@ -98,7 +98,8 @@ JObject CodeRefused(string username) => store.IsBlocked(username)
 // A customer marked for onboarding (LoginStatus OnboardingEligible, then OnboardingPending) is asked to link an
 // e-mail address (signed in by its e-mail, its identifier: AuthenticationFactorValue names the other factor)
 // instead of reaching the dashboard.
-string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] ?? LoginStatus.Successful.ToString();
+// An identifier already onboarded (AlreadyOnboarded) is not usable; the e-mail address it was onboarded into signs in.
+string StatusOf(string username) => (string)store.CustomerOf(username)["LoginStatus"] is string status && !(username.Contains('@') && status == LoginStatus.AlreadyOnboarded.ToString()) ? status : LoginStatus.Successful.ToString();
 // The access code the bank sent after a forgotten one is to be personalised (security/auth/identifier) first.
 bool ToPersonalise(string username) => !username.Contains('@') && (bool?)store.CustomerOf(username)["AccessCodeToPersonalise"] == true;
 JObject SignedIn(Session session, string username)
@@ -130,14 +131,18 @@ Post(open, "security/auth/token/eligibilitycheck", (req, session) =>
 Post(open, "security/auth/token/merge", (req, session) =>
 {
     // Links an e-mail and password to the identifier whose code was given; an onboarding then waits for
-    // the address to be verified. With no e-mail, the identifier joins the account that the flow's sign-in gave.
+    // the address to be verified. With no e-mail, the identifier joins the account that the flow's sign-in gave
+    // (it is then already onboarded), or, with no flow's sign-in either, nothing; either leaves the session signed in.
     if (session.Customer is not JObject c)
         return Api.Fail(Unauthorized, "not_signed_in");
-    var account = (string)req["Email"] == null ? session.FlowAccount : req;
-    c["Email"] = (string)account?["Email"];
-    c["Password"] = (string)account?["Password"];
+    var account = (string)req["Email"] == null ? session.FlowAccount ?? c : req;
+    c["Email"] = (string)account["Email"];
+    c["Password"] = (string)account["Password"];
     if (account == req && (string)c["LoginStatus"] == LoginStatus.OnboardingEligible.ToString())
         c["LoginStatus"] = LoginStatus.OnboardingPending.ToString();
+    else if (account == session.FlowAccount)
+        c["LoginStatus"] = LoginStatus.AlreadyOnboarded.ToString();
+    session.SignedIn = account != req;
     return Api.Ok(new { Id = (string)c["Identifier"], SubscriberKey = (string)c["SubscriberKey"], IdentifierType = "EML", PersonNumber = (string)c["PersonNumber"], SecureId = (string)c["SecureId"] });
 });
 Post(open, "security/auth/identifier", (req, session) =>
