@@ -1165,7 +1165,7 @@ Post(signed, "mob/product", (req, session) =>
     session.Product = guid;
     var cards = store.CardsOf(guid).ToList();
     IEnumerable<JToken> Loans(string kind) => store.Items("Loans").Where(l => (string)l["ContractGuid"] == guid && (string)l["Kind"] == kind).Select(l => l["Account"]);
-    object Alert(string title, List<JObject> alerted) => alerted.Count == 0 ? null : new { isEnabled = true, Title = title, CardCount = alerted.Count, Guids = alerted.Select(c => (string)c["Guid"]) };
+    object Alert(string title, string description, List<JObject> alerted) => alerted.Count == 0 ? null : new { isEnabled = true, Title = title, Description = description, CardCount = alerted.Count, Guids = alerted.Select(c => (string)c["Guid"]) };
     return Api.Ok(new
     {
         Customer = store.Profile, Contract = dc["Contract"], Cards = cards,
@@ -1175,8 +1175,8 @@ Post(signed, "mob/product", (req, session) =>
         PaymentIncidentFiles = dc["Contract"]["PaymentIncidentFiles"], IsBankCardAccount = cards.Count > 0,
         HasOperations = store.Items("Transactions").Any(t => (string)t["ContractGuid"] == guid), IsSolvencyEnabled = true, IsRenewalEnabled = true,
         ShowINeedMoneyButton = Availability(dc) > 0, UseINeedMoneyV2 = true,
-        CardActivateAlert = Alert("Carte à activer", cards.Where(c => (string)c["StatusCode"] == "TO_ACTIVATE").ToList()),
-        CardUnlockAlert = Alert("Carte verrouillée", cards.Where(Locked).ToList()),
+        CardActivateAlert = Alert("Carte à activer", "Activer ma carte", cards.Where(c => (string)c["StatusCode"] == "TO_ACTIVATE").ToList()),
+        CardUnlockAlert = Alert("Carte verrouillée", "Déverrouiller ma carte", cards.Where(Locked).ToList()),
     });
 });
 Post(signed, "mob/product/limitincreaseurl", (req, session) => Api.Ok(new { Url = $"https://127.0.0.1/augmentation-plafond?ref={(string)req["ExternalReference"]}&device={(string)req["DeviceType"]}" }));

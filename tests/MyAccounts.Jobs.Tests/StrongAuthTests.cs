@@ -184,19 +184,30 @@ public class StrongAuthTests(StartedApp app)
         // The lock's card choice lists the contract's own cards (its locked one listed apart), none of Carte Galrivo's or Carte Platinum's.
         Assert.DoesNotMatch(@"\*{4} (4412|9031|7720)", await app.Do("tap Lock Card Label Title"));
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.CardChoice>(Screen.Current());
-        await app.Do("back");
+        // **** 7741 locked beside **** 5528: the contract detail's locked-card alert lets one of them be picked.
+        await app.Do("tap **** 7741", "tap Button Continue", "tap Button Lock Card", "tap Button Finish", "tap Détail");
+        await app.Do("tap Déverrouiller ma carte", "tap **** 7741", "tap Button Continue");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.Step1>(Screen.Current());
 
-        var validation = await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card");
+        // The options' unlock choice offers both locked cards.
+        await CardOptions();
+        var choice = await app.Do("tap Unlock Card Label Title");
+        Assert.Contains("**** 5528", choice);
+        var validation = await app.Do("tap **** 7741", "tap Button Continue", "tap Button Unlock Card");
         Assert.IsType<AuthenticateWithPIN>(Screen.Current());
-        Assert.Contains("Déverrouillage de la carte **** 5528", validation);
+        Assert.Contains("Déverrouillage de la carte **** 7741", validation);
         var refusal = await app.Do("type PinEntry 000000", "tap forgotpasswordsuccess_button_finish");
         Assert.IsType<ConfirmDialog>(Screen.Current());
         Assert.Contains("Le code secret saisi est incorrect.", refusal);
         await app.Do("tap OK", $"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.LockUnlock.Step2>(Screen.Current());
         var after = await app.Do("tap Button Finish");
-
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Account.Options.Options>(Screen.Current());
+        Assert.Contains("Lock Card Label Title", after.Replace("Unlock Card Label Title", ""));
+
+        // **** 5528 stays locked, the one card left to unlock: unlocked without a choice.
+        Assert.Contains("Déverrouillage de la carte **** 5528", await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card"));
+        after = await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish", "tap Button Finish");
         Assert.DoesNotContain("Unlock Card Label Title", after);
     }
 

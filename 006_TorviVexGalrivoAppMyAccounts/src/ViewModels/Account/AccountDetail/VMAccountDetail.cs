@@ -527,13 +527,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
         {
             if (contractData.CardUnlockAlert.CardCount > 1)
             {
-                // Every guid in the alert is also passed as locked, so the picker treats each card
-                // in the alert as locked.
+                // Every guid in the alert is also passed as locked, in a list of its own (the picker
+                // appends the locked guids to Guids), so the picker treats each card in the alert as locked.
                 var cardList = new CardOption
                 {
                     CardOperations = CardAlertUnlock.CardOperations,
                     Guids = CardAlertUnlock.Guids,
-                    LockedGuids = CardAlertUnlock.Guids,
+                    LockedGuids = CardAlertUnlock.Guids.ToList(),
                 };
                 await Navigation.PushAsync(new Views.Num.LockUnlock.CardChoice(cardList, false), false);
             }

@@ -98,10 +98,10 @@ public class VMCardChoice : PageViewModel
         {
             var label = APP_HELPERS.CardsHelper.GetLabel(card.CategoryCode);
             var imagePath = APP_HELPERS.CardsHelper.GetImage(card.CategoryCode);
-            // A card counts as active when there is no locked list or its guid is not in it. Only
-            // active cards go to BankCards and can be selected; locked ones are shown in
-            // LockBankCards.
-            if (mCardOption.LockedGuids == null || !mCardOption.LockedGuids.Contains(card.Guid))
+            // To unlock, every card offered can be selected. To lock, a card counts as active when
+            // there is no locked list or its guid is not in it: only active cards go to BankCards
+            // and can be selected; locked ones are shown in LockBankCards.
+            if (!mLocked || mCardOption.LockedGuids == null || !mCardOption.LockedGuids.Contains(card.Guid))
             {
                 bankCards.Add(new VMCard
                 {
