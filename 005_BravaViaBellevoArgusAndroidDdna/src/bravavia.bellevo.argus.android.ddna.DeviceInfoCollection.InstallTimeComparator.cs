@@ -155,14 +155,14 @@ partial class DeviceInfoCollection {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The Register name is capitalized, unlike the Java method compare; JNI lookup is
+		/// The Register name matches the Java method compare; JNI lookup is
 		/// case-sensitive, so this must match a Java member of exactly that name.
 		/// </summary>
-		[Register ("Compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler")]
+		[Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Calling members annotated with 'RequiresUnreferencedCodeAttribute' may break functionality when trimming application code.", Justification = "XA handler may use members not preserved by the trimmer.")]
 		public virtual unsafe int Compare (global::Java.Lang.Object? lhs, global::Java.Lang.Object? rhs)
 		{
-			const string __id = "Compare.(Ljava/lang/Object;Ljava/lang/Object;)I";
+			const string __id = "compare.(Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Null arguments become null Java references; ordering of nulls is left to the
