@@ -69,7 +69,7 @@ namespace TorviVex.Galrivo.App.MyAccounts
         /// Tapping a local notification opens the strong-auth transaction details with empty
         /// arguments.
         /// </summary>
-        private void OnNotificationActionTapped(NotificationActionEventArgs e)
+        private async void OnNotificationActionTapped(NotificationActionEventArgs e)
         {
             if (e.IsDismissed)
             {
@@ -81,7 +81,8 @@ namespace TorviVex.Galrivo.App.MyAccounts
                 object[] arr = new object[4] { "", "", "", false };
                 mAppLinksTargetType = typeof(StrongAuthTransactionDetails);
                 mAppLinksTargetTypeParams = arr;
-                SetMainPage(true, false);
+                var response = await AppAvailability.IsAppDisabledAsync();
+                await SetMainPage(true, response.Value);
             }
         }
 
@@ -124,11 +125,13 @@ namespace TorviVex.Galrivo.App.MyAccounts
             var publicSession = Handler.MauiContext.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Model.Common.ISessionService>();
             bool mIsStrongAuthEnabled = false;
 
-            // The startup work runs on a thread-pool task and OnStart blocks on it with Wait().
+            // The startup work runs on a thread-pool task and OnStart awaits it.
             // The flags assigned inside are therefore final before the push handler, the DNA
-            // collection and SetMainPage read them. Any exception surfaces here wrapped in an
-            // AggregateException.
-            Task.Run(async () =>
+            // collection and SetMainPage read them. Any exception is tracked and startup
+            // continues with the values set so far.
+            try
+            {
+            await Task.Run(async () =>
             {
                 var credentialsService = Handler.MauiContext.Services.GetService<ICredentialsService>();
                 await credentialsService.MigrateCredentialsAsync();
@@ -194,7 +197,12 @@ namespace TorviVex.Galrivo.App.MyAccounts
                     }
 
                 }
-            }).Wait();
+            });
+            }
+            catch (Exception ex)
+            {
+                Crashes.TrackError(ex);
+            }
 
             //TOKEN - Monitore les tokens
             CrossFirebasePushNotification.Current.OnTokenRefresh += (s, p) =>
@@ -446,6 +454,7 @@ namespace TorviVex.Galrivo.App.MyAccounts
             // branch.
             if (page.ToUpper().Contains("PRIVE"))
             {
+                mAppLinksTargetTypeParams = null;
                 if (page.ToUpper().EndsWith("RELEVES"))
                 {
                     page = "TorviVex.Galrivo.App.MyAccounts.Views.Activities.BankStatements.BankStatements";
