@@ -34,13 +34,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Controls
 
             var customLabel = new CustomLabel
             {
-                Text = newValue.ToString(),
+                Text = newValue?.ToString() ?? string.Empty,
                 FontSize = picker.FontSize,
                 TextColor = picker.TextColor
             };
             // Earlier children are kept, so each new Text adds another view.
             picker.Children.Add(customLabel);
-            customLabel.SizeChanged += (s, ev) => AdvantagesWebView_SizeChanged(bindable, s, ev, newValue.ToString(), customLabel);
+            customLabel.SizeChanged += (s, ev) => AdvantagesWebView_SizeChanged(bindable, s, ev, newValue?.ToString() ?? string.Empty, customLabel);
         }
 
         private static void AdvantagesWebView_SizeChanged(BindableObject bindable, object sender, EventArgs e, string newValue, CustomLabel customLabel)
