@@ -50,7 +50,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
             #region Changes On Android
             if (e.PropertyName == Microsoft.Maui.Controls.Label.TextProperty.PropertyName || e.PropertyName == Microsoft.Maui.Controls.Label.TextColorProperty.PropertyName)
             {
-                Control?.SetText(Html.FromHtml(this.Element.Text), TextView.BufferType.Spannable);
+                Control?.SetText(Html.FromHtml(this.Element.Text ?? string.Empty), TextView.BufferType.Spannable);
             }
 
             var lable = this.Element as CustomLabel;
