@@ -23,6 +23,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             var customPicker = (CustomPicker)Element;
 
             UpdateUnderlineColor(customPicker.UnderlineColor);
