@@ -13,6 +13,7 @@ namespace Android.App
 	[Flags]
 	public enum PendingIntentFlags
 	{
+		UpdateCurrent = 0x8000000,
 		Immutable = 0x4000000,
 	}
 
@@ -46,6 +47,10 @@ namespace Android.App
 		public partial class Builder : Java.Lang.Object
 		{
 			public Builder (Context context)
+			{
+			}
+
+			public Builder (Context context, string channelId)
 			{
 			}
 

@@ -92,14 +92,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Firebase
 
                 // Request code 0 is always used, so a later notification replaces the extras held
                 // by the earlier pending intent.
-                PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.Immutable);
+                PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
                 NotificationManager notificationManager = (NotificationManager)GetSystemService(NotificationService);
                 // Creating a channel that already exists has no effect, so this is safe to repeat
                 // on every message.
                 NotificationChannel notificationChannel = new NotificationChannel("default_notification_fa", "General", NotificationImportance.Default);
                 notificationManager.CreateNotificationChannel(notificationChannel);
 
-                Notification notification = new Notification.Builder(this)
+                Notification notification = new Notification.Builder(this, "default_notification_fa")
                     .SetSmallIcon(MesComptes.Resource.Drawable.galrivo_notif_24)
                     .SetContentTitle(messageBody.GetNotification().Title)
                     .SetContentText(messageBody.GetNotification().Body)
@@ -131,6 +131,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Firebase
                     // confirms a transaction is still waiting.
                     MainThread.BeginInvokeOnMainThread(async () =>
                     {
+                        try
+                        {
                         var caService = App.CurrentApp.Handler.MauiContext.Services.GetService<ICAAuthentication>();
                         bool transactionPending = await caService.IsTransactionPending();
                         if (transactionPending)
@@ -151,6 +153,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Firebase
                                     {
                                         await mdPage.Navigation.PushAsync(new StrongAuthTransactionDetails("", "", "", false));
                                     }), "", 260, 16, "8a000000", ""));
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            Crashes.TrackError(ex);
+                            AnalyticsOperations.Log(ex, GetType().FullName);
                         }
                     });
                 });
