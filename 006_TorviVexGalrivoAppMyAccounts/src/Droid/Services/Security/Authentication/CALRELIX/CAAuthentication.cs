@@ -58,7 +58,7 @@ public class CAAuthentication : ICAAuthentication
     {
         return await Task.Run(async () =>
         {
-            return handler.Transaction.TransactionId != null;
+            return handler.Transaction?.TransactionId != null;
         });
     }
     /// <summary>
@@ -332,13 +332,12 @@ public class CAAuthentication : ICAAuthentication
                 // can be traced.
                 Analytics.TrackEvent(GetType().FullName, properties);
 
-                // A null transaction throws here, because it is dereferenced without the null
-                // check used in the logging just above.
-                saTransactionId = StringOperations.ParseTransactionId(transaction.TransactionMessage);
+                // A null transaction yields no id here and ends the loop, so null is returned.
+                saTransactionId = transaction == null ? null : StringOperations.ParseTransactionId(transaction.TransactionMessage);
 
                 retryCount++;
             }
-            while (saTransactionId != galrivoTransactionId && transaction.Status.Equals("SUCCESS") && retryCount < 10);
+            while (saTransactionId != galrivoTransactionId && transaction != null && transaction.Status.Equals("SUCCESS") && retryCount < 10);
 
             return transaction;
         });
