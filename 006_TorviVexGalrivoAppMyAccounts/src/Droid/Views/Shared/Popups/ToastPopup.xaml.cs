@@ -10,6 +10,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
 
 public partial class ToastPopup : PopupPage
 {
+    private Timer? _closeTimer;
+
     public ToastPopup(string message, bool isSuccess, string closeTimer = "")
     {
         InitializeComponent();
@@ -20,13 +22,14 @@ public partial class ToastPopup : PopupPage
         {
             // closeTimer is read as milliseconds; a non-numeric value makes Convert.ToInt32 throw.
             int delay = Convert.ToInt32(closeTimer);
-            // The period equals the delay, so the callback fires again every delay milliseconds.
-            new Timer(TimerCallback, null, delay, delay);
+            // The callback fires once after delay milliseconds.
+            _closeTimer = new Timer(TimerCallback, null, delay, Timeout.Infinite);
         }
     }
 
     private async void TimerCallback(object? o)
     {
+        _closeTimer?.Dispose();
         // The popup may already be closed by a tap or the background, so removal runs only while
         // it is still stacked.
         if (MopupService.Instance.PopupStack.Contains(this) == true)
