@@ -125,13 +125,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.Extensions
         private static Dictionary<string, string> ParseStyles(string styleAttribute)
         {   
             // Keys and values are lowercased, and entries that do not split into exactly one name
-            // and one value are dropped. A property repeated in one style attribute makes
-            // ToDictionary throw.
+            // and one value are dropped. A property repeated in one style attribute keeps its
+            // last value.
             return styleAttribute
                 .Split(";", StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
                 .Select(s => s.Split(':', StringSplitOptions.TrimEntries))                
                 .Where(s => s.Length == 2)
-                .ToDictionary(s => s[0].ToLower(), s => s[1].ToLower());
+                .GroupBy(s => s[0].ToLower())
+                .ToDictionary(g => g.Key, g => g.Last()[1].ToLower());
         }
     }    
 }
