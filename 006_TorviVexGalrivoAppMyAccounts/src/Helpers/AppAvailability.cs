@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Threading.Tasks;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Model.Web.Registry;
@@ -33,9 +35,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                     DefaultValue = false
                 };
                 GetRegistryStringValueResponse usernamesIgnoreListResponse = await App.CurrentApp.Handler.MauiContext.Services.GetService<IRegistryService>().GetString(usernamesIgnoreListRequest);
-                // The match is a case-insensitive substring test on the whole stored value. For
-                // example, a list holding "ABC12" also exempts the username "ABC1".
-                if (usernamesIgnoreListResponse != null && !string.IsNullOrEmpty(usernamesIgnoreListResponse.Value) && usernamesIgnoreListResponse.Value.ToUpper().Contains(username.ToUpper()))
+                // The match is a case-insensitive test against each entry of the stored list. For
+                // example, a list holding "ABC12" exempts only the username "ABC12".
+                if (usernamesIgnoreListResponse != null && !string.IsNullOrEmpty(usernamesIgnoreListResponse.Value) && usernamesIgnoreListResponse.Value.Split(new[] { ',', ';', '|', ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Any(u => string.Equals(u.Trim(), username.Trim(), StringComparison.OrdinalIgnoreCase)))
                 {
                     return false;
                 }
