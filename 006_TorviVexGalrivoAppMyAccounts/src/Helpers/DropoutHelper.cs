@@ -75,7 +75,7 @@ public static class DropoutHelper
                                 };
                                 break;
                             case "GMP":
-                                applicationForms[0] = new ApplicationForm
+                                applicationForms[j] = new ApplicationForm
                                 {
                                     Name = document,
                                     State = "NOT_FINALIZED",
