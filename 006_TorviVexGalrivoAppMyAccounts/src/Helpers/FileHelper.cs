@@ -126,9 +126,16 @@ public static class FileHelper
             {
                 request.Headers.Add(header.Key, header.Value);
             }
-            // The status code is not checked on this path, so an error response body is saved as
-            // the file.
+            // An error response is not saved; the completion handler still runs.
             using var response = await httpClient.SendAsync(request, HttpCompletionOption.ResponseHeadersRead);
+            if (!response.IsSuccessStatusCode)
+            {
+                if (completionHandler != null)
+                {
+                    await completionHandler.Invoke();
+                }
+                return;
+            }
             byte[] btFile = await response.Content.ReadAsByteArrayAsync();
 
             await SaveFileWithoutFolderPicker(filePath, btFile);
@@ -139,7 +146,7 @@ public static class FileHelper
     }
 
     /// <summary>
-    /// Fires on every property change of the download, but acts only on completion.
+    /// Fires on every property change of the download, but acts only on completion, failure or cancellation.
     /// </summary>
     private static void OnFilePropertyChanged(object sender, PropertyChangedEventArgs e, string filePath, bool openFile, string fileName, Func<Task> completionHandler)
     {
@@ -150,6 +157,11 @@ public static class FileHelper
             {
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IFileStorage>().OpenFile(filePath, completionHandler);
             }
+        }
+        else if ((file.Status == DownloadFileStatus.FAILED || file.Status == DownloadFileStatus.CANCELED)
+                 && e.PropertyName == nameof(IDownloadFile.Status))
+        {
+            completionHandler?.Invoke();
         }
     }
 

@@ -15,6 +15,7 @@ namespace Plugin.DownloadManager.Abstractions
         INITIALIZED,
         RUNNING,
         COMPLETED,
+        CANCELED,
         FAILED,
     }
 
