@@ -151,9 +151,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 							{
 								// Eligible when at least one guarantee subscription activity,
 								// internal or external, has status "POSSIBLE"; with Eligibilities
-								// null, the count compares as not equal to 0 and isFeasible is
-								// true.
-								var isFeasible = contractRes.Eligibilities?.Where(e => (e.ActivityCode == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION" || e.ActivityCode == "EXTERNAL_PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION") && e.StatusCode == "POSSIBLE").ToList().Count != 0;
+								// null, the count is taken as 0 and isFeasible is
+								// false.
+								var isFeasible = (contractRes.Eligibilities?.Where(e => (e.ActivityCode == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION" || e.ActivityCode == "EXTERNAL_PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION") && e.StatusCode == "POSSIBLE").ToList().Count ?? 0) != 0;
 								// The null first argument fills the page's first constructor
 								// parameter and the eligibility list the second.
 								if (isFeasible) redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, null, contractRes.Eligibilities);
@@ -334,7 +334,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 														// mode (at least one link on DebitMode) and a card
 														// option of type "Debit" on this contract.
 														if (isDebitMode
-																&& getCardOptionsResponse.CardOptions.FirstOrDefault(x => x.Type.Equals("Debit")) != null)
+																&& getCardOptionsResponse?.CardOptions.FirstOrDefault(x => x.Type.Equals("Debit")) != null)
 														{
 															((App)Application.Current).Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;
 															redirectionPage = (Page)Activator.CreateInstance(sessionService.RedirectAfterLogin, cashAccountResponse.CashAccount);
