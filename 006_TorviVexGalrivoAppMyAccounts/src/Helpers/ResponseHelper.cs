@@ -117,9 +117,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
 
         public static async Task ProcessResponseAsync(this ResponseBase res, INavigation navigation, string popupTitle = "", string popupErrorMsg = "")
         {
-            // res.Header is read without a null check, so a response with a null header throws
-            // here rather than reaching the generic handling.
-            if (res is null || !res.Header.IsSuccess)
+            // A response with a null header is passed on to the generic handling.
+            if (res is null || res.Header is null || !res.Header.IsSuccess)
             {
                 await ProcessUnsuccessfulResponseAsync(res, navigation, popupTitle, popupErrorMsg);
             }
@@ -129,7 +128,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
         {
             // A 400 goes to a full GenericError page instead of a popup, so the session and scope
             // messages are not checked for it here.
-            if (res is not null && !res.Header.IsSuccess && res.Header.ResponseCode == HttpStatusCode.BadRequest)
+            if (res is not null && res.Header is not null && !res.Header.IsSuccess && res.Header.ResponseCode == HttpStatusCode.BadRequest)
             {
                 // Without a caller command, dismissing the error page runs the same home or
                 // pop-to-root logic as the generic popup.
