@@ -155,8 +155,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                 }
 
                 PendingOperationDetails? pendingOperation;
+                int attempts = 0;
                 do
                 {
+                    if (attempts++ > 0)
+                    {
+                        await Task.Delay(250);
+                    }
                     pendingOperation = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICAAuthentication>().GetTransaction();
                     if (pendingOperation is { IsSuccess: true })
                     {
@@ -167,7 +172,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Helpers
                     {
                         pendingOperation = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICAAuthentication>().GetTransaction();
                     }
-                } while (caTransactionId != GalrivoTransactionId && pendingOperation.IsSuccess);
+                } while (caTransactionId != GalrivoTransactionId && pendingOperation.IsSuccess && attempts < 10);
 
 
                 if (caTransactionId == GalrivoTransactionId)
