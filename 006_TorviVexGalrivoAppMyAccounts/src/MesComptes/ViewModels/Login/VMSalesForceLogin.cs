@@ -166,7 +166,7 @@ namespace MesComptes.ViewModels.Login
             GlobalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("Global");
             // The token is prefilled from the clipboard. Assigning Token re-evaluates the Continue
             // button straight away.
-            Token = await Clipboard.Default.GetTextAsync();
+            Token = await Clipboard.Default.GetTextAsync() ?? "";
             // A new field object replaces the previous one, so text typed before leaving the page
             // is replaced by the current clipboard content.
             VMTokenFieldEntry = new VMCustomEntryFieldV2
@@ -288,6 +288,7 @@ namespace MesComptes.ViewModels.Login
                         if (tokenResponse.Header.ResponseCode == HttpStatusCode.InternalServerError)
                         {
                             await ResponseHelper.ProcessUnsuccessfulResponseAsync(tokenResponse, Navigation);
+                            IsBusy = false;
                             return;
                         }
                         else if (tokenResponse.Header.ResponseCode == HttpStatusCode.Unauthorized && tokenResponse.Header.ResponseMessage == "no_account")
@@ -299,6 +300,7 @@ namespace MesComptes.ViewModels.Login
                             // The title lookup throws KeyNotFoundException if "Global_Label_Title"
                             // is missing from the Global dictionary.
                             await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().LoginNoAccountPopup(Navigation, GlobalTranslations["Global_Label_Title"], noAccountInfo);
+                            IsBusy = false;
                             return;
                         }
                     }
