@@ -30,8 +30,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Contracts
         public string MessageLine2 { get; set; }
         /// <summary>
         /// Maps StatusCode to a suffix for the account-state tag; any unknown or null code gives an
-        /// empty string. The exact-match test for "-AMICABLE_COLLECTION" includes the leading
-        /// hyphen, so a plain "AMICABLE_COLLECTION" falls through to an empty string.
+        /// empty string. The amicable collection code is matched as "AMICABLE_COLLECTION", and
+        /// also with a leading hyphen as "-AMICABLE_COLLECTION".
         /// </summary>
         public string GetEtateCompteTag()
         {
@@ -41,7 +41,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Contracts
                 return "-contentieux";
             if (this.StatusCode == "PRE-LITIGATION")
                 return "-precontentieux";
-            if (this.StatusCode == "-AMICABLE_COLLECTION")
+            if (this.StatusCode == "AMICABLE_COLLECTION" || this.StatusCode == "-AMICABLE_COLLECTION")
                 return "-rec-amiable";
             if (this.StatusCode == "UNPAID")
                 return "-rec-auto";
