@@ -18,15 +18,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Web
 
         /// <summary>
         /// Builds the header for an outgoing request from the configured header plus the current
-        /// session. The configured header is returned as is, so the values set here stay on it for
-        /// later calls.
+        /// session. A copy of the configured header is returned, so the values set here do not stay
+        /// on it for later calls.
         /// </summary>
         public static RequestHeader InitHeader()
         {
             var conf = ((App) App.CurrentApp).Handler.MauiContext.Services.GetService<IConfigurationService>();
             var session = ((App) App.CurrentApp).Handler.MauiContext.Services.GetService<ISessionService>();
 
-            var header = conf.RequestHeader;
+            var header = (RequestHeader) conf.RequestHeader.MemberwiseClone();
             // A logged-in user's Id and IdentifierType are used only when they are non-null.
             // Before login, the identifier typed at login is used instead, so the server can still
             // tie the call to a user.
@@ -51,8 +51,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Web
         }
 
         /// <summary>
-        /// Returns the configured header without applying any session values. Values that
-        /// InitHeader already wrote onto that same object are still there.
+        /// Returns the configured header without applying any session values. InitHeader works
+        /// on a copy, so it writes no values onto that same object.
         /// </summary>
         public static RequestHeader ClearHeader()
         {
