@@ -22,9 +22,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
         {
 			_database = App.CurrentApp.Handler.MauiContext.Services.GetService<IDatabaseConnection>().DBAsyncConnection;
 			mLangCode = App.CurrentApp.Handler.MauiContext.Services.GetService<IConfigurationService>().Configuration.LangCode;
-            // Table creation is not awaited, so a query issued right after construction can run
-            // before the table exists.
-            _database.CreateTableAsync<Model.Tracking.Tracking>();
+            // Table creation is waited on, so the table exists before any query issued right
+            // after construction runs.
+            _database.CreateTableAsync<Model.Tracking.Tracking>().Wait();
         }
 
         public Model.Tracking.Tracking GetConsent()
@@ -62,15 +62,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
                     ConsentGiven = consent,
                     DateModified = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")
                 };
-                 // Insert and update are not awaited; a read straight after may still see the
-                 // previous state.
-                 _database.InsertAsync(track);
+                 // Insert and update are waited on, so a read straight after sees the new
+                 // state.
+                 _database.InsertAsync(track).Wait();
             }
             else {
                 var result = _database.Table<Model.Tracking.Tracking>().FirstAsync().Result;
                 result.ConsentGiven = consent;
                 result.DateModified = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                _database.UpdateAsync(result);
+                _database.UpdateAsync(result).Wait();
             }
         }
 
