@@ -77,8 +77,18 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
         private async Task OnAppearingAsync()
         {
             await ShowLoaderAsync();
-            await LoadTranslationsAsync();
-            await HideLoaderAsync();
+            try
+            {
+                await LoadTranslationsAsync();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
+            finally
+            {
+                await HideLoaderAsync();
+            }
         }
 
         private async Task LoadTranslationsAsync()
