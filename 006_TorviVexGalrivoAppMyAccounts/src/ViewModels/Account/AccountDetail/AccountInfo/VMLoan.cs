@@ -379,9 +379,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
                 StatusHeight = 40;
                 StatusCornerRadius = 20;
 
-                // Installments is enumerated without a null check here, unlike the earlier
+                // A null Installments list is treated as empty here, like the earlier
                 // null-conditional reads.
-                foreach (Installment installment in account.Installments)
+                foreach (Installment installment in account.Installments ?? Enumerable.Empty<Installment>())
                 {
                     RemainingAmount = RemainingAmount + installment.TotalAmount;
                 }
