@@ -101,7 +101,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
             MonthlyInstallement = account?.MonthlyInstallment == null ? $"0 {currencySymbol}" : account.MonthlyInstallment.Amount.ToString("N2", new CultureInfo("fr-FR")) + " " + currencySymbol;
             // The "|Date|" placeholder in the translation is replaced with today's date.
             TotalPaymentsInfo = translations.Where(t => t.Key == "AccountDetail_RCD_Revolving_Label_TotalPaymentsInfo").FirstOrDefault().Value.Replace("|Date|", DateTime.Now.Date.ToString("dd/MM/yyyy"));
-            CurrentMonthlyPaymentInfo = translations.Where(t => t.Key == "AccountDetail_RCD_Revolving_Label_CurrentMonthlyPaymentInfo").FirstOrDefault().Value + " " + account?.RevolvingOutstanding?.StartDate.Value.ToString("dd/MM/yyyy");
+            CurrentMonthlyPaymentInfo = translations.Where(t => t.Key == "AccountDetail_RCD_Revolving_Label_CurrentMonthlyPaymentInfo").FirstOrDefault().Value + " " + account?.RevolvingOutstanding?.StartDate?.ToString("dd/MM/yyyy");
 
             PieChartModel = CreatePieChart(account);
         }
