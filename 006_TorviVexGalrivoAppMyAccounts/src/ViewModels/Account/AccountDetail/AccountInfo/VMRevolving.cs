@@ -35,7 +35,7 @@ public class VMRevolving : VMAccountInfoBase
         mAccount = account;
 
         // A null account leaves every flag false, including IsUnavailable. Construction then goes
-        // on, and line 59 dereferences account inside the limit block.
+        // on, and the limit block below is skipped because it needs the account.
         if (account != null)
         {
             IsMonthlyInstallmentLinkVisible = account.ShowMonthlyInstallmentLink;
@@ -47,7 +47,7 @@ public class VMRevolving : VMAccountInfoBase
         // commands are all left unset, so the buttons have no command.
         if (IsUnavailable) return;
 
-        if (contract?.VirementPlusLimit != null)
+        if (account != null && contract?.VirementPlusLimit != null)
         {
             if (contract.VirementPlusLimit.Links?.Count > 0)
             {
