@@ -116,7 +116,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail.Accou
                         this.MonthlyAmountBorrowedDecimal = monthlyAmountSplit[1];
                     }
 
-                    nextMonthInstallmentDate = account.Installments?.LastOrDefault()?.InstallmentDate.Date.ToString("dd/MM/yyyy");
+                    this.NextMonthlyPaymentDate = account.Installments?.LastOrDefault()?.InstallmentDate.Date.ToString("dd/MM/yyyy");
 
                     this.MonthlyPaymentsRefunded = account.RepaidInstallments.ToString();
                     this.MonthlyPaymentsRemaining = account.RemainingInstallments.ToString();
