@@ -104,6 +104,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
             // The session's current contract is overwritten on every construction. Other screens
             // reading the session see the most recently opened contract.
             App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract = contract;
+            mTranslationService = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>();
             SetTags();
             SetCommands();
             SetEventHandlers(page);
@@ -512,9 +513,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
 
         private async Task GoToCardAlertActivateActionAsync()
         {
-            // This relies on contractData and the alert from the last load. More than one card
+            // This relies on the alert stored by the last load that enabled it. More than one card
             // opens a picker. Otherwise the first guid is used, which is null when Guids is empty.
-            if (contractData.CardActivateAlert.CardCount > 1)
+            if (CardAlertActivate.CardCount > 1)
             {
                 await Navigation.PushAsync(new CardChoice(CardAlertActivate.Guids, CardAlertActivate.CardOperations), false);
             }
