@@ -339,30 +339,33 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
                 SubscriptionDate = contract.SubscriptionDate?.ToString("dd/MM/yyyy");
                 ExpectedEndDate = contract.ExpectedEndDate?.ToString("dd/MM/yyyy");
 
-                var numDays = (contract.ExpectedEndDate.Value - DateTime.Today).Days;
+                if (contract.ExpectedEndDate.HasValue)
+                {
+                    var numDays = (contract.ExpectedEndDate.Value - DateTime.Today).Days;
 
-                // Splits the day count into two display parts, with the last digit always alone in
-                // DaySecond. Examples: 7 gives "0" and "7", 42 gives "4" and "2", 365 gives "36"
-                // and "5", and -5 gives "-" and "5", because the minus sign stays in DayFirst.
-                if (numDays < 0)
-                {
-                    DayFirst = numDays.ToString().Substring(0, numDays.ToString().Length - 1);
-                    DaySecond = numDays.ToString()[numDays.ToString().Length - 1].ToString();
-                }
-                else if (numDays < 10)
-                {
-                    DayFirst = "0";
-                    DaySecond = numDays.ToString();
-                }
-                else if (numDays <= 99)
-                {
-                    DayFirst = numDays.ToString()[0].ToString();
-                    DaySecond = numDays.ToString()[1].ToString();
-                }
-                else
-                {
-                    DayFirst = numDays.ToString().Substring(0, numDays.ToString().Length - 1);
-                    DaySecond = numDays.ToString()[numDays.ToString().Length - 1].ToString();
+                    // Splits the day count into two display parts, with the last digit always alone in
+                    // DaySecond. Examples: 7 gives "0" and "7", 42 gives "4" and "2", 365 gives "36"
+                    // and "5", and -5 gives "-" and "5", because the minus sign stays in DayFirst.
+                    if (numDays < 0)
+                    {
+                        DayFirst = numDays.ToString().Substring(0, numDays.ToString().Length - 1);
+                        DaySecond = numDays.ToString()[numDays.ToString().Length - 1].ToString();
+                    }
+                    else if (numDays < 10)
+                    {
+                        DayFirst = "0";
+                        DaySecond = numDays.ToString();
+                    }
+                    else if (numDays <= 99)
+                    {
+                        DayFirst = numDays.ToString()[0].ToString();
+                        DaySecond = numDays.ToString()[1].ToString();
+                    }
+                    else
+                    {
+                        DayFirst = numDays.ToString().Substring(0, numDays.ToString().Length - 1);
+                        DaySecond = numDays.ToString()[numDays.ToString().Length - 1].ToString();
+                    }
                 }
             }
 
@@ -490,13 +493,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
             {
                 Link contractLink = Contract.Links.Where(l => l.Rel == "materialized_contract_pdf").FirstOrDefault();
 
-                GetMaterializedContractResponse mcResponse = await App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>().GetMaterializedContractAsync(new GetMaterializedContractRequest
+                GetMaterializedContractResponse mcResponse = contractLink == null ? null : await App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>().GetMaterializedContractAsync(new GetMaterializedContractRequest
                 {
                     Guid = contractLink.Guid,
                     Href = contractLink.Href
                 });
 
-                await ResponseHelper.ProcessResponseAsync(mcResponse, Navigation);
+                if (contractLink != null)
+                    await ResponseHelper.ProcessResponseAsync(mcResponse, Navigation);
 
                 if (daResponse.DepriciableAccount != null)
                 {
@@ -519,11 +523,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountDetail
                     if (IsPLAccount)
                     {
                         HasAmount = true;
-                        InstallmentAmount = daResponse.DepriciableAccount.Installments.FirstOrDefault().TotalAmount.ToString("N2", new CultureInfo("fr-FR"));
+                        InstallmentAmount = daResponse.DepriciableAccount.Installments?.FirstOrDefault()?.TotalAmount.ToString("N2", new CultureInfo("fr-FR"));
                     }
                     else if (daResponse.DepriciableAccount.Installments != null)
                     {
-                        InstallmentAmount = daResponse.DepriciableAccount.Installments.FirstOrDefault().TotalAmount.ToString("N2", new CultureInfo("fr-FR"));
+                        InstallmentAmount = daResponse.DepriciableAccount.Installments.FirstOrDefault()?.TotalAmount.ToString("N2", new CultureInfo("fr-FR"));
                     }
 
                     // HasAmount is only ever cleared here, never set, so for non-PL contracts it
