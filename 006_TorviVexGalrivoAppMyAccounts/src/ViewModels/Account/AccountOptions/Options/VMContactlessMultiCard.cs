@@ -145,7 +145,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Opti
 
                 // Leaving the state unchanged skips the network call, the analytics and the
                 // loader.
-                if (status != card.ContactlessOption.StatusCode)
+                if (link != null && status != card.ContactlessOption.StatusCode)
                 {
                     await ShowLoaderAsync();
 
