@@ -126,6 +126,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Opti
                                 App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Flow = res.Flow;
                                 // Subscribed only on success, so that returning to this page after
                                 // authentication continues the PIN display.
+                                mPage.Appearing -= mAppearingHandler;
                                 mPage.Appearing += mAppearingHandler;
                                 await StrongAuthHelper.GoToNextStep(_navigation, false, "displayPin");
                             }
@@ -166,6 +167,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Opti
 
                 if (!StrongAuthHelper.IsStrongAuthBackClicked)
                 {
+                    mPage.Appearing -= mAppearingHandler;
                     Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string>
                     {
                         {"ACTION", "Navigate"},
@@ -250,8 +252,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.AccountOptions.Opti
                 {
                     await ShowLoaderAsync();
 
-                    // Detached only on this back path, so after a successful display the handler
-                    // stays attached and runs again on later appearances.
+                    // Detached on this back path as well as on the display path, so the handler
+                    // runs only once per subscription.
                     mPage.Appearing -= mAppearingHandler;
 
                     string transactionId = string.Empty;
