@@ -83,7 +83,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStateme
         /// </summary>
         private void OnDisappearingAsync()
         {
-            mSelectedYear = null;
+            SetProperty(ref mSelectedYear, null, nameof(SelectedYear));
             Page.Appearing -= mAppearing;
         }
 
