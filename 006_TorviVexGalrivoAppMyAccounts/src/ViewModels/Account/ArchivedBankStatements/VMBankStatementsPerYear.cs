@@ -121,11 +121,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ArchivedBankStateme
         public async Task GetBankStatements()
         {
             // The statements endpoint comes from the contract's "archived_bank_statements" link;
-            // if the contract has no such link, the request below is built from a null value.
+            // if the contract has no such link, no request is made.
             var statementListLink = mContract.Links.FirstOrDefault(l => l.Rel == "archived_bank_statements");
             // The service is stored in a field because the download command uses it too, so a
             // download only works after the first load has run.
             mContractsService = App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>();
+            if (statementListLink == null)
+            {
+                return;
+            }
 
             var response = await mContractsService.GetArchivedBankStatementsAsync(
               new GetArchivedBankStatementsRequest
