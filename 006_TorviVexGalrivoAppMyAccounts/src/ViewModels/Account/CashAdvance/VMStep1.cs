@@ -55,6 +55,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
         private Thickness _bottomFrameMargin;
         private string _rateScaleCode;
         private string _legalMentions;
+        private int _simulationRequestId;
 
         public VMStep1(INavigation navigation, Page page, AccountOffer advanceArgentOffer, Slider amountSlider, TitleBarDTO titleBarInfo, string rateScaleCode) : base(navigation, page, titleBarInfo)
         {
@@ -298,6 +299,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
             // Expects the offer to carry a "simulate" link; without one, linkA is null and
             // building the request throws.
             var linkA = _aaOffer.Links.Where(l => l.Rel == "simulate").FirstOrDefault();
+            var requestId = _simulationRequestId;
             IRevolvingAccountService service = App.CurrentApp.Handler.MauiContext.Services.GetService<IRevolvingAccountService>();
             GetAdvanceArgentSimulationResponse res = await service.GetRevolvingAccountSimulationAdvanceArgentAsync(new GetAdvanceArgentSimulationRequest()
             {
@@ -308,7 +310,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
 
             await ResponseHelper.ProcessUnsuccessfulResponseAsync(res, Navigation);
 
-            if (res != null && res.Header.IsSuccess)
+            if (res != null && res.Header.IsSuccess && requestId == _simulationRequestId)
             {
                 // The notice shows the number of instalments, the first instalment amount, the
                 // total amount and the effective annual rate, all formatted in fr-FR. It expects a
@@ -436,20 +438,22 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CashAdvance
         {
             // Raising the loader also greys the continue button and blocks ExecuteContinueAsync,
             // so the user cannot move to step 2 with a stale simulation.
+            var requestId = ++_simulationRequestId;
             IsSimulationLoaderVisible = true;
             AmountDesiredValue = newValue;
-            // Snapshot taken after the assignment; if another call overwrites AmountDesiredValue
-            // during the 500 ms delay, this call skips its simulation request and leaves it to the
-            // later call.
-            var before = AmountDesiredValue;
+            // If another call starts during the 500 ms delay, this call skips its simulation
+            // request and leaves it to the later call.
             await Task.Delay(500);
 
-            if (before == AmountDesiredValue)
+            if (requestId == _simulationRequestId)
             {
                 await GetSimulationAsync();
             }
 
-            IsSimulationLoaderVisible = false;
+            if (requestId == _simulationRequestId)
+            {
+                IsSimulationLoaderVisible = false;
+            }
         }
 
         // Continue execute
