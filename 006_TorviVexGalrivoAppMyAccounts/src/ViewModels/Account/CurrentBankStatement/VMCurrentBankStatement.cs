@@ -197,7 +197,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.CurrentBankStatemen
                                 // block. The simulator link is shown only when that account
                                 // carries a cash-transfer credit offer; a null response leaves the
                                 // block visible without the link.
-                                var revolvingAccount = (await revolvingAccountService.GetRevolvingAccountAsync(new GetRevolvingAccountRequest { Guid = revolvingAccountLink.Guid, Href = revolvingAccountLink.Href }))?.RevolvingAccount;
+                                var revolvingAccount = revolvingAccountLink == null ? null : (await revolvingAccountService.GetRevolvingAccountAsync(new GetRevolvingAccountRequest { Guid = revolvingAccountLink.Guid, Href = revolvingAccountLink.Href }))?.RevolvingAccount;
 
                                 var vm = new VMCashPaymentBlock(Navigation, Translations, revolvingAccount?.TransfertComptantCreditOffer, revolvingAccount?.Links?.Find(x => x.Rel == "self")?.Guid)
                                 {
