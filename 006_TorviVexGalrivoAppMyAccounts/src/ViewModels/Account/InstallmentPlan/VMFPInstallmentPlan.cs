@@ -183,8 +183,18 @@ public class VMFPInstallmentPlan : PageViewModel
     private async Task OnAppearingAsync()
     {
         await ShowLoaderAsync();
-        await LoadTranslationsAsync();
-        await HideLoaderAsync();
+        try
+        {
+            await LoadTranslationsAsync();
+        }
+        catch (Exception)
+        {
+            // The page stays usable with whatever labels were set before loading stopped.
+        }
+        finally
+        {
+            await HideLoaderAsync();
+        }
     }
 
     /// <summary>
@@ -222,12 +232,12 @@ public class VMFPInstallmentPlan : PageViewModel
         // formatting since no culture is passed.
         DateLabel = Translations["InstallmentPlan_Label_Date"] + " " +
                     mDepriciableAccount.OpeningDate.Value.ToString("dd/MM/yyyy");
-        // The original-plan label embeds the count of installments; Count() throws if Installments
-        // is null, before the null-checked branch below.
+        // The original-plan label embeds the count of installments; a null Installments list
+        // counts as zero.
         MonthlyPaymentsLabel = UseUpdatedInstallments
             ? Translations["InstallmentPlan_Label_MonthlyPayments_Updated"]
             : string.Format(Translations["InstallmentPlan_Label_MonthlyPayments"],
-                mDepriciableAccount.Installments.Count());
+                mDepriciableAccount.Installments?.Count() ?? 0);
         StartDate = mContract.SubscriptionDate.Value.ToString("dd/MM/yyyy");
 
         // The APR text template holds |TOTAL| and |APR| placeholders; the updated values use
