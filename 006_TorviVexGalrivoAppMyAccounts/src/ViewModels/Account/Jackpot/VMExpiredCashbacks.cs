@@ -86,7 +86,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot
         {
             if (mListInActiveVouchers != null && mListInActiveVouchers.Count() > 0)
             {
-                // This uses the local date and time, not just the date, so a voucher issued
+                // This uses the local date and time, not just the date, so a voucher expiring
                 // earlier today also counts as before today.
                 var today = DateTime.Now;
                 var culture = new CultureInfo("fr-FR");
@@ -97,7 +97,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot
                             Amount = v.Amount.ToString("N0", culture) + " " + v.CurrencySymbol,
                             ExpiryDate = Translations["ExpiredCashbacks_Label_ExpiresOn"] + v.ExpirationDate.ToString("dd/MM/yyyy"),
                             IssueDate = Translations["ExpiredCashbacks_Label_IssuedOn"] + v.EmissionDate.ToString("dd/MM/yyyy"),
-                            UsedDate = v.EmissionDate < today ? Translations["ExpiredCashbacks_Label_Expired"] : Translations["ExpiredCashbacks_Label_UsedOn"] + v.ConsumptionDate.Value.ToString("N2", culture),
+                            UsedDate = v.ExpirationDate < today ? Translations["ExpiredCashbacks_Label_Expired"] : Translations["ExpiredCashbacks_Label_UsedOn"] + v.ConsumptionDate.Value.ToString("dd/MM/yyyy"),
                             Number = Translations["ExpiredCashbacks_Label_Number"] + v.Number
                         })
                     .ToList();
