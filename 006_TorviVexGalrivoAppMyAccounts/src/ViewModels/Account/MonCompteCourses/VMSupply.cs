@@ -130,7 +130,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             page.Appearing += async (sender, e) =>
             {
                 // This runs on every appearance, and the translation service is resolved and the
-                // dictionaries reloaded each time. If a step throws, the loader stays shown.
+                // dictionaries reloaded each time. If a step throws, the loader is still hidden.
                 await OnAppearingAsync();
             };
         }
@@ -146,11 +146,20 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             //Show loader
             await ShowLoaderAsync();
 
-            //Load translations
-            await LoadTranslationsAsync();
-
-            //Hide loader
-            await HideLoaderAsync();
+            try
+            {
+                //Load translations
+                await LoadTranslationsAsync();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
+            finally
+            {
+                //Hide loader
+                await HideLoaderAsync();
+            }
         }
         #endregion
 
