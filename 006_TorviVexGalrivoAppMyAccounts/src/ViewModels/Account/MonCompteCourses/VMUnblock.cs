@@ -138,8 +138,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
         private async void SendEmailAsync()
         {
             // Translations stays null until the first appearance has finished loading, so a tap
-            // before then throws NullReferenceException. A missing key throws
+            // before then does nothing. A missing key throws
             // KeyNotFoundException.
+            if (Translations is null)
+            {
+                return;
+            }
             string email = Translations["MonCompteCoursesUnblock_EmailAddress"];
             // The address is appended unescaped. An address that does not form a valid URI makes
             // the Uri constructor throw UriFormatException.
