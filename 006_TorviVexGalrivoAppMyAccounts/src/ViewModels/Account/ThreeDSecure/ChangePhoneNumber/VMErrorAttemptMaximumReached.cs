@@ -108,7 +108,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.ThreeDSecure.Change
             await HideLoaderAsync();
             await ResponseHelper.ProcessUnsuccessfulResponseAsync(threeDSChangePhoneNumberOtpRes, Navigation);
 
-            if (threeDSChangePhoneNumberOtpRes.Header.IsSuccess)
+            if (threeDSChangePhoneNumberOtpRes?.Header?.IsSuccess == true)
             {
                 // The reference code goes to Step2 together with the number the code was sent to.
                 await Navigation.PushAsync(new Step2(mCard, threeDSChangePhoneNumberOtpRes?.OTPReferenceCode, mTelephoneNumber));
