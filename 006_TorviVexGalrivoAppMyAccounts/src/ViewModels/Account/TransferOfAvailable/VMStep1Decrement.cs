@@ -202,8 +202,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
             // N2 with fr-FR groups thousands with a space and uses a comma for decimals, so
             // splitting on ',' yields the whole and decimal parts. For example, 1234.5 becomes "1
             // 234,50", giving "1 234," and "50 ". The comma is appended back so both parts display
-            // as one amount. The null check only covers a null mAccount.
-            string[] totalAvailableAmount = mAccount?.VirementPlusAvailability.Amount.ToString("N2", new CultureInfo("fr-FR"))?.Split(',');
+            // as one amount. The null check covers a null mAccount or a missing availability.
+            string[] totalAvailableAmount = mAccount?.VirementPlusAvailability?.Amount.ToString("N2", new CultureInfo("fr-FR"))?.Split(',');
 
             if (totalAvailableAmount != null)
             {
@@ -213,7 +213,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
 
 
             // Same split as the transfer amount, applied to the in-store payment credit.
-            string[] totalAvailablePaymentCreditAmount = mAccount?.CreditInStorePaymentAvailability.Amount.ToString("N2", new CultureInfo("fr-FR"))?.Split(',');
+            string[] totalAvailablePaymentCreditAmount = mAccount?.CreditInStorePaymentAvailability?.Amount.ToString("N2", new CultureInfo("fr-FR"))?.Split(',');
 
             if (totalAvailablePaymentCreditAmount != null)
             {
