@@ -122,12 +122,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferOfAvailable
             var firstSubsitution = "|AMOUNT|";
             // "G29" drops trailing zeros and the point becomes a comma, e.g. 1500.50 gives
             // "1500,5". A null amount leaves only the currency symbol in place of |AMOUNT|.
-            var firstValue = mAccount?.TransfertDisponibleOffer.PcmToViPlusMaximumPossibleAmount?.ToString("G29").Replace(".", ",");
+            var firstValue = mAccount?.TransfertDisponibleOffer?.PcmToViPlusMaximumPossibleAmount?.ToString("G29").Replace(".", ",");
             FirstBlockDescription = firstDescriptionRaw.Replace(firstSubsitution, $"{firstValue} {mContract?.CurrencySymbol}");
             
             var secondDescriptionRaw = Translations.FirstOrDefault(t => t.Key == "TransferOfAvailableStep1DoubleChoice_Label_DecreaseBottomDescriptionV2").Value;
             var secondSubsitution = "|AMOUNT|";
-            var secondValue = mAccount?.TransfertDisponibleOffer.ViPlusToPcmMaximumPossibleAmount?.ToString("G29").Replace(".", ",");
+            var secondValue = mAccount?.TransfertDisponibleOffer?.ViPlusToPcmMaximumPossibleAmount?.ToString("G29").Replace(".", ",");
             SecondBlockDescription = secondDescriptionRaw.Replace(secondSubsitution, $"{secondValue} {mContract?.CurrencySymbol}");
         }
 
