@@ -103,6 +103,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
             await HideLoaderAsync();
 
             await ResponseHelper.ProcessResponseAsync(vplusData, Navigation);
+            if (vplusData == null || !vplusData.Header.IsSuccess)
+            {
+                IsContinueClicked = false;
+                return;
+            }
             // A single regular offer, with no promo, postponement or N-times offer, goes straight
             // to Step1 with the "StandardRegular" code.
             if (vplusData.VirementPlusRegularOffer != null && vplusData.VirementPlusPromoOffer == null && vplusData.VirementPlusPostponementOffer == null && vplusData.VirementNFoisOffer == null)
