@@ -332,7 +332,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
 
         private void SetValues()
         {
-            if (mTransferAvailableOffer != null)
+            if (mTransferAvailableOffer != null && mTransferAvailableOffer.PcmToViPlusMaximumPossibleAmount != null)
             {
                 // The upper bound is rounded down to a multiple of SliceAmount. Example: maximum
                 // 2350 with slice 100 gives 2300. If the maximum is already a whole multiple, it
@@ -733,9 +733,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                     
                     await ResponseHelper.ProcessUnsuccessfulResponseAsync(updatedMonthly, Navigation, "");
                     
-                    // updatedMonthly is dereferenced without a null check, unlike the null-checked
-                    // responses in GetAccountInfoAsync.
-                    if (updatedMonthly.Header.IsSuccess)
+                    // updatedMonthly is null-checked, like the responses in GetAccountInfoAsync.
+                    if (updatedMonthly != null && updatedMonthly.Header.IsSuccess)
                     {
                         mSimulation = updatedMonthly.Simulation;
 
@@ -929,7 +928,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                 MonthlySliderValue = string.Format(Translations["TransferPlusStep1_Label_RepaymentPeriod_Value"], SliderValue);
                 // In Classic mode, changing the duration runs the desired-amount refresh again
                 // with the current amount. The call is not awaited.
-                UpdateDesiredAmountAsync(AmountDesiredValueAsync);
+                UpdateDesiredAmountAsync(AmountDesiredValue);
             }
         }
 
@@ -1001,7 +1000,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                 
                 await ResponseHelper.ProcessUnsuccessfulResponseAsync(updatedMonthly, Navigation, "");
                 
-                if (updatedMonthly.Header.IsSuccess)
+                if (updatedMonthly != null && updatedMonthly.Header.IsSuccess)
                 {
                     mSimulationVNF = updatedMonthly.Simulation;
                     var linkToUse = mContract.Links
