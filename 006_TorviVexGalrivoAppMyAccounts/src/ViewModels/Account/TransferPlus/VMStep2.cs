@@ -173,7 +173,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
         private void SetEventHandlers(Page page, bool isVPlus)
         {
             // The handler runs on every Appearing. Returning to this page reloads translations,
-            // calls the step-2 service again, and appends more rows to
+            // calls the step-2 service again, and rebuilds the rows of
             // ReinboursementPeriodPlansBlock.
             page.Appearing += async (sender, e) => await OnAppearingAsync(isVPlus);
         }
@@ -243,6 +243,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                         }
                     }
 
+                    ReinboursementPeriodPlansBlock.Clear();
                     bool isFirstElement = true;
                     foreach (var key in installmentPlanDic)
                     {
