@@ -416,7 +416,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activation
             set { SetProperty(ref mLabelText4, value); }
         }
 
-        public ICommand ActivateCommand { get; set; }
+        ICommand mActivateCommand;
+        public ICommand ActivateCommand
+        {
+            get { return mActivateCommand; }
+            set { SetProperty(ref mActivateCommand, value); }
+        }
 
         #endregion
 
