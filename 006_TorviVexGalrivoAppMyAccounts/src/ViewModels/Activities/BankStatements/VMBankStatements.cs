@@ -144,10 +144,11 @@ public class VMBankStatements : PageViewModel
 
         await ResponseHelper.ProcessResponseAsync(contractBankStatementResponse, Navigation);
 
-        // When the first contract has no years, this returns before IsBusy is reset, so the busy
-        // guards in ShowYearArchivePage and ShowRecentBankStatementPDF keep returning early.
+        // When the first contract has no years, IsBusy is reset before returning, so the busy
+        // guards in ShowYearArchivePage and ShowRecentBankStatementPDF work once another contract is chosen.
         if (contractBankStatementResponse.StatementYears == null || contractBankStatementResponse.StatementYears.Count == 0)
         {
+            IsBusy = false;
             return;
         }
         currentContractBankStatementResponse = contractBankStatementResponse;
