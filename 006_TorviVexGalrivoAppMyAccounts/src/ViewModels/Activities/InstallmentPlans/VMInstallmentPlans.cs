@@ -116,6 +116,7 @@ public class VMInstallmentPlans : PageViewModel
 		ContractNames = new ObservableCollection<string>();
 		ContractNames.Add(Translations["InstallmentPlans_PickerOption_AllProducts"]);
 		InstallmentPlansBlocks = new ObservableCollection<VMInstallmentPlansBlock>();
+		mListOfInstallmentPlansFull = InstallmentPlansBlocks;
 
 		
 
@@ -313,9 +314,9 @@ public class VMInstallmentPlans : PageViewModel
 		var sessionService = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>();
 		// Assigned before the success check, so a failed call can still overwrite the session's
 		// current contract.
-		sessionService.CurrentContract = installmentPlanResponse.Contract;
+		sessionService.CurrentContract = installmentPlanResponse?.Contract;
 
-		if (installmentPlanResponse.Header != null && installmentPlanResponse.Header.IsSuccess)
+		if (installmentPlanResponse?.Header != null && installmentPlanResponse.Header.IsSuccess)
 		{
 			await mNavigation.PushAsync(new FPInstallmentPlan(DA, disableInitialInstallment, useUpdatedInstallment));
 			await HideLoaderAsync();
