@@ -127,10 +127,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Operations
             mDataRetrieved = operationsResponse;
 
             // On a failed or empty response the picker holds only the "all products" entry,
-            // mListOfLastOperationsFull is left as it was, and SelectedContract is never set, so
-            // FilterContract must not run before a successful load.
+            // mListOfLastOperationsFull is set to the empty list, and SelectedContract is not set
+            // here, so picking that entry shows the empty list.
             if(operationsResponse == null || operationsResponse.Header == null || !operationsResponse.Header.IsSuccess || operationsResponse.Contracts == null || operationsResponse.Contracts.Count == 0)
             {
+                mListOfLastOperationsFull = LastOperationsBlock;
                 IsBusy = false;
                 return;
             }
