@@ -336,8 +336,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Withdrawals
                     break;
             }
 
-            // Assumes the list is not empty and that sortBy is "Date" or "Withdrawals"; any other
-            // key leaves orderedTransactions null.
+            // Assumes sortBy is "Date" or "Withdrawals"; any other key leaves orderedTransactions
+            // null.
             int last = orderedTransactions.Count() - 1;
             // The last-item flag is cleared on every row and then set only on the new last row, so
             // exactly one row keeps it after reordering.
@@ -345,7 +345,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Activities.Withdrawals
             {
                 vmTransaction.IsLastItem = false;
             }
-            orderedTransactions[last].IsLastItem = true;
+            if (last >= 0)
+                orderedTransactions[last].IsLastItem = true;
 
             // A new collection is assigned instead of moving items in place, so the list binding
             // gets one property change.
