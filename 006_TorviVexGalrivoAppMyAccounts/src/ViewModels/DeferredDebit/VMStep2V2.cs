@@ -26,6 +26,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
         private Dictionary<string, string> mTranslations;
         private string mType;
         private bool mIsPaidService;
+        private bool mIsRegistering;
         #endregion
         #region ////// PUBLIC FIELDS ///////
         public Dictionary<string, string> Translations { get => mTranslations; set => SetProperty(ref mTranslations, value); }
@@ -83,9 +84,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
         }
         private void SetCommands()
         {
-			// The command is never disabled, so another tap while a registration is running starts
-			// a second request.
-			ContinueCommand = new Command(async () => await ExecuteUpdateDebitModeAsync());
+			// Another tap while a registration is running is ignored until that request completes.
+			ContinueCommand = new Command(async () =>
+			{
+				if (mIsRegistering) return;
+				mIsRegistering = true;
+				try { await ExecuteUpdateDebitModeAsync(); }
+				finally { mIsRegistering = false; }
+			});
         }
 		private async Task ExecuteUpdateDebitModeAsync()
         {
