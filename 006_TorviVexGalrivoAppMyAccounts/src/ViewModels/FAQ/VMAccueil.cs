@@ -8,7 +8,9 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.AppCenter.Analytics;
+#if ANDROID
 using Android.Webkit;
+#endif
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FAQ
 {
     /// <summary>
@@ -73,7 +75,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.FAQ
         {
             // Clears all WebView cookies on Android before the help page loads, so it does not
             // reuse an earlier web session.
+#if ANDROID
             Android.Webkit.CookieManager.Instance.RemoveAllCookie();
+#endif
                 
             mTranslationService = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>();
             // A null current user means logged out; that hides the tab menu and shortens the bar.
