@@ -57,10 +57,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.MiniCardsTemp
             double totalRepay = totalOutstanding;
             // Despite the name this is 20 percent of the available amount.
             double twentyFivePercentAmount = (totalAvailable * 20) / 100;
-            // The ratio is compared with an amount, not a percentage; when it is smaller, the bar
-            // uses that 20 percent value, e.g. available 1000 and outstanding 200 gives ratio 5,
-            // under 200, so the repay part becomes 200 stars.
-            if ((totalAvailable / (totalOutstanding == 0 ? 1 : totalOutstanding)) < twentyFivePercentAmount)
+            // When the outstanding amount is below that 20 percent value, the bar uses it instead,
+            // e.g. available 1000 and outstanding 100 is under 200, so the repay part becomes
+            // 200 stars.
+            if (totalOutstanding < twentyFivePercentAmount)
             {
                 totalRepay = twentyFivePercentAmount; 
             }
