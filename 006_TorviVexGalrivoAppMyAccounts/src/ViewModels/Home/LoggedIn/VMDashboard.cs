@@ -274,7 +274,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
 
             // TCC is set only for a successful response whose process type is exactly "tcc".
             // Otherwise the response, possibly null, is still passed to the intro page.
-            if (res != null && res.Header != null && res.Header.IsSuccess && res.ProcessType.Equals("tcc"))
+            if (res != null && res.Header != null && res.Header.IsSuccess && "tcc".Equals(res.ProcessType))
             {
                 isTCC = true;
             }
@@ -527,7 +527,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
                     // FIN and FP open the repayment detail page, and the other listed codes open
                     // the account detail page. Any other type code does not navigate, but the skip
                     // flag is still set.
-                    switch (dashboardResponse.DashboardContracts.FirstOrDefault()?.Contract.TypeCode)
+                    switch (dashboardResponse.DashboardContracts.FirstOrDefault()?.Contract?.TypeCode)
                     {
                         case "RCP":
                         case "RCD":
@@ -590,10 +590,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
             {
                 // The first RCP contract becomes the session's current contract. When there is
                 // none, the previous value is kept.
-                if (dashboardResponse.DashboardContracts.FirstOrDefault(x => x.Contract.TypeCode.ToUpper() == "RCP") != null)
+                if (dashboardResponse.DashboardContracts.FirstOrDefault(x => x.Contract?.TypeCode?.ToUpper() == "RCP") != null)
                 {
                     // The type code is upper-cased, so a lower-case "rcp" also matches.
-                    mSessionService.CurrentContract = dashboardResponse.DashboardContracts.FirstOrDefault(x => x.Contract.TypeCode.ToUpper() == "RCP").Contract;
+                    mSessionService.CurrentContract = dashboardResponse.DashboardContracts.FirstOrDefault(x => x.Contract?.TypeCode?.ToUpper() == "RCP").Contract;
                 }
 
                 IsINeedMoneyVisible = needMoneyResponse.ShowINeedMoneyButton;
