@@ -66,6 +66,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
         void GetOperations()
         {
             LastOperationsBlock = new ObservableCollection<VMLastOperationsBlock>();
+            if (ShowUnavailableMessage)
+            {
+                ShowUnavailableMessage = false;
+                FrameHeight = 0;
+            }
             // Null and empty are treated alike. The unavailable message and the 140 frame height
             // are used only when the load also failed. An empty result from a successful call
             // shows the no-contracts state instead.
