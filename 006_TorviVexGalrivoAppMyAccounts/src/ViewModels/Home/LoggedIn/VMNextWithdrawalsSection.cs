@@ -64,6 +64,7 @@ public class VMNextWithdrawalsSection : BaseViewModel
 
         int index = 0;
         int previousDays = 0;
+        mPreviousDays = 0;
         // Counts distinct full DateTime values, not calendar dates, so two times on one day count
         // twice here although they share one block.
         var withdrawalsDinstictByDateCount = mWithdrawals.Select(x => x.InstallmentDate).Distinct().Count();
