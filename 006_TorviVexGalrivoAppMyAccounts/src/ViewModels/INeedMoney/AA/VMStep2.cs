@@ -175,9 +175,16 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.AA
 
 			await this.ShowLoaderAsync();
 			// Uses the offer link whose Rel is "register"; its Guid and Href identify the
-			// registration endpoint. If no such link exists, link is null and the property reads
-			// below throw.
+			// registration endpoint. If no such link exists, the generic error screen is shown.
 			Link link = this.mAccountOffer.Links.Where(l => "register" == l.Rel).FirstOrDefault();
+			if (link == null)
+			{
+				await this.Navigation.PushAsync(new TorviVex.Galrivo.App.MyAccounts.Views.INeedMoney.General.ErrorScreen
+					());
+				this.mIsRunning = false;
+				await this.HideLoaderAsync();
+				return;
+			}
 			RegisterAdvanceArgentResponse registerResponse = await App.CurrentApp.Handler.MauiContext
 				.Services.GetService<TorviVex.Galrivo.App.MyAccounts.Web.Accounts.IRevolvingAccountService
 				>().RegisterRevolvingAccountAdvanceArgentAsync(new RegisterAdvanceArgentRequest{ 
