@@ -109,10 +109,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.VNF
             // in fr-FR, so decimals and separators can differ between steps.
             AmountMessage = string.Format(Translations["INeedMoneyVNFStep1_Label_Amount"], mAmountRequested.ToString() + " " + mRevolvingAccount.CurrencySymbol);
 
-            // The slider starts at half the range width, not the midpoint: with a 6 to 36 month
-            // offer it starts at 15, since (36 - 6) / 2 = 15 and the minimum is not added back.
+            // The slider starts at the midpoint of the range: with a 6 to 36 month
+            // offer it starts at 21, since 6 + (36 - 6) / 2 = 21.
             // Integer division drops any odd remainder.
-            VMSliderWithBubble = new VMSliderWithBubble(mAccountOffer.MinimumPossibleDurationInMonth, mAccountOffer.MaximumPossibleDurationInMonth, (mAccountOffer.MaximumPossibleDurationInMonth - mAccountOffer.MinimumPossibleDurationInMonth) / 2, "date", Translations["INeedMoneyVNFStep1_Label_Month"]);
+            VMSliderWithBubble = new VMSliderWithBubble(mAccountOffer.MinimumPossibleDurationInMonth, mAccountOffer.MaximumPossibleDurationInMonth, mAccountOffer.MinimumPossibleDurationInMonth + (mAccountOffer.MaximumPossibleDurationInMonth - mAccountOffer.MinimumPossibleDurationInMonth) / 2, "date", Translations["INeedMoneyVNFStep1_Label_Month"]);
         }
 
         private async Task ExecuteContinueAsync()
