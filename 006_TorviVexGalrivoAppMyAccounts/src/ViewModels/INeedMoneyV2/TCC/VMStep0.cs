@@ -73,6 +73,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.TCC
 
         private void VMSliderWithBubble_ValueOfSliderChanged(object sender, EventArgs e)
         {
+            if (Translations == null)
+                return;
+
             // The remaining amount is the offer maximum minus the slider value, e.g. a maximum of
             // 3000 and a choice of 1000 show "2 000,00" left available.
             RepaymentString1 = string.Format(Translations["INeedMoneyTCCStep0_Label_Repayment_v2_2"], VMSliderWithBubble.AmountDesiredValue.ToString("N2", new CultureInfo("fr-FR")) + " " + _revolvingAccount.CurrencySymbol);
