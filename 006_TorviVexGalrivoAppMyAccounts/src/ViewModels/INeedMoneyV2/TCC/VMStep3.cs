@@ -131,9 +131,8 @@ public class VMStep3 : PageViewModel
             RateScaleCode = _revolvingAccount.RateScaleCode
         });
         
-        // Unlike the previous step, a null response or header throws here instead of being
-        // skipped.
-        if (response.Header.IsSuccess)
+        // A null response or header is treated as a failure and shows the error screen.
+        if (response?.Header != null && response.Header.IsSuccess)
         {
             _legalMentions = response.LegalMentions;
             // The figures come from the bank's simulation for the amount and duration asked (the one
