@@ -152,6 +152,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Accordlibre
         private void SetModes()
         {
             AccessCodeReeditionMedia = new Common.ObservableRangeCollection<ForgotAccessCode.VMAccessCodeReeditionMedia>();
+            if (mRes.AccessCodeReedition.AccessCodeReeditionMedia.Count > 1)
+            {
+                IsContinueEnabled = false;
+                ContinueButtonColour = (Microsoft.Maui.Graphics.Color)Microsoft.Maui.Controls.Application.Current.Resources["pinkishGrey"];
+            }
             // Items are compared by reference, so only the final entry gets IsLastItem even if two
             // entries are equal in value.
             var lastModeCode = mRes.AccessCodeReedition.AccessCodeReeditionMedia.LastOrDefault();
