@@ -294,6 +294,7 @@ internal class VMLoginEmail : PageViewModel
 	{
 		mIsLoggingInAfterFingerprintSessionExpired = true;
 		mTempPassword = password;
+		VMPasswordFieldEntryV2.Text = password;
 		// Sets the backing field directly, without the setter, so the guard in ExecuteLoginAsync
 		// passes even when the email and password checks would keep the button disabled.
 		mIsLoginEnabled = true;
@@ -401,10 +402,9 @@ internal class VMLoginEmail : PageViewModel
 			XamarinOperations.ClearStack(Navigation);
 			mSessionService.ForceLogin = false;
 		}
-		// initSARes starts as a new response and is replaced only when the risk call runs. Reading
-		// Header here assumes that object has one, both when the call was skipped and when it
-		// returned null.
-		if (!initSARes.Header.IsSuccess && mShouldCallRisk)
+		// initSARes starts as a new response and is replaced only when the risk call runs. A null
+		// result, a missing header or a header without success stops here.
+		if (initSARes?.Header?.IsSuccess != true && mShouldCallRisk)
 		{
 			return;
 		}
