@@ -175,17 +175,18 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding
         /// </summary>
         private async Task ExecuteContinueAsync()
         {
-            // The enabled flag is recomputed from the code length, so the command does nothing
-            // unless exactly five digits have been typed.
-            IsContinueEnabled = AccessCode.Length == mMaxStars;
+            // The enabled flag is recomputed from the code length and the current flag, so the
+            // command does nothing unless exactly five digits have been typed and no earlier
+            // request is still running.
+            IsContinueEnabled = mIsContinueEnabled && AccessCode.Length == mMaxStars;
 
             if (mIsContinueEnabled)
             {
-                await ShowLoaderAsync();
                 // The backing field is cleared directly, without raising a property change. A
                 // second tap while the requests are running therefore finds the flag false and
                 // returns at once, but the bound button is not greyed out.
                 mIsContinueEnabled = false;
+                await ShowLoaderAsync();
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.ONBOARDING_IAD_LOGIN_3X4X_EVENT, GestureAction.Navigate);
 
                 ITokenService tokenService = App.CurrentApp.Handler.MauiContext.Services.GetService<ITokenService>();
