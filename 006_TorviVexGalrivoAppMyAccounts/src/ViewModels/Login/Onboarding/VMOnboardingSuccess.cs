@@ -87,11 +87,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding
 
         private async Task ExecuteButtonClickedAsync()
         {
-            // mIsBusy drops repeated taps while an earlier tap is still running; it is only reset
-            // at the end, so an exception leaves the button locked.
+            // mIsBusy drops repeated taps while an earlier tap is still running; it is reset
+            // when the tap finishes, whether or not it succeeded.
             if (mIsBusy) { return; }
 
             mIsBusy = true;
+            try
+            {
 
             // Availability is checked on every tap, even when the result cannot change the route.
             bool isStrongAuthEnabled = await AppAvailability.IsStrongAuthEnabled(mEmail);
@@ -132,7 +134,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.Onboarding
                 await NavigateToHomeLoggedIn();
             }
 
-            mIsBusy = false;
+            }
+            finally
+            {
+                mIsBusy = false;
+            }
         }
 
         private async Task NavigateToHomeLoggedIn()
