@@ -277,6 +277,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
                     }
                     else
                     {
+                        await HideLoaderAsync();
                         await RedirectToGenericErrorPage("");
                     }
                     #endregion
