@@ -412,9 +412,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
                 await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>()!
                     .GetPageTranslationsDictionaryAsync("EnterOTPCode");
 
-            // LinkText is reset to Resend on every Appearing, which can overwrite the Cancel text
-            // set after the last resend.
-            LinkText = Translations["EnterOTPCode_Label_Resend"];
+            // LinkText is set on every Appearing, keeping the Cancel text once the last resend
+            // has been used.
+            LinkText = mInitRequestCount < mMaxRequestCount
+                ? Translations["EnterOTPCode_Label_Resend"]
+                : Translations["EnterOTPCode_Label_Cancel"];
         }
 
         #endregion
