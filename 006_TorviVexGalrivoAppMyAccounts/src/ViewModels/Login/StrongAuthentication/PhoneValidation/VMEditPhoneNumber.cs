@@ -349,8 +349,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
                 }
                 else
                 {
-                    // Reached only when the init response or its header is null; the loader is not
-                    // hidden on this path.
+                    // Reached only when the init response or its header is null.
+                    await HideLoaderAsync();
+
                     await ResponseHelper.ProcessUnsuccessfulResponseAsync(initPhoneValRes, mNavigation, "", "");
                 }
 
