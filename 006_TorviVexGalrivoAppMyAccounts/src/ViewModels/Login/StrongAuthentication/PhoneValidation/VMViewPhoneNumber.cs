@@ -10,6 +10,7 @@ using TorviVex.Galrivo.App.MyAccounts.Views.Login.StrongAuthentication.PhoneVali
 using TorviVex.Galrivo.App.MyAccounts.Web.Security;
 using Microsoft.Extensions.DependencyInjection;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Input;
 
 namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.PhoneValidation
@@ -170,11 +171,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
         {
             Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("ViewAndEditPhoneNumber");
 
-            // The entry field is rebuilt on every appearance with ChosenPhoneNumber as text, so
+            // The entry field is rebuilt on every appearance with ChosenPhoneNumber, stripped of markup, as text, so
             // edits typed into the previous instance are replaced.
             VMEntryPhoneNumber = new VMCustomEntryFieldV2
             {
-                Text = ChosenPhoneNumber,
+                Text = Regex.Replace(ChosenPhoneNumber ?? "", "<[^>]+>", ""),
                 Title = Translations["ViewAndEditPhoneNumber_Label_PhonePlaceholder"],
                 EntryChangedCommand = new Command(() => UpdatePhoneNumber()),
                 IconTappedCommand = new Command(async () => await ExecuteEdit()),
