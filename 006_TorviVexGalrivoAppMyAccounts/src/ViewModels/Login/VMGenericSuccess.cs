@@ -196,24 +196,24 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login
             // keys for the e-mail pages, and "X_Title" otherwise.
             if (mPageName == "ForgotPasswordIsaacSuccess" || mPageName == "ForgotPasswordSuccess")
             {
-                // The field is assigned directly, so no change notification is raised for
+                // The property is assigned, so a change notification is raised for
                 // PageTitle.
-                mPageTitle = Translations[mPageName + "_Title_Forgot"];
+                PageTitle = Translations[mPageName + "_Title_Forgot"];
             }
             else if (mPageName == "EmailSent")
             {
-                mPageTitle = Translations["EmailSent_Title_Success"];
+                PageTitle = Translations["EmailSent_Title_Success"];
             }
             else if (mPageName == "OnboardingEmailSent")
             {
-                mPageTitle = Translations["OnboardingEmailSent_Title"];
+                PageTitle = Translations["OnboardingEmailSent_Title"];
                 // The link text is only loaded here, matching the page where IsResendLinkVisible
                 // is true.
                 LinkText = Translations["OnboardingEmailSent_Link_Text"];
             }
             else
             {
-                mPageTitle = Translations[mPageName + "_Title"];
+                PageTitle = Translations[mPageName + "_Title"];
             }
         }
 
