@@ -220,7 +220,7 @@ internal class VMLogin : PageViewModel
 
     /// <summary>
     /// The mIsBusy guard blocks re-entry while an authentication request is in flight. It is reset
-    /// only at the end of this method, so the early return for the permission page leaves it set.
+    /// before each exit from this method, including the early return for the permission page.
     /// </summary>
     private async Task InitStrongAuthAsync(int authType)
     {
@@ -267,6 +267,7 @@ internal class VMLogin : PageViewModel
             {
                 await Navigation.PushAsync(new PermissionRequired());
                 await HideLoaderAsync();
+                mIsBusy = false;
 
                 return;
             }
@@ -374,11 +375,12 @@ internal class VMLogin : PageViewModel
                 }
             );
 
-            // A '$' suffix goes straight to staff sign-in. This return skips the reset at the end
-            // of the method, leaving IsBusy true.
+            // A '$' suffix goes straight to staff sign-in. IsBusy is cleared before this early
+            // return.
             if (mUsername.EndsWith('$'))
             {
                 await Navigation.PushAsync(new MesComptes.Views.Login.SalesForceLogin(mUsername));
+                IsBusy = false;
                 return;
             }
 
@@ -401,6 +403,7 @@ internal class VMLogin : PageViewModel
             {
                 await Navigation.PushAsync(new PermissionRequired());
                 await HideLoaderAsync();
+                IsBusy = false;
 
                 return;
             }
