@@ -267,7 +267,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
                 !App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().UserAgreementFeedback)
             {
                 var dorroroTranslation = mTranslationService.GetTranslation(pageName, "MenuConnected_Services_Header");
-                var dorroroMenu = appMenuResponse.MenuItems?.First(l1 => l1.Title == dorroroTranslation);
+                var dorroroMenu = appMenuResponse.MenuItems?.FirstOrDefault(l1 => l1.Title == dorroroTranslation);
                 dorroroMenu?.Level2Items?.RemoveAll(l2 => l2.PageType == AppMenuPageType.DorroroPage);
             }
 
@@ -283,7 +283,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
                 }
             }
 
-            VMMenuItemsLevel1 = appMenuResponse.MenuItems.ToObservableCollection();
+            VMMenuItemsLevel1 = appMenuResponse.MenuItems?.ToObservableCollection();
             AppVersionLabel = appMenuResponse.AppVersionLabel + " ";
             LogoutLabel = appMenuResponse.LogoutLabel;
         }
@@ -346,7 +346,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Master
                 // FaireOppositionPage
                 else if (item.PageType == AppMenuPageType.FaireOpposition)
                 {
-                    var listCards = (item.PageParams?[0] as JObject)?.ToObject<List<Card>>();
+                    var listCards = (item.PageParams?[0] as JArray)?.ToObject<List<Card>>();
                     await mdPage.Navigation.PushAsync((Page)Activator.CreateInstance(page, listCards));
                     return;
                 }
