@@ -53,8 +53,8 @@ public class VMCardChoice : PageViewModel
         SetPageTagging(ATInternetTags.NUM_CARD_ACTIVATION_CARD_CHOICE_TAG);
     }
     /// <summary>
-    /// Rebuilds the card list from the step-0 response. An empty list leaves nothing to index when
-    /// IsMultiCard is cleared below, and a null list fails at the loop.
+    /// Rebuilds the card list from the step-0 response. An empty list leaves no card selected and
+    /// Continue disabled, and a null list fails at the loop.
     /// </summary>
     void SetCards(List<Model.Cards.Card> cards)
     {
@@ -94,7 +94,7 @@ public class VMCardChoice : PageViewModel
 
         // A single card needs no choice, so Continue is enabled at once and the card becomes the
         // selection without a tap.
-        if(!IsMultiCard)
+        if(!IsMultiCard && cardsList.Count > 0)
         {
             cardsList[0].IsFirstItem = false;
             ContinueEnabled = true;
