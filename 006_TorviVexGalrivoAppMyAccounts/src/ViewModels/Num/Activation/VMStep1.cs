@@ -117,9 +117,14 @@ public class VMStep1 : PageViewModel
             var mSessionService = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>();
             var mCredentialService = App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>();
 
-            await ShowLoaderAsync();
             // mCard is set only when the card load on appearing succeeded. If that load failed,
-            // this dereference has no card to read.
+            // there is no card to send and nothing is requested.
+            if (mCard == null)
+            {
+                mIsBusy = false;
+                return;
+            }
+            await ShowLoaderAsync();
             var res = await App.CurrentApp.Handler.MauiContext.Services.GetService<ICardActivationService>().ActivateCardAsync(new ActivateCardRequest
             {
                 PanId = mCard.PanId,
@@ -167,6 +172,7 @@ public class VMStep1 : PageViewModel
                 App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().Flow = res.Flow;
                 // The handler is attached before leaving the page, so the activation is sent again
                 // when the user comes back from strong authentication.
+                mPage.Appearing -= mAppearingAfterSuccess;
                 mAppearingAfterSuccess = async (sender, e) => await OnAppearingAfterSuccessAsync();
                 mPage.Appearing += mAppearingAfterSuccess;
                 await StrongAuthHelper.GoToNextStep(Navigation, false, "activateCard");
@@ -197,6 +203,7 @@ public class VMStep1 : PageViewModel
             // pending authentication is cancelled instead.
             if (TorviVex.Galrivo.App.MyAccounts.Helpers.StrongAuthHelper.IsStrongAuthBackClicked == false)
             {
+                mPage.Appearing -= mAppearingAfterSuccess;
                 Microsoft.AppCenter.Analytics.Analytics.TrackEvent(this.GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", $"continuer" } });
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.NUM_CARD_ACTIVATION_STEP1_VALIDATE_CLICK, GestureAction.Navigate, "continuer");
 
@@ -253,8 +260,8 @@ public class VMStep1 : PageViewModel
             else
             {
                 await ShowLoaderAsync();
-                // The handler is detached only on the back-out path. After a real reappearance
-                // with a result it stays attached and fires again on the next appearance.
+                // The handler is detached on this path as well, so it does not fire again on the
+                // next appearance.
                 mPage.Appearing -= mAppearingAfterSuccess;
                 string galrivoTransactionId = "";
 
@@ -282,6 +289,7 @@ public class VMStep1 : PageViewModel
                     });
                 }
                 await HideLoaderAsync();
+                mIsBusy = false;
             }
         }
     }
