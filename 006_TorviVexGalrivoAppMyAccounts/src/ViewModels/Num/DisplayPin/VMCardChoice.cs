@@ -244,7 +244,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin
 		}
 
 		/// <summary>
-		/// Runs each time the page reappears after the first encrypted-PIN request led into strong
+		/// Runs once when the page reappears after the first encrypted-PIN request led into strong
 		/// authentication. A fresh key pair is made and the PIN requested again, so the key used
 		/// for decryption matches the one just sent.
 		/// </summary>
@@ -260,6 +260,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin
 				{
 					Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "display pin" } });
 					App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.NUM_DASHBOARD_OPTIONS_DISPLAYPIN_CLICK, GestureAction.Navigate, "display pin");
+					mPage.Appearing -= mAppearingAfterSuccess;
 
 					await ShowLoaderAsync();
 
