@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Microsoft.AppCenter.Analytics;
@@ -179,11 +180,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.DisplayPin
 
 		private void OnDisappearingAsync()
 		{
-			// The Appearing handler is removed here, but protection is turned off on each
-			// disappearance. If the page shows again without a new handler, the PIN would stay
-			// visible unprotected.
+			// Protection is turned off on each disappearance. The Appearing handler is kept while
+			// the page stays in the navigation stack, so protection is turned on again when it shows.
 			App.CurrentApp.Handler.MauiContext.Services.GetService<IScreenSecurity>().DeactivateScreenSecurityProtection();
-			Page.Appearing -= mAppearing;
+			if (!Navigation.NavigationStack.Contains(Page))
+				Page.Appearing -= mAppearing;
 		}
 		#endregion
 	}
