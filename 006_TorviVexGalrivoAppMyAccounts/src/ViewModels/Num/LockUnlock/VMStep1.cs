@@ -147,8 +147,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
         /// </summary>
         private async Task ExecuteContinueAsync()
         {
-            // Ignores taps while a request from an earlier tap is still in progress.
-            if (mIsBusy) return;
+            // Ignores taps while a request from an earlier tap is still in progress or before the
+            // card has loaded.
+            if (mIsBusy || mCard == null) return;
 
             mIsBusy = true;
             Analytics.TrackEvent(this.GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "continuer" } });
@@ -239,7 +240,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
         }
 
         /// <summary>
-        /// Runs each time the page reappears after the unlock flow has started. If authentication
+        /// Runs when the page reappears after the unlock flow has started. If authentication
         /// went through, the unlock request is sent again and leads to Step2 or StepError. If the
         /// user backed out, the pending transaction is cancelled and refused.
         /// </summary>
@@ -253,6 +254,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
             // instead of completing it.
             if (!StrongAuthHelper.IsStrongAuthBackClicked)
             {
+                mPage.Appearing -= mAppearingAfterSuccess;
                 Analytics.TrackEvent(this.GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "continuer" } });
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(mIsLocked
                 ? ATInternetTags.NUM_LOCK_CARD_STEP1_LOCK_CLICK
@@ -294,7 +296,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Num.LockUnlock
             {
                 await ShowLoaderAsync();
 
-                // Detached only on the back path, so the user can tap continue again without the
+                // Detached on this path too, so the user can tap continue again without the
                 // previous attempt firing as well.
                 mPage.Appearing -= mAppearingAfterSuccess;
 
