@@ -105,14 +105,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Bank
             // The "no cards" text is the default; it is replaced only by the 5xx branch, so any
             // other outcome with an empty list shows it.
             BankCardsDescription = Translations["BankInfo_Label_NoBankCardsRegistered"];
+            IsBankCardsSectionVisible = true;
             if (bankingInfoResponse != null)
             {
                 if (bankingInfoResponse.StatusCode != null)
                 {
                     int statusCode = (int)bankingInfoResponse.StatusCode;
-                    // Statuses from 400 to 499 hide the cards section entirely. Nothing in this
-                    // method sets it visible again, so once hidden it stays hidden on later
-                    // appearances of this page.
+                    // Statuses from 400 to 499 hide the cards section entirely. It is made visible
+                    // again at the start of each load, so a later appearance can show it.
                     if (statusCode >= 400 && statusCode < 500)
                     {
                         IsBankCardsSectionVisible = false;
