@@ -295,7 +295,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Communication
 
 
                 }
-                else
+                else if (mGetCommunicationPreferencesResponse.Contracts != null)
                 {
                     // This branch runs only when SubscriptionValue is empty. A single
                     // NOT_SUBSCRIBED contract turns the whole value false: with three contracts
