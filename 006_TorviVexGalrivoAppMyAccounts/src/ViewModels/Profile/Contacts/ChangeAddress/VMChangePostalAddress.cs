@@ -42,8 +42,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeAddr
             // Appearing
             page.Appearing += async (sender, e) =>
             {
-                // The handler is async void, so an exception here is not observed by the page and
-                // the loader may stay visible.
+                // The handler is async void, so OnAppearingAsync handles its own exceptions and
+                // always hides the loader.
                 await OnAppearingAsync();
             };
         }
@@ -57,11 +57,20 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Contacts.ChangeAddr
             // ShowLoader.
             await ShowLoaderAsync();
 
-            // Load translations
-            await LoadTranslationsAsync();
-
-            // HideLoader.
-            await HideLoaderAsync();
+            try
+            {
+                // Load translations
+                await LoadTranslationsAsync();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
+            finally
+            {
+                // HideLoader.
+                await HideLoaderAsync();
+            }
         }
         #endregion
 
