@@ -520,12 +520,12 @@ public class VMStep1 : PageViewModel
         {
             MaxPhoneEntryLength = 15;
 
-            // && binds tighter than ||, so an area code without "+" of 1 to 3 characters enables
-            // the button whatever the number length. An area code with "+" needs 2 to 4 characters
-            // and a number of 1 to 15.
+            // The number needs 1 to 15 characters. An area code without "+" needs 1 to 3
+            // characters; an area code with "+" needs 2 to 4 characters.
             if (ChosenAreaCode != null
-                && ((ChosenPhoneNumber.Length >= 1 && ChosenPhoneNumber.Length <= 15 && ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length > 1 && ChosenAreaCode.Length <= 4)
-                || !ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length >= 1 && ChosenAreaCode.Length < 4))
+                && ChosenPhoneNumber.Length >= 1 && ChosenPhoneNumber.Length <= 15
+                && ((ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length > 1 && ChosenAreaCode.Length <= 4)
+                || (!ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length >= 1 && ChosenAreaCode.Length < 4)))
             {
                 isButtonEnabled = true;
             }
