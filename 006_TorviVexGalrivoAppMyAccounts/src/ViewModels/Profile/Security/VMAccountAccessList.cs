@@ -112,6 +112,12 @@ public class VMAccountAccessList : Common.PageViewModel
       // positive toast and drops the block; failure shows a negative toast and keeps it.
       if(((VMAccountAccessDetails)page.BindingContext).IsDeleted && ((VMAccountAccessDetails)page.BindingContext).DeletionSuccess)
       {
+        // The grants source is updated too, so the Appearing reload does not rebuild the removed block.
+        Grant deletedGrant = this.mGrantsList?.Grants?.FirstOrDefault(x => x.ExternalMerchantId == ((VMAccountAccessDetails)page.BindingContext).Grant.ExternalMerchantId);
+        if(deletedGrant != null)
+        {
+          _ = this.mGrantsList.Grants.Remove(deletedGrant);
+        }
         await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ToastPopup(this.Navigation, string.Format(Translations["AccountAccessList_Popup_Label_Success"], ((VMAccountAccessDetails)page.BindingContext).AccessName), true);
 
         // Blocks are matched by AccessID, which LoadTranslationsAsync fills from
