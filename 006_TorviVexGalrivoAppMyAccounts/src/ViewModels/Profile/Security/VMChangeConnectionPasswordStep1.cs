@@ -230,9 +230,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
             set
             {
                 SetProperty(ref mConfirmPassword, value);
-                // Only checks that confirmation text exists, not that it matches or that the rules
-                // hold; the match is checked when Continue is pressed.
-                if (mConfirmPassword?.Length > 0)
+                // Checks that confirmation text exists and that the rules hold, not that it matches;
+                // the match is checked when Continue is pressed.
+                if (mConfirmPassword?.Length > 0 && mPasswordHas8Char && mPasswordHas1Digit && mPasswordHas1Lowercase && mPasswordHas1Uppercase)
                 {
                     ContinueButtonColour = (Color)Application.Current.Resources["brightOlive"];
                     IsContinueEnabled = true;
