@@ -208,6 +208,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                     // The page is left for strong authentication, so the follow-up step runs from
                     // this handler when the page appears again. It is attached only after a
                     // successful registration.
+                    mPage.Appearing -= OnPageAppearingAfterSuccess;
                     mPage.Appearing += OnPageAppearingAfterSuccess;
                     await StrongAuthHelper.GoToNextStep(this.Navigation, false, "changePhoneNumber");
                 }
@@ -241,6 +242,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
             // from one the customer left, which cancels the pending transaction.
             if (!StrongAuthHelper.IsStrongAuthBackClicked)
             {
+                mPage.Appearing -= OnPageAppearingAfterSuccess;
                 await ShowLoaderAsync();
                 var DeviceDNA = JsonConvert.DeserializeObject<object>(App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.ISessionService>()!.DeviceDNA);
                 ICredentialsService mCredentialsService = App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>()!;
@@ -298,7 +300,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
                 App.CurrentApp.Handler.MauiContext.Services.GetService<INotificationService>()!.ClearPendingNotifications();
 
                 // The transaction id is parsed only from a non-empty message.
-                if (pendingOperation.TransactionMessage != "")
+                if (pendingOperation != null && pendingOperation.TransactionMessage != "")
                 {
                     transactionId = StringOperations.ParseTransactionId(pendingOperation.TransactionMessage);
                 }
