@@ -185,8 +185,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Fingerprin
             Microsoft.AppCenter.Analytics.Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "valider" }, { trackingFrom, "TRUE" } });
 
             // An access code takes precedence: the password path runs only when AccessCode is null
-            // or empty. With both empty the method shows the loader and sends tracking, then does
-            // nothing more.
+            // or empty. With both empty the method shows the loader and sends tracking, then hides
+            // the loader and does nothing more.
             if (!(string.IsNullOrEmpty(AccessCode)))
             {
                 mSessionService.FingerprintLoginRedirection = false;
@@ -264,6 +264,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Fingerprin
                     await HideLoaderAsync();
                     await ResponseHelper.ProcessUnsuccessfulIsaacResponseAsync(getInitTokenResponse, Navigation);
                 }
+            }
+            else
+            {
+                await HideLoaderAsync();
             }
         }
 
