@@ -174,6 +174,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance
         {
             // An unknown type leaves the path empty, so only the repository base path is opened.
             string uri = "";
+            if ( Translations == null )
+                return;
             switch ( urlType )
             {
                 case "FICA":
