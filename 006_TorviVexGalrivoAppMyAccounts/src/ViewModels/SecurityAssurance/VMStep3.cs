@@ -33,6 +33,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance
         SimulationPaymentMeanGuarantee mSimulation;
         Eligibility mEligibility;
         string mFormulaCode;
+        bool mIsContinuing;
 
         Dictionary<string, string> mTranslations;
         public Dictionary<string, string> Translations
@@ -218,6 +219,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance
 
         async Task ExecContinueAsync()
         {
+            if (mIsContinuing)
+                return;
+            mIsContinuing = true;
+            try
+            {
             Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "valider" } });
             App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.GMP3_TAG_EVENT, GestureAction.Navigate, "valider");
             // The subscription is posted with the codes the simulation returned, not the codes
@@ -239,6 +245,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SecurityAssurance
 				App.CurrentApp.Handler.MauiContext.Services.GetService<ICredentialsService>().RemoveDropOutProcess("GMP");
                 // Step4 receives the eligibility and formula code from step 2, not the simulation.
                 await Navigation.PushAsync(new Step4(mEligibility, mFormulaCode));
+            }
+            }
+            finally
+            {
+                mIsContinuing = false;
             }
         }
     }
