@@ -27,6 +27,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Spinners
         private string mPageName;
         private string mStringArgument;
         private bool mCallStatusPushCallback;
+        private bool mResultPushHandled;
         
         public VMSpinner(INavigation navigation, Page page, string pageName, string stringArgument, int secondsToNav, Page pageToNav, bool callStatusPushCallback, TitleBarDTO titleBarInfo) : base(navigation, page, titleBarInfo)
         {
@@ -60,8 +61,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Spinners
         #region Event Handlers
         private void SetEventHandlers()
         {
-            // The handler is attached for the life of the page, so the push result call runs on
-            // every appearance, including when the user navigates back to it.
+            // The handler is attached for the life of the page; the push result call itself runs
+            // only on the first appearance, not when the user navigates back to it.
             Page.Appearing += async (sender, e) => await OnAppearingAsync();
         }
         #endregion Event Handlers
@@ -84,8 +85,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.Spinners
             // "SpinnerInProgress_Title" from them.
             await LoadTranslationsAsync();
             
-            if (mPageName == "SpinnerInProgress")
+            if (mPageName == "SpinnerInProgress" && !mResultPushHandled)
             {
+                mResultPushHandled = true;
                 ResultPushResponse resultPushResponse = null;
                 if (mCallStatusPushCallback)
                 {
