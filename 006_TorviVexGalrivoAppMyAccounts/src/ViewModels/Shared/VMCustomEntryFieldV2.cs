@@ -525,8 +525,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared
 
         public void Handle_Button(object sender, EventArgs e)
         {
-            // Throws if no handler is subscribed to OnClicked.
-            OnClicked(this, e);
+            // Does nothing if no handler is subscribed to OnClicked.
+            OnClicked?.Invoke(this, e);
         }
 
         public ICommand IconTappedCommand
