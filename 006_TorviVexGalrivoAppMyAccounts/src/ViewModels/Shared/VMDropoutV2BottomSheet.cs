@@ -47,12 +47,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared
             mCancelCommand = cancelCommand;
             mAbandonCommand = abandonCommand;
             SetCommands();
-            // The constructor blocks until the translations are loaded, so Translations is filled
-            // once construction returns. Any failure surfaces here wrapped in an
-            // AggregateException.
-            var task = Task.Run(async () => {
-                await LoadTranslationsAsync();
-            }); task.Wait();
+            // The translations load asynchronously; Translations raises a change notification
+            // once it is filled.
+            _ = LoadTranslationsAsync();
         }
 
         private void SetCommands()
