@@ -189,13 +189,23 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SuiviDossier
         /// </summary>
         private async Task OnAppearingAsync()
         {
-            // The loader wraps only the translation load; if it throws, HideLoaderAsync is skipped
-            // and IsBusy stays true.
+            // The loader wraps only the translation load; it is hidden and IsBusy cleared even if
+            // the load throws.
             await ShowLoaderAsync();
-            await LoadTranslationsAsync();
-            await HideLoaderAsync();
+            try
+            {
+                await LoadTranslationsAsync();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
+            finally
+            {
+                await HideLoaderAsync();
 
-            IsBusy = false;
+                IsBusy = false;
+            }
         }
 
         /// <summary>
