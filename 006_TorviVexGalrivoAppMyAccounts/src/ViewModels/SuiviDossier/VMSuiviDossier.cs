@@ -409,6 +409,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.SuiviDossier
             };
             // Subscribed on each new entry view model; the one it replaces is no longer displayed.
             VMEntryEditing.TextHasChanged += VMEntryEditing_TextHasChanged;
+            VMEntryEditing_TextHasChanged(VMEntryEditing, EventArgs.Empty);
         }
 
         /// <summary>
