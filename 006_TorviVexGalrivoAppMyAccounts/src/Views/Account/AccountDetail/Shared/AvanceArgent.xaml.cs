@@ -24,8 +24,9 @@ public partial class AvanceArgent : StackLayout
 
 		if (vmAvanceArgent is not null) 
         {
-			// The column set is replaced rather than appended to, so a rebind does not keep stale
-			// star columns, though cells added earlier stay in the grid.
+			// The column set is replaced rather than appended to, and cells added earlier are
+			// removed, so a rebind does not keep stale star columns or cells.
+			InstallmentsPaidGrid.Clear();
 			InstallmentsPaidGrid.ColumnDefinitions = new();
 			// Gaps of 4 appear between paid segments only when at least one exists; each star
 			// column gets an equal share, e.g. 3 paid gives three thirds.
@@ -89,6 +90,7 @@ public partial class AvanceArgent : StackLayout
 
 		if (vmAvanceArgent is not null)
 		{
+			InstallmentsRemainingGrid.Clear();
 			InstallmentsRemainingGrid.ColumnDefinitions = new();
 			InstallmentsRemainingGrid.ColumnSpacing = vmAvanceArgent.InstallmentsRemaining > 0 ? 4 : 0;
 
