@@ -11,19 +11,23 @@ public partial class InstallmentPlanPDF : ContentPage
     {
         InitializeComponent();
 
-        // The token fetch and web view setup run on a background task that nobody awaits, so the
+        // The token fetch runs on a background task that nobody awaits, with the web view setup
+        // dispatched from it to the main thread, so the
         // page can appear before the document loads, and any failure there is never observed.
         _=Task.Run(async () =>
         {
             var token = await HttpOperations.GetJwtTokenAsync();
 
-            webview.AuthToken = token.AuthToken;
+            await MainThread.InvokeOnMainThreadAsync(() =>
+            {
+                webview.AuthToken = token.AuthToken;
 
-            // Android loads the document through Uri and other platforms through Source.
-            if (DeviceInfo.Platform == DevicePlatform.Android)
-                webview.Uri = pdf;
-            else
-                webview.Source = pdf;
+                // Android loads the document through Uri and other platforms through Source.
+                if (DeviceInfo.Platform == DevicePlatform.Android)
+                    webview.Uri = pdf;
+                else
+                    webview.Source = pdf;
+            });
         });
 
         BindingContext = new VMInstallmentPlan(Navigation, this, pdf, titleBar);
