@@ -12,6 +12,8 @@ public partial class BankStatementPDF : ContentPage
         _ = Task.Run(async () =>
         {
             var jWTToken = await Web.Helpers.HttpOperations.GetJwtTokenAsync();
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
             webview.AuthToken = jWTToken.AuthToken;
 
             if (DevicePlatform.Android == DeviceInfo.Platform)
@@ -23,6 +25,7 @@ public partial class BankStatementPDF : ContentPage
             {
                 webview.Source = pdf;
             }
+            });
         });
         BindingContext = titleBar;
     }
