@@ -37,6 +37,6 @@ public partial class LastOperations
 		// Past 15 units of vertical scroll the panel gets a light grey background; at 15 or less
 		// it is reset to a default color.
 		if (e.VerticalOffset > 15) additionalInformationsLayout.BackgroundColor = Color.FromArgb("#f7f7f7");
-		else additionalInformationsLayout .BackgroundColor = new Color();
+		else additionalInformationsLayout .BackgroundColor = null;
 	}
 }
