@@ -1,5 +1,7 @@
 using System;
+#if ANDROID
 using Android.Runtime;
+#endif
 using TorviVex.Galrivo.App.MyAccounts.Model.Cards;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
