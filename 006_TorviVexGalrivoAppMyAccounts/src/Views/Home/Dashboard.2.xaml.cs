@@ -360,6 +360,7 @@ public partial class Dashboard : ContentPage
             Margin = new Thickness(15, 0, 15, 15)
         };
         contentHubButton.SetBinding(Button.TextProperty, "Translations[Dashboard_ContentHub_Button_Text]");
+        contentHubButton.SetBinding(Button.CommandProperty, "DiscoverGuidesCommand");
         var discoverGuidesTap = new TapGestureRecognizer();
         discoverGuidesTap.SetBinding(TapGestureRecognizer.CommandProperty, "DiscoverGuidesCommand");
         contentHubButton.GestureRecognizers.Add(discoverGuidesTap);
