@@ -4,6 +4,7 @@ using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using TorviVex.Galrivo.App.MyAccounts.Services.Translations;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TabbedMenus;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Shared.TitleBar;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
 using System.Threading.Tasks;
 
@@ -45,7 +46,7 @@ public partial class DataProtectionNotice : ContentPage
         {
         };
 
-        Task.Run(async () =>
+        MainThread.BeginInvokeOnMainThread(() =>
         {
             // Android loads the document through Uri, other platforms through Source, both on the
             // same CustomWebView.
