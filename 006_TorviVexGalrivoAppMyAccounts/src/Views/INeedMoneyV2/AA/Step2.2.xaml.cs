@@ -408,9 +408,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.AA
 			confirmButton.Margin = new Thickness(15, 0);
 			confirmButton.ImageSource = ImageSource.FromFile("picto_blk_chevron_right");
 			confirmButton.ContentLayout = new Button.ButtonContentLayout(Button.ButtonContentLayout.ImagePosition.Right, 15);
-			var continueTap = new TapGestureRecognizer();
-			continueTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ContinueCommand"));
-			confirmButton.GestureRecognizers.Add(continueTap);
+			confirmButton.SetBinding(Button.CommandProperty, new Binding("ContinueCommand"));
 			footerGrid.Children.Add(confirmButton);
 
 			var legalMentionsStack = new StackLayout();
