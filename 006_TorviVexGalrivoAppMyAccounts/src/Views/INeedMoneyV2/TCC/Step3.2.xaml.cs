@@ -509,9 +509,7 @@ public partial class Step3 : ContentPage
         };
         Grid.SetRow(continueButton, 2);
         continueButton.SetBinding(Button.TextProperty, new Binding("Translations[INeedMoneyTCCStep3_Button_Confirm]"));
-        var continueTap = new TapGestureRecognizer();
-        continueTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ContinueCommand"));
-        continueButton.GestureRecognizers.Add(continueTap);
+        continueButton.SetBinding(Button.CommandProperty, new Binding("ContinueCommand"));
         stripeGrid.Children.Add(continueButton);
 
         var footerStack = new StackLayout();
