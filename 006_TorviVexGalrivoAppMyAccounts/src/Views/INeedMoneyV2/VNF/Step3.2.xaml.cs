@@ -439,7 +439,7 @@ public partial class Step3 : ContentPage
 		validateButton.SetBinding(Button.TextProperty, "Translations[INeedMoneyVNFStep3_Button_Validate]");
 		var continueTap = new TapGestureRecognizer();
 		continueTap.SetBinding(TapGestureRecognizer.CommandProperty, "ContinueCommand");
-		validateButton.GestureRecognizers.Add(continueTap);
+		validateButton.SetBinding(Button.CommandProperty, "ContinueCommand");
 		footerGrid.Children.Add(validateButton);
 
 		var legalMentionsStack = new StackLayout();
