@@ -21,8 +21,18 @@ public partial class Step3 {
 	{
 		// Disabled while awaiting so repeated taps cannot send the request twice.
 		this.CustomButton.IsEnabled = false;
-		_ = await iNeedMoneyViewModel!.SendToCaesByStepAsync();
-		// Skipped if the send throws, leaving the button disabled.
-		this.CustomButton.IsEnabled = true;
+		try
+		{
+			_ = await iNeedMoneyViewModel!.SendToCaesByStepAsync();
+		}
+		catch (Exception ex)
+		{
+			System.Diagnostics.Debug.WriteLine(ex);
+		}
+		finally
+		{
+			// Runs even if the send throws, so the button is always enabled again.
+			this.CustomButton.IsEnabled = true;
+		}
 	}
 }
