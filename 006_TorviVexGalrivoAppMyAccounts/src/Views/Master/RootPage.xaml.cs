@@ -281,10 +281,11 @@ public partial class RootPage : ContentPage
                                                 // RedirectAfterLogin runs against the current
                                                 // contract.
                                                 mSessionService.CurrentContract = contract;
-                                                // The page type comes from RedirectAfterLogin, not
-                                                // from the link target. That type must accept a cash
+                                                // The page type comes from RedirectAfterLogin, or
+                                                // from the link target once that has been cleared.
+                                                // That type must accept a cash
                                                 // account as its only constructor argument.
-                                                page = (Page)Activator.CreateInstance(mSessionService.RedirectAfterLogin, getCashAccountResponse.CashAccount);
+                                                page = (Page)Activator.CreateInstance(mSessionService.RedirectAfterLogin ?? this.mAppLinkTargetType, getCashAccountResponse.CashAccount);
                                                 break;
                                             }
                                         }
@@ -330,7 +331,7 @@ public partial class RootPage : ContentPage
                         // for one of the two guarantee activities opens the page.
                         if (this.mAppLinkTargetType == typeof(Views.SecurityAssurance.Advantages))
                         {
-                            if (getContractsResponse.Eligibilities?.Where(e => (e.ActivityCode == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION" || e.ActivityCode == "EXTERNAL_PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION") && e.StatusCode == "POSSIBLE").ToList().Count != 0)
+                            if (getContractsResponse.Eligibilities?.Where(e => (e.ActivityCode == "PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION" || e.ActivityCode == "EXTERNAL_PAYMENT_MEAN_GUARANTEE_SUBSCRIPTION") && e.StatusCode == "POSSIBLE").ToList().Count > 0)
                             {
                                 page = (Views.SecurityAssurance.Advantages)Activator.CreateInstance(this.mAppLinkTargetType, null, getContractsResponse.Eligibilities);
                             }
