@@ -7,6 +7,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin;
 
 public partial class DisplayPin : ContentPage
 {
+    private bool _isShown;
+    private bool _timerStopped;
+    private Func<bool> _tick;
+
     public DisplayPin(Card card, string pin, int pinDisplayTime)
     {
         InitializeComponent();
@@ -25,8 +29,14 @@ public partial class DisplayPin : ContentPage
 
         // The timer ticks once a second and adds step each tick, so after pinDisplayTime ticks
         // Progress reaches 1; the next tick then continues. Example: 5 seconds gives step 0.2.
-        Device.StartTimer(TimeSpan.FromSeconds(1D), () =>
+        _tick = () =>
         {
+            if (!_isShown)
+            {
+                _timerStopped = true;
+                return false;
+            }
+
             if(progressBar.Progress >= 1)
             {
                 ((VMDisplayPin)BindingContext).ExecuteContinueAsync();
@@ -42,6 +52,24 @@ public partial class DisplayPin : ContentPage
             });
 
             return true;
-        });
+        };
+        Device.StartTimer(TimeSpan.FromSeconds(1D), _tick);
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        _isShown = true;
+        if (_timerStopped)
+        {
+            _timerStopped = false;
+            Device.StartTimer(TimeSpan.FromSeconds(1D), _tick);
+        }
+    }
+
+    protected override void OnDisappearing()
+    {
+        _isShown = false;
+        base.OnDisappearing();
     }
 }
