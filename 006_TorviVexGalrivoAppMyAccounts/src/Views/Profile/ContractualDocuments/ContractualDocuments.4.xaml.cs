@@ -54,9 +54,9 @@ public partial class ContractualDocuments : ContentPage
         ((ContractualDocuments)bindable).PrimaryBackgroundColor = color;
         ((ContractualDocuments)bindable).DownloadButton.BackgroundColor = color;
 
-        // The colour object is written back here, unlike the string written in the primary text
-        // handler, so the property holds a Color after this runs.
-        bindable.SetValue(PrimaryBackgroundColorProperty, color);
+        // The string is written back here, as in the primary text handler, so the property still
+        // holds a string after this runs.
+        bindable.SetValue(PrimaryBackgroundColorProperty, colorString);
     }
 
     public static BindableProperty SecondaryTextColorProperty =
@@ -70,7 +70,7 @@ public partial class ContractualDocuments : ContentPage
         var color = StyleHelper.GetColorFromHexorKey(colorString);
         ((ContractualDocuments)bindable).MessageLabel.TextColor = color;
 
-        bindable.SetValue(SecondaryTextColorProperty, StyleHelper.GetColorFromHexorKey(colorString));
+        bindable.SetValue(SecondaryTextColorProperty, colorString);
     }
 
     public static BindableProperty SecondaryBackgroundColorProperty =
@@ -85,7 +85,7 @@ public partial class ContractualDocuments : ContentPage
         var color = StyleHelper.GetColorFromHexorKey(colorString);
         ((ContractualDocuments)bindable).SecondaryBackgroundColor = color;
         ((ContractualDocuments)bindable).DownloadButton.TextColor = color;
-        bindable.SetValue(SecondaryBackgroundColorProperty, color);
+        bindable.SetValue(SecondaryBackgroundColorProperty, colorString);
     }
 
     public ContractualDocuments()
