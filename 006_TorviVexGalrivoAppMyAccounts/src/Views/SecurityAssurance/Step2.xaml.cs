@@ -25,20 +25,23 @@ public partial class Step2
         BindingContext = vmStep2;
 
         // Runs off the UI thread, so the page appears before the document path is resolved; the
-        // web view is set from this background thread once the lookup completes.
+        // web view is set on the UI thread once the lookup completes.
         Task.Run(async () =>
         {
             string doc = await App.CurrentApp.Handler.MauiContext.Services.GetService<Services.Translations.ITranslationService>().GetTranslationAsync("SecurityAssuranceStep2", "SecurityAssuranceStep2_URI_WebViewDoc");
             // Android sets the custom Uri property while other platforms set Source; both take the
             // configured repository path with the translated document path appended.
-            if (DevicePlatform.Android == Microsoft.Maui.Devices.DeviceInfo.Platform)
+            MainThread.BeginInvokeOnMainThread(() =>
             {
-                webview.Uri = App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.IConfigurationService>().Configuration.APIs.RepositoryPath + doc;
-            }
-            else
-            {
-                webview.Source = App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.IConfigurationService>().Configuration.APIs.RepositoryPath + doc; ;
-            }
+                if (DevicePlatform.Android == Microsoft.Maui.Devices.DeviceInfo.Platform)
+                {
+                    webview.Uri = App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.IConfigurationService>().Configuration.APIs.RepositoryPath + doc;
+                }
+                else
+                {
+                    webview.Source = App.CurrentApp.Handler.MauiContext.Services.GetService<Model.Common.IConfigurationService>().Configuration.APIs.RepositoryPath + doc; ;
+                }
+            });
         });
     }
     #endregion
