@@ -121,6 +121,10 @@ public partial class SuiviDossier : ContentPage
             // the page once the bullets are built.
             mVMSuiviDossier.IsBusy = false;
         }
+        else if (e.PropertyName == nameof(VMSuiviDossier.Points))
+        {
+            mVMSuiviDossier.IsBusy = false;
+        }
     }
 
     private void DatePicker_Tapped(object sender, EventArgs e)
