@@ -1,5 +1,7 @@
 using System;
+using System.Net;
 using System.Net.Http;
+using System.Net.Security;
 using System.Net.Http.Headers;
 using TorviVex.Galrivo.App.MyAccounts.Model.Common;
 using Microsoft.Extensions.DependencyInjection;
@@ -21,6 +23,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Web.Core
             mSessionService = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>();
 
             HttpClientHandler handler = new HttpClientHandler();
+            handler.ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+                ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? errors == SslPolicyErrors.None;
 
             // BasePath must be an absolute uri or the Uri constructor throws; the relative paths
             // in the services are resolved against it.
