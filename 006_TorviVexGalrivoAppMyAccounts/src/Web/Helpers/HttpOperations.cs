@@ -74,7 +74,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.Web.Helpers
                 
                 // This send has its own retry on top of the caller's, so one network failure can
                 // lead to several attempts.
-                response = await policy.ExecuteAsync(() => client.SendAsync(requestMessage));
+                response = await policy.ExecuteAsync(async () =>
+                {
+                    using (var attemptMessage = new HttpRequestMessage(HttpMethod.Get, requestMessage.RequestUri))
+                    {
+                        attemptMessage.Headers.Authorization = requestMessage.Headers.Authorization;
+                        return await client.SendAsync(attemptMessage);
+                    }
+                });
 
                 if (response != null && response.IsSuccessStatusCode)
                 {
