@@ -6,5 +6,6 @@ public partial class ContractInfoPopup : PopupPage
 {
     public ContractInfoPopup()
     {
+        InitializeComponent();
     }
 }
