@@ -9,5 +9,6 @@ public partial class TouchIDActivationAdvantages : ContentPage
     /// </summary>
     public TouchIDActivationAdvantages()
     {
+        InitializeComponent();
     }
 }
