@@ -7,5 +7,6 @@ public partial class TouchIDActivationFirstProposition : ContentPage
     /// </summary>
     public TouchIDActivationFirstProposition()
     {
+        InitializeComponent();
     }
 }
