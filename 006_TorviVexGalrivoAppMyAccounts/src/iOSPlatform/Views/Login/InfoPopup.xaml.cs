@@ -10,6 +10,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Login
         /// </summary>
         public InfoPopup()
         {
+            InitializeComponent();
         }
     }
 }
