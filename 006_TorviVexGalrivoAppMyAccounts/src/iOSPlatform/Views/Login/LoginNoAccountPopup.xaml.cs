@@ -4,5 +4,6 @@ public partial class LoginNoAccountPopup : Mopups.Pages.PopupPage
 {
     public LoginNoAccountPopup()
     {
+        InitializeComponent();
     }
 }
