@@ -11,6 +11,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Login
         /// </summary>
         public TouchIDDeactivatePopup()
         {
+            InitializeComponent();
         }
     }
 }
