@@ -9,5 +9,6 @@ public partial class VerificationOfEmailPopup : PopupPage
     /// </summary>
     public VerificationOfEmailPopup()
     {
+        InitializeComponent();
     }
 }
