@@ -5,6 +5,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Shared.Popups {
     public class ToastPopup : PopupPage {
 
         public ToastPopup() {
+            InitializeComponent();
         }
 
         /// <summary>
