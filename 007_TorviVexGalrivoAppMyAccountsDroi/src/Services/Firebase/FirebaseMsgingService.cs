@@ -76,7 +76,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Firebase
                 intent.PutExtra("sa_transaction_id", transactionId);
                 // Request code 0 and OneShot mean that a new notification replaces the intent of
                 // the previous one, and it can be opened only once.
-                var pendingIntent = PendingIntent.GetActivity(this, 0 /* Request code */, intent, PendingIntentFlags.OneShot);
+                var pendingIntent = PendingIntent.GetActivity(this, 0 /* Request code */, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
                 var notificationManager = (NotificationManager)GetSystemService(Context.NotificationService);
                 var notificationBuilder = new NotificationCompat.Builder(this)
           .SetSmallIcon(Resource.Drawable.ic_launcher2_)
