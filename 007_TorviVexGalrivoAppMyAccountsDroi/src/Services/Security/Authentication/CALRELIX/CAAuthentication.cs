@@ -202,6 +202,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Authentication
                 // Waits until the SDK transaction that matches the server id has been found before
                 // the fingerprint prompt is built.
                 var ca_transaction = await GetCATransactionAsync(GalrivoTransactionId);
+                if (ca_transaction == null)
+                {
+                    return;
+                }
                 var fingerPrintAuthenticator = new FingerPrintAuthenticator(callback, CrossCurrentActivity.Current.Activity, ca_transaction);
 
                 // Dialog texts are looked up by key, so a key missing from the AuthenticateWithPIN
@@ -232,6 +236,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Authentication
             var result = await Task.Run(async () =>
             {
                 TransactionDetailsResponse ca_transaction = await GetCATransactionAsync(GalrivoTransactionId);
+                if (ca_transaction == null)
+                {
+                    return false;
+                }
                 AuthenticationResponse response = handler.AuthenticateUsingUserPin(ca_transaction, userPin);
                 return (response != null) && response.Status.Equals("SUCCESS");
             });
@@ -251,8 +259,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Authentication
 
         /// <summary>
         /// Polls the handler until the transaction id parsed from its message equals the server id,
-        /// the status is no longer SUCCESS, or 10 reads have been made, whichever comes first. The
-        /// last transaction read is returned even when it did not match.
+        /// the status is no longer SUCCESS, or 10 reads have been made, whichever comes first. Null
+        /// is returned when the last transaction read did not match.
         /// </summary>
         private async Task<TransactionDetailsResponse> GetCATransactionAsync(string galrivoTransactionId)
         {
@@ -281,7 +289,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Services.Security.Authentication
                     caTransactionId = StringOperations.ParseTransactionId(ca_transaction.TransactionMessage);
                     ++counter;
                 } while (caTransactionId != galrivoTransactionId && ca_transaction.Status.Equals("SUCCESS") && counter < 10);
-                return ca_transaction;
+                return caTransactionId == galrivoTransactionId ? ca_transaction : null;
             });
             return result;
         }
