@@ -20,6 +20,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             Android.Widget.Button button = Control;
             CustomButton customButton = (CustomButton)Element;
 
@@ -52,18 +55,18 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             // Font.Default keeps the platform typeface. Any other font needs a matching asset
             // file, e.g. family "Title" loads Fonts/Title.ttf.
-            if (view != null && font != Xamarin.Forms.Font.Default)
+            if (view != null && font != Xamarin.Forms.Font.Default && !string.IsNullOrEmpty(font.FontFamily))
                 ((TextView)view).Typeface = Typeface.CreateFromAsset(Forms.Context.Assets, "Fonts/" + font.FontFamily + ".ttf");
         }
 
         void UpdatePadding()
         {
-            // SetPadding takes whole pixels, so fractions are truncated, e.g. 4.7 becomes 4.
+            // SetPadding takes whole pixels, so converted fractions are truncated, e.g. 4.7 pixels becomes 4.
             if (Element is CustomButton button)
-                Control.SetPadding((int)(button.Padding.Left),
-                                    (int)(button.Padding.Top),
-                                    (int)(button.Padding.Right),
-                                    (int)(button.Padding.Bottom));
+                Control.SetPadding((int)Context.ToPixels(button.Padding.Left),
+                                    (int)Context.ToPixels(button.Padding.Top),
+                                    (int)Context.ToPixels(button.Padding.Right),
+                                    (int)Context.ToPixels(button.Padding.Bottom));
         }
     }
 }
