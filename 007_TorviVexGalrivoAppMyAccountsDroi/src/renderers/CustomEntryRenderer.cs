@@ -62,8 +62,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         }
         /// <summary>
         /// Done, or Enter arriving with ImeNull as from a hardware keyboard, ends editing: focus is
-        /// dropped, the keyboard is hidden and Completed is raised. Returning true marks every
-        /// action as handled.
+        /// dropped, the keyboard is hidden and Completed is raised. Other actions return false and
+        /// are left to the platform's default handling.
         /// </summary>
         public bool OnEditorAction(TextView v, AView.InputMethods.ImeAction actionId, AView.KeyEvent e)
         {
@@ -74,8 +74,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
                 this.Control.ClearFocus();
                 HideKeyboard();
                 Element.SendCompleted();
+                return true;
             }
-            return true;
+            return false;
         }
 
         protected override void Dispose(bool disposing)
@@ -309,6 +310,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
                     // EditText is read from the Control at that moment.
                     this.EditText.PostDelayed(() =>
                     {
+                        if (_isDisposed || Context is null || this.Control?.EditText is null)
+                            return;
                         var mgr = (AView.InputMethods.InputMethodManager)Context.GetSystemService(Context.InputMethodService);
                         mgr.HideSoftInputFromWindow(this.Control.EditText.WindowToken, 0);
                     }, 100);
