@@ -52,7 +52,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
             if (e.PropertyName == Label.TextProperty.PropertyName || e.PropertyName == Label.TextColorProperty.PropertyName)
             {
                 // Runs after base handling, so the HTML version replaces whatever base set.
-                Control?.SetText(Android.Text.Html.FromHtml(Element.Text), Android.Widget.TextView.BufferType.Spannable);
+                Control?.SetText(Android.Text.Html.FromHtml(Element.Text ?? string.Empty), Android.Widget.TextView.BufferType.Spannable);
             }
 
             CustomLabel customLabel = Element as CustomLabel;
