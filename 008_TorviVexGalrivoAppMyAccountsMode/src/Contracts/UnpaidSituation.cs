@@ -25,7 +25,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Contracts
             { return $"-contentieux"; }
             else if (StatusCode == "PRE-LITIGATION")
             { return $"-precontentieux"; }
-            else if (StatusCode == "-AMICABLE_COLLECTION")
+            else if (StatusCode == "AMICABLE_COLLECTION")
             { return $"-rec-amiable"; }
             else if (StatusCode == "UNPAID")
             { return $"-rec-auto"; }
