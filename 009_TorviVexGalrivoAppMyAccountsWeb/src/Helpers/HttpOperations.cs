@@ -78,7 +78,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.Web.Helpers
             {
                 requestMessage.Headers.Authorization = new AuthenticationHeaderValue(
                             "Bearer", jwtToken.Token);
-                response = await policy.ExecuteAsync(() => client.SendAsync(requestMessage));
+                response = await policy.ExecuteAsync(async () =>
+                {
+                    // A sent message cannot be sent again, so each attempt uses a fresh one.
+                    using (var attemptMessage = new HttpRequestMessage(HttpMethod.Get, uri + queryString))
+                    {
+                        attemptMessage.Headers.Authorization = requestMessage.Headers.Authorization;
+                        return await client.SendAsync(attemptMessage);
+                    }
+                });
 
                 if (response != null && response.IsSuccessStatusCode)
                 {
