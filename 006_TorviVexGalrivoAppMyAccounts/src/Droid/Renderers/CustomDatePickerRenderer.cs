@@ -27,6 +27,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             var element = this.Element as CustomDatePicker;
 
             if (this.Control != null)
