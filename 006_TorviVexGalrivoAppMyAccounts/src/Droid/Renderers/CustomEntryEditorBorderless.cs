@@ -24,6 +24,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             if (Control != null)
             {
                 var gd = new GradientDrawable();
