@@ -23,6 +23,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             #region Changes On Android
             var lable = this.Element as CustomLabel;
             if (Element.Text != null)
