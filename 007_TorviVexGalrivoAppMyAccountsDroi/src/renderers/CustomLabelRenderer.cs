@@ -21,6 +21,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.Droid.Renderers
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
 
             CustomLabel customLabel = Element as CustomLabel;
 
