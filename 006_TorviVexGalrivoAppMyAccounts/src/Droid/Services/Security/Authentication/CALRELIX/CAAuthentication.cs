@@ -76,12 +76,12 @@ public class CAAuthentication : ICAAuthentication
         {
             var pendingOperation = new PendingOperationDetails
             {
-                ErrorCode = handler.Transaction.ErrorCode,
-                Status = handler.Transaction.Status,
-                IsSuccess = handler.Transaction.Status.Equals("SUCCESS"),
-                TransactionId = handler.Transaction.TransactionId,
-                TransactionMessage = handler.Transaction.TransactionMessage,
-                AutoEnrollId = handler.Transaction.AutoEnrollId
+                ErrorCode = handler.Transaction?.ErrorCode,
+                Status = handler.Transaction?.Status,
+                IsSuccess = handler.Transaction?.Status.Equals("SUCCESS") == true,
+                TransactionId = handler.Transaction?.TransactionId,
+                TransactionMessage = handler.Transaction?.TransactionMessage,
+                AutoEnrollId = handler.Transaction?.AutoEnrollId
             };
             return pendingOperation;
         });
@@ -396,7 +396,7 @@ public class CAAuthentication : ICAAuthentication
     {
         return await Task.Run(async () =>
         {
-            if (!System.String.IsNullOrWhiteSpace(handler.Transaction.AutoEnrollId))
+            if (!System.String.IsNullOrWhiteSpace(handler.Transaction?.AutoEnrollId))
             {
                 var now = System.DateTime.Now;
                 // Same unpadded timestamp suffix as in AuthenticateUsingPIN.
