@@ -33,7 +33,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Model.Web
             IConfigurationService configService = DependencyService.Get<IConfigurationService>();
             ISessionService sessionService = DependencyService.Get<ISessionService>();
 
-            RequestHeader result = configService.RequestHeader;
+            RequestHeader result = (RequestHeader)configService.RequestHeader.MemberwiseClone();
 
             if (sessionService.CurrentUser != null)
             {
