@@ -87,13 +87,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
                     IsiOSUserOptOutOfTracking = consent,
                     IsFirstTime = true
                 };
-                 _database.InsertAsync(track);
+                 _database.InsertAsync(track).Wait();
             }
             else {
                 var result = _database.Table<Model.Tracking.Tracking>().FirstAsync().Result;
                 result.IsiOSUserOptOutOfTracking = consent;
                 result.IsFirstTime = true;
-                _database.UpdateAsync(result);
+                _database.UpdateAsync(result).Wait();
             }
         }
 
@@ -108,13 +108,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
                 {
                     IsFirstTime = false,
                 };
-                _database.InsertAsync(track);
+                _database.InsertAsync(track).Wait();
             }
             else
             {
                 var result = _database.Table<Model.Tracking.Tracking>().FirstAsync().Result;
                 result.IsFirstTime = false;
-                _database.UpdateAsync(result);
+                _database.UpdateAsync(result).Wait();
             }
         }
 
@@ -133,7 +133,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.Services.Tracking
 				{
 					// The new stamp is today's date at midnight, not the current time.
 					result.DateModified = System.DateTime.Today.ToString("yyyy/MM/dd HH:mm:ss");
-					_database.UpdateAsync(result);
+					_database.UpdateAsync(result).Wait();
 				}
             }
         }
