@@ -4,4 +4,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.iOSPlatform.Views.Activation;
 
 public partial class FaceIDActivationAdvantages
 {
+    public FaceIDActivationAdvantages()
+    {
+        InitializeComponent();
+    }
 }
