@@ -61,14 +61,17 @@ public class HttpOperationsTests
     public async Task UnreachableServer_IsRetriedOnceAfterTwoSeconds()
     {
         var url = FakeBank.FreeUrl();
-        AppHost.Start(url).GetService<ISessionService>().Token = new JWTToken { Token = "t", Expiry = DateTime.Now.AddHours(1) };
+        var services = AppHost.Start(url);
+        services.GetService<ISessionService>().Token = new JWTToken { Token = "t", Expiry = DateTime.Now.AddHours(1) };
 
         var call = new RegistryService().GetBoolean(new GetRegistryValueRequest());
+        var get = services.GetService<IRestService>().APIClient.GetAsyncWithRetry<GetRegistryBooleanValueResponse>(new GetRegistryValueRequest(), "registry/GetBoolean?");
         await Task.Delay(500);
         using var bank = new FakeBank(r => (200, Ok), url);
 
         Assert.True((await call).Value);
-        Assert.Single(bank.Requests);
+        Assert.True((await get).Value);
+        Assert.Equal(2, bank.Requests.Count);
     }
 
     [Fact]
