@@ -145,7 +145,7 @@ public class VMCashbackJackpot : PageViewModel
                         Amount = $"{v.Amount.ToString("N0", culture)} {v.CurrencySymbol}",
                         ExpiryDate = Translations["CashbackJackpot_Label_ExpiresOn"] + v.ExpirationDate.ToString("dd/MM/yyyy"),
                         IssueDate = Translations["CashbackJackpot_Label_IssuedOn"] + v.EmissionDate.ToString("dd/MM/yyyy"),
-                        UsedDate = v.ExpirationDate < today ? Translations["CashbackJackpot_Label_Expired"] : string.Format(Translations["CashbackJackpot_Label_UsedOnBy"], v.ConsumptionDate.Value.ToString("N2", culture), v.ConsumptionStore),
+                        UsedDate = v.ExpirationDate < today ? Translations["CashbackJackpot_Label_Expired"] : string.Format(Translations["CashbackJackpot_Label_UsedOnBy"], v.ConsumptionDate.Value.ToString("dd/MM/yyyy"), v.ConsumptionStore),
                         Number = string.Format(Translations["CashbackJackpot_Label_Number"], v.OfferCode),
                     }
                 ).ToList();
