@@ -109,11 +109,20 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.MonCompteCourses
             //Show loader
             await ShowLoaderAsync();
 
-            //Load translations
-            await LoadTranslationsAsync();
-
-            //Hide loader
-            await HideLoaderAsync();
+            try
+            {
+                //Load translations
+                await LoadTranslationsAsync();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
+            finally
+            {
+                //Hide loader
+                await HideLoaderAsync();
+            }
         }
         #endregion
 
