@@ -23,6 +23,12 @@ public class StatementsTests(StartedApp app)
 
         var pdf = Assert.Single(Directory.GetFiles(FileSystem.AppDataDirectory, "ST-1002-2026-11.pdf", SearchOption.AllDirectories));
         Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+
+        // A year's statements opened, left, and the same year opened again.
+        await app.Do("tap 2026");
+        Assert.IsType<BankStatementsPerYear>(Screen.Current());
+        await app.Do("back", "tap 2026");
+        Assert.IsType<BankStatementsPerYear>(Screen.Current());
     }
 
     [Fact]
