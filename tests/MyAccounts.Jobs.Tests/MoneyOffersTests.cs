@@ -85,6 +85,11 @@ public class MoneyOffersTests(StartedApp app)
         await app.Do("tap Demander un Virement+");
         // The transfer in several times: its validity date (none) and its rate (0 %).
         await app.Do("tap Label VNFClassic Offer : , 0", "tap Button Continue");
+        // The duration lengthened first (the page's second +), before the amount is touched.
+        var plus = Screen.OnUiThread(() => Screen.Visible(Screen.Current()).OfType<Microsoft.Maui.Controls.Image>()
+            .Where(i => i.Source is Microsoft.Maui.Controls.FileImageSource { File: "picto_btn_pluscircle.png" })
+            .ElementAt(1).GestureRecognizers.OfType<Microsoft.Maui.Controls.TapGestureRecognizer>().Single());
+        Screen.OnUiThread(() => { plus.Command.Execute(plus.CommandParameter); return true; });
         // 1 500 € less 9 slices of 100 €; the durations are listed for the amount a second after the last tap.
         await app.Do(Taps("picto_btn_minuscircle", 9));
         for (var i = 0; i < 50 && !Screen.Describe().Contains("10 mois"); i++)
