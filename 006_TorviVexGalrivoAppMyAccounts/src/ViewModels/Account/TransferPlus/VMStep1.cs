@@ -85,6 +85,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
         private string mAmountMonthlyMaximumDecimal;
 
         private double mAmountDesiredValueAsync;
+        private int mSimulationRequestId;
         private double mSliderValue;
 
         private string mMonthlySliderTitle;
@@ -711,15 +712,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
             AmountDesiredWhole = amountDesired[1] != "00" ? amountDesired[0] + "," : amountDesired[0];
             AmountDesiredDecimal = amountDesired[1] != "00" ? amountDesired[1] + " " : " ";
             
+            var requestId = ++mSimulationRequestId;
             IsLoaderMonthlyVisible = true;
 
-            // This acts as a debounce. If AmountDesiredValue changes during the one-second wait,
-            // this call skips the simulation and leaves the request to the later call. Every call,
-            // superseded or not, clears the loader at the end, so an earlier call can hide it
-            // while a later one is still waiting.
-            var before = AmountDesiredValue;
+            // This acts as a debounce. If another call starts during the one-second wait, this
+            // call skips the simulation and leaves the request and the loader to the later call.
             await Task.Delay(1000);
-            if (before == AmountDesiredValue)
+            if (requestId == mSimulationRequestId)
             {
                 if (!IsClassic)
                 {
@@ -734,7 +733,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
                     await ResponseHelper.ProcessUnsuccessfulResponseAsync(updatedMonthly, Navigation, "");
                     
                     // updatedMonthly is null-checked, like the responses in GetAccountInfoAsync.
-                    if (updatedMonthly != null && updatedMonthly.Header.IsSuccess)
+                    if (updatedMonthly != null && updatedMonthly.Header.IsSuccess && requestId == mSimulationRequestId)
                     {
                         mSimulation = updatedMonthly.Simulation;
 
@@ -814,7 +813,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.TransferPlus
 
             }
 
-            IsLoaderMonthlyVisible = false;
+            if (requestId == mSimulationRequestId)
+            {
+                IsLoaderMonthlyVisible = false;
+            }
         }
 
         private void ExecuteUpdateMonthlyAmountFromSliderAsync()
