@@ -81,10 +81,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.MiniCardsTemp
 
             double totalAvail = totalAvailable;
             double positiveAvailable = totalAvailable <= 0 ? 0 : totalAvailable;
-            // The same rule is applied the other way, with 20 percent of the outstanding amount
-            // capping the available part.
+            // The same rule is applied the other way: an available amount below 20 percent of
+            // the outstanding amount is shown at that 20 percent.
             twentyFivePercentAmount = (totalOutstanding * 20) / 100;
-            if (totalOutstanding / (positiveAvailable == 0 ? 1 : positiveAvailable) > twentyFivePercentAmount)
+            if (positiveAvailable < twentyFivePercentAmount)
             {
                 totalAvail = twentyFivePercentAmount;
             }
