@@ -44,6 +44,7 @@ public class VMNextWithdrawalsSection : BaseViewModel
     private async void GetWithdrawals()
     {
         NextWithdrawalsBlock = new ObservableCollection<VMNextWithdrawalsBlock>();
+        ShowUnavailableMessage = false;
 
         // Empty data shrinks the frame to 183, or to 140 when the unavailable message is shown
         // because the call failed; set IsCallSuccess before Withdrawals.
