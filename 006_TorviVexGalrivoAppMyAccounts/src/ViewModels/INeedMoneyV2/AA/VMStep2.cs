@@ -205,9 +205,15 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.AA
 
             await ShowLoaderAsync();
 
-            // Uses the offer link with Rel "register"; its Guid and Href are read directly, so the
-            // offer must contain that link.
+            // Uses the offer link with Rel "register"; without one the error screen is shown.
             var link = _accountOffer.Links.Where(l => l.Rel == "register").FirstOrDefault();
+            if (link == null)
+            {
+                await Navigation.PushAsync(new ErrorScreen());
+                _isRunning = false;
+                await HideLoaderAsync();
+                return;
+            }
 
             var response = await App.CurrentApp.Handler.MauiContext.Services.GetService<IRevolvingAccountService>().RegisterRevolvingAccountAdvanceArgentAsync(new RegisterAdvanceArgentRequest
             {
