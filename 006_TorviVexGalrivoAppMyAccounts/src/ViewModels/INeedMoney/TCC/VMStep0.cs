@@ -158,10 +158,13 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoney.TCC
         }
         /// <summary>
         /// Reads Translations, which is filled only when the page appears; a slider event fired
-        /// before that would fail on the null dictionary.
+        /// before that is skipped, and LoadTranslationsAsync then fills both labels.
         /// </summary>
         void VMSliderWithBubble_ValueOfSliderChanged(object sender, System.EventArgs e)
         {
+            if (Translations == null)
+                return;
+
             RepaymentString1 = string.Format(Translations["INeedMoneyTCCStep0_Label_Repayment_v2_2"], VMSliderWithBubble.AmountDesiredValue.ToString("N2", new CultureInfo("fr-FR")) + " " +mRevolvingAccount.CurrencySymbol);
             // What stays available is the offer maximum minus the chosen amount, e.g. 3 000,00 − 1
             // 200,00 shows "1 800,00" followed by the currency symbol.
