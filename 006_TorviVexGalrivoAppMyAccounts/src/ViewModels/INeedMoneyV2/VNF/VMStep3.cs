@@ -126,7 +126,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.INeedMoneyV2.VNF
                 Guid = _accountOffer.Links.Where(x => x.Rel == "simulate").FirstOrDefault().Guid
             });
 
-            if (_res.Header.IsSuccess)
+            if (_res?.Header != null && _res.Header.IsSuccess)
             {
                 _sim = _res.Simulation;
                 // TAEG is the simulated effective annual rate, shown with two decimals and a
