@@ -53,6 +53,9 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
 
         private async Task ExecuteContinueAsync()
         {
+            if (IsBusy)
+                return;
+            IsBusy = true;
             Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "valider" } });
             App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.PASSAGE_DÉBIT_DIFFÉRÉ_PAGE_2_EVENT, GestureAction.Navigate, "valider");
             await ShowLoaderAsync();
@@ -67,6 +70,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
             {
                 await Navigation.PushAsync(new Step3(Type));
             }
+            IsBusy = false;
         }
 
         public Dictionary<string, string> Translations { get => mTranslations; set => SetProperty(ref mTranslations, value); }
