@@ -89,8 +89,8 @@ public class MoneyTests(StartedApp app)
         // The transfer in several times is free (0 %) over 3 to 10 months.
         Assert.Contains("De 100,00 € à 333,33 € par mois", choice);
 
-        // Three months at first, one more.
-        var duration = await app.Do("tap Virement", "tap Continuer", "tap picto_btn_pluscircle");
+        // Six months at first (the middle of 3 to 10), two fewer.
+        var duration = await app.Do("tap Virement", "tap Continuer", "tap picto_btn_minuscircle", "tap picto_btn_minuscircle");
         Assert.Contains("4 mois", duration);
         var simulation = Plain(await app.Do("tap Continuer", "tap Voir la simulation"));
         Assert.Contains("4 mensualités de", simulation);
