@@ -1,6 +1,7 @@
 using AndroidHost;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn;
+using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.MiniCardsTemplates;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
 using TorviVex.Galrivo.App.MyAccounts.Views.Home;
 
@@ -24,6 +25,9 @@ public class AccountsTests(StartedApp app)
     public async Task Opening_the_revolving_contract_shows_its_amounts_and_monthly_installment()
     {
         await OnDashboard(app);
+        // Its dashboard card's bar: the amount to repay (above a fifth of the available amount) in proportion to it.
+        var card = ((VMDashboard)Screen.Current().BindingContext).CardsInfo.OfType<VMRCDContractCard>().Single(c => c.CardTitle == "Accord libre");
+        Assert.Equal(double.Parse(card.TotalRepaidAmountWhole + card.TotalRepaidAmountDecimal, new System.Globalization.CultureInfo("fr-FR")), card.TotalRepayAmountWidth.Value);
 
         // fr-FR groups thousands with a narrow no-break space.
         var detail = (await app.Do("tap Accord libre")).Replace('\u202F', ' ');
