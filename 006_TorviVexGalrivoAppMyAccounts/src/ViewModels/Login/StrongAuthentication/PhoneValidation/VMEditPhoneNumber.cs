@@ -443,11 +443,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Login.StrongAuthentication.
             {
                 MaxPhoneEntryLength = 15;
 
-                // With "+" the area code must be 2 to 4 characters and the number 1 to 15 digits;
-                // without "+" only an area code of 1 to 3 characters is checked and the number is
-                // not.
+                // The number needs 1 to 15 digits. With "+" the area code must be 2 to 4
+                // characters; without "+" 1 to 3 characters.
                 if (ChosenAreaCode != null
-                    && ((ChosenPhoneNumber.Length >= 1 && ChosenPhoneNumber.Length <= 15 && ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length > 1 && ChosenAreaCode.Length <= 4)
+                    && ChosenPhoneNumber.Length >= 1 && ChosenPhoneNumber.Length <= 15
+                    && ((ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length > 1 && ChosenAreaCode.Length <= 4)
                         || (!ChosenAreaCode.StartsWith("+") && ChosenAreaCode.Length >= 1 && ChosenAreaCode.Length < 4)))
                 {
                     shouldEnable = true;
