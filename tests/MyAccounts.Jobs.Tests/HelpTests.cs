@@ -39,6 +39,10 @@ public class HelpTests(StartedApp app)
         Assert.Contains("92,50 €", details);
         Assert.Contains("36 mois", details);
         Assert.Contains("En cours d'étude", details);
+        // Back on the follow-up, the number field shows empty: the button does not send the old number.
+        await app.Do("back", "tap Accéder au suivi");
+        Assert.IsType<SuiviDossier>(Screen.Current());
+        await app.Do("type EntryField 900123", "tap Accéder au suivi");
         await app.Do("tap Quitter");
         Assert.IsType<Dashboard>(Screen.Current());
     }

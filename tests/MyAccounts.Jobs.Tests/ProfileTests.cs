@@ -148,6 +148,9 @@ public class ProfileTests(StartedApp app)
 
         await app.Do("tap Agregateur Budget", "tap Label Remove Permission", "tap CONFIRMATION POPUP OK");
         Assert.Contains("Popup Label Success : Agregateur Budget", Screen.Describe());
+        grants = await app.Do("back");
+        Assert.IsType<AccountAccessList>(Screen.Current());
+        Assert.DoesNotContain("Agregateur Budget", grants);
 
         await Profile("Sécurité");
         grants = await app.Do("tap Label Account Access Heading");
