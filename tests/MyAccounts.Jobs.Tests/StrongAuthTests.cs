@@ -302,6 +302,9 @@ public class StrongAuthTests(StartedApp app)
         Assert.Contains("Nouveau numéro sécurisé", Screen.Describe());
         await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish");
         Assert.IsType<UpdatePhoneNumberStep2>(Screen.Current());
+        // Back to the first step: the change is not sent again.
+        await app.Do("back");
+        Assert.IsType<UpdatePhoneNumberStep1>(Screen.Current());
 
         await OnDashboard();
         Assert.Contains("06 ** ** ** 21", await app.Do("tap Menu", "tap Mon profil", "tap Sécurité"));
