@@ -408,9 +408,7 @@ public partial class Step1 : ContentPage
             TextColor = Resource<Color>("grey110")
         };
         requestMoreButton.SetBinding(Button.TextProperty, "RequestMoreLabel");
-        var requestMoreTap = new TapGestureRecognizer();
-        requestMoreTap.SetBinding(TapGestureRecognizer.CommandProperty, "SpeechBubbleMaxAmountCommand");
-        requestMoreButton.GestureRecognizers.Add(requestMoreTap);
+        requestMoreButton.SetBinding(Button.CommandProperty, "SpeechBubbleMaxAmountCommand");
         speechBubbleLayout.Add(requestMoreButton);
 
         speechBubbleFrame.Content = speechBubbleLayout;
@@ -491,9 +489,7 @@ public partial class Step1 : ContentPage
             ContentLayout = new Button.ButtonContentLayout(Button.ButtonContentLayout.ImagePosition.Right, 15)
         };
         continueButton.SetBinding(Button.TextProperty, "Translations[CashAdvanceStep1_Button_Continue]");
-        var continueTap = new TapGestureRecognizer();
-        continueTap.SetBinding(TapGestureRecognizer.CommandProperty, "ContinueCommand");
-        continueButton.GestureRecognizers.Add(continueTap);
+        continueButton.SetBinding(Button.CommandProperty, "ContinueCommand");
         footerGrid.Add(continueButton, 0, 2);
 
         var legalMentionsStack = new StackLayout();
