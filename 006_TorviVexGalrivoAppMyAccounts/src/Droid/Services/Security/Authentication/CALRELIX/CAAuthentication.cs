@@ -215,6 +215,10 @@ public class CAAuthentication : ICAAuthentication
             // Waits up to ten reads for the SDK transaction that matches this id, so the
             // fingerprint prompt is shown for the right operation.
             TransactionDetailsResponse transaction = await GetCATransactionAsync(GalrivoTransactionId);
+            if (transaction == null)
+            {
+                return;
+            }
 
             FingerPrintAuthenticator fingerPrintAuthenticator = new FingerPrintAuthenticator(callback, Microsoft.Maui.ApplicationModel.Platform.CurrentActivity, transaction);
 
@@ -306,8 +310,8 @@ public class CAAuthentication : ICAAuthentication
 
     /// <summary>
     /// Reads the handler's transaction again until the id parsed from its message matches, the
-    /// status stops being "SUCCESS", or ten attempts have been made; it then returns the last
-    /// transaction read, which may still not match.
+    /// status stops being "SUCCESS", or ten attempts have been made; it returns null when the last
+    /// transaction read does not match.
     /// </summary>
     private async Task<TransactionDetailsResponse> GetCATransactionAsync(string galrivoTransactionId)
     {
@@ -339,7 +343,7 @@ public class CAAuthentication : ICAAuthentication
             }
             while (saTransactionId != galrivoTransactionId && transaction != null && transaction.Status.Equals("SUCCESS") && retryCount < 10);
 
-            return transaction;
+            return saTransactionId == galrivoTransactionId ? transaction : null;
         });
     }
 
