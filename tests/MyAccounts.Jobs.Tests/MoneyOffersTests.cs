@@ -207,9 +207,10 @@ public class MoneyOffersTests(StartedApp app)
 
         await INeedMoney("Carte Horizon");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.INeedMoneyV2.VNF.Step0>(Screen.Current());
-        // 1 500 € less 7 slices of 100 €, free over 3 months.
+        // 1 500 € less 7 slices of 100 €, free over 3 to 10 months: 6 at first (the middle), three fewer.
         await app.Do(Taps("picto_btn_minuscircle", 7));
-        Assert.Contains("3 mois", await app.Do("tap Button Continue"));
+        Assert.Contains("6 mois", await app.Do("tap Button Continue"));
+        Assert.Contains("3 mois", await app.Do(Taps("picto_btn_minuscircle", 3)));
         var simulation = Plain(await app.Do("tap Continuer", "tap Voir la simulation"));
         Assert.Contains("800,00 €", simulation);
         Assert.Contains("266,67 €", simulation);
