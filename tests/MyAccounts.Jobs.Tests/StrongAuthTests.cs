@@ -209,6 +209,11 @@ public class StrongAuthTests(StartedApp app)
         Assert.Contains("Déverrouillage de la carte **** 5528", await app.Do("tap Unlock Card Label Title", "tap Button Unlock Card"));
         after = await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish", "tap Button Finish");
         Assert.DoesNotContain("Unlock Card Label Title", after);
+
+        // Both cards active: the PIN display starts from the card choice, and back from the PIN shown returns to it.
+        await PinDisplay();
+        await app.Do($"type PinEntry {StartedApp.Pin}", "tap forgotpasswordsuccess_button_finish", "back");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Num.DisplayPin.CardChoice>(Screen.Current());
     }
 
     [Fact]
