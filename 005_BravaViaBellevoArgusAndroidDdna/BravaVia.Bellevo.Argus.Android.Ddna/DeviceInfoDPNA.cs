@@ -1,7 +1,7 @@
 // Written for the binding: the part of the managed peer of
 // com.ca.bellevo.argus.android.ddna.DeviceInfoDPNA that none of the first commit's pieces holds:
 // the member cache all its calls go through, and addNonReadableDeviceParams, whose connector
-// (n_AddNonReadableDeviceParams_…) src/DeviceInfoDPNA.9.cs holds.
+// (n_AddNonReadableDeviceParams_…) src/DeviceInfoDPNA.C001-C012.cs holds.
 using System;
 using Android.Runtime;
 using Java.Interop;
