@@ -271,14 +271,14 @@ public class VMLoginAccordlibre : PageViewModel
 
     private void SetCommands()
     {
-        this.VMNumericKeyboard.NumberButtonPressed = new Command((Action<object>) (number => this.ExecuteUpdateAccessCodeNumber((int) number)));
-        this.VMRatingsEntry.BackspaceButtonCommand = new Command((Action) (() => this.ExecuteUpdateAccessCodeBackspace()));
-        this.ContinueCommand = new Command((Action) (async () => await this.ExecuteContinueAsync()));
-        this.LoginFailedCommand = new Command((Action) (() => this.ExecuteLoginFailed()));
-        this.ForgotAccessCodeTapCommand = new Command((Action) (async () => await this.ExecuteAccessCodePasswordAsync()));
-        this.FingerprintCommand = new Command((Action) (async () => await this.DisplayFingerprintPopup()));
-        this.ClearPasswordCommand = new Command((Action) (() => this.ClearPassword()));
-        this.LoginAfterSessionExpiredCommand = new Command((Action<object>) (async accessCode => await this.LoginAfterSessionExpired((string) accessCode)));
+        this.VMNumericKeyboard.NumberButtonPressed = new Command(number => this.ExecuteUpdateAccessCodeNumber((int) number));
+        this.VMRatingsEntry.BackspaceButtonCommand = new Command(() => this.ExecuteUpdateAccessCodeBackspace());
+        this.ContinueCommand = new Command(async () => await this.ExecuteContinueAsync());
+        this.LoginFailedCommand = new Command(() => this.ExecuteLoginFailed());
+        this.ForgotAccessCodeTapCommand = new Command(async () => await this.ExecuteAccessCodePasswordAsync());
+        this.FingerprintCommand = new Command(async () => await this.DisplayFingerprintPopup());
+        this.ClearPasswordCommand = new Command(() => this.ClearPassword());
+        this.LoginAfterSessionExpiredCommand = new Command(async accessCode => await this.LoginAfterSessionExpired((string) accessCode));
     }
 
     /// <summary>
@@ -445,7 +445,7 @@ public class VMLoginAccordlibre : PageViewModel
                 {
                     this.mCredentialsService.UpdateCredentialSettings(this.NumericId, 0, "", false, this.mHasFingerprintBeenActivatedBefore);
                     this.mCredentialsService.InvalidatePassword();
-                    await this.Navigation.PushAsync((Microsoft.Maui.Controls.Page) new FingerprintSessionExpiredAccordlibre(this.NumericId, this.LoginAfterSessionExpiredCommand));
+                    await this.Navigation.PushAsync(new FingerprintSessionExpiredAccordlibre(this.NumericId, this.LoginAfterSessionExpiredCommand));
                 }
                 else if (result.Header?.ResponseCode == HttpStatusCode.BadRequest)
                 {
@@ -457,25 +457,25 @@ public class VMLoginAccordlibre : PageViewModel
                     {
                         Key = "ISAACIntegration_Failed_Login_Codes"
                     })).Value.Split('|', StringSplitOptions.None).ToList<string>().Contains(result.Header.ResponseMessage))
-                        await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog((string) null, this.Translations["LoginAccordlibre_Label_WrongCredentials"], this.GlobalTranslations["OKButton"].ToUpper(), "", this.LoginFailedCommand));
+                        await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog(null, this.Translations["LoginAccordlibre_Label_WrongCredentials"], this.GlobalTranslations["OKButton"].ToUpper(), "", this.LoginFailedCommand));
                     else
-                        await ResponseHelper.ProcessUnsuccessfulIsaacResponseAsync(result, this.Navigation, "", "", new Command((Action) (() => this.GoToLogin())));
+                        await ResponseHelper.ProcessUnsuccessfulIsaacResponseAsync(result, this.Navigation, "", "", new Command(() => this.GoToLogin()));
                 }
                 else
-                    await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog((string) null, this.Translations["LoginAccordlibre_Label_WrongCredentials"], this.GlobalTranslations["OKButton"].ToUpper(), "", this.LoginFailedCommand));
+                    await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog(null, this.Translations["LoginAccordlibre_Label_WrongCredentials"], this.GlobalTranslations["OKButton"].ToUpper(), "", this.LoginFailedCommand));
             }
             else if (result?.LoginStatus == LoginStatus.InvalidScope)
             {
                 await ResponseHelper.ProcessUnsuccessfulResponseAsync(result, this.Navigation, "", "");
             }
             else if (result?.LoginStatus == LoginStatus.Locked)
-                await(this.Navigation?.PushAsync((Microsoft.Maui.Controls.Page)new BlockedAccount(true, this.mAuthenticationType)));
+                await(this.Navigation?.PushAsync(new BlockedAccount(true, this.mAuthenticationType)));
             else if (result?.LoginStatus == LoginStatus.AlreadyOnboarded)
-                await(this.Navigation?.PushAsync((Microsoft.Maui.Controls.Page)new IdentifierNotUsable(result.Id)));
+                await(this.Navigation?.PushAsync(new IdentifierNotUsable(result.Id)));
             else if (result?.LoginStatus == LoginStatus.OnboardingEligible)
-                await(this.Navigation?.PushAsync((Microsoft.Maui.Controls.Page) new OnboardingProposal(true, result.AuthenticationFactorValue, this.mAuthenticationType)));
+                await(this.Navigation?.PushAsync(new OnboardingProposal(true, result.AuthenticationFactorValue, this.mAuthenticationType)));
             else if (result?.LoginStatus == LoginStatus.OnboardingPending)
-                await(this.Navigation?.PushAsync((Microsoft.Maui.Controls.Page) new OnboardingProposal(false, result.AuthenticationFactorValue, this.mAuthenticationType)));
+                await(this.Navigation?.PushAsync(new OnboardingProposal(false, result.AuthenticationFactorValue, this.mAuthenticationType)));
             else if (result?.LoginStatus == LoginStatus.Successful)
             {
                 App.CurrentApp.Handler.MauiContext.Services.GetService<IAppsFlyerTracker>().TrackEvent("login", (Dictionary<AppsFlyerEventParam, object>) null);
@@ -515,7 +515,7 @@ public class VMLoginAccordlibre : PageViewModel
                     }
                 }
                 else if (result.IdentifierStatus == IdentifierStatus.UpdatePassword)
-                    await this.Navigation.PushAsync((Microsoft.Maui.Controls.Page)new Views.Login.Accordlibre.PersonaliseAccessCode());
+                    await this.Navigation.PushAsync(new Views.Login.Accordlibre.PersonaliseAccessCode());
             }
             // This re-arms the flag for the next attempt. Paths that return early skip this line.
             this.mIsContinueEnabled = true;
@@ -524,10 +524,10 @@ public class VMLoginAccordlibre : PageViewModel
 
     private async void GoToLogin()
     {
-        await Navigation.PushAsync((Microsoft.Maui.Controls.Page)new Views.Login.Login());
+        await Navigation.PushAsync(new Views.Login.Login());
     }
 
-    private async Task ExecuteAccessCodePasswordAsync() => await this.Navigation.PushAsync((Microsoft.Maui.Controls.Page) new Step1(this.NumericId));
+    private async Task ExecuteAccessCodePasswordAsync() => await this.Navigation.PushAsync(new Step1(this.NumericId));
 
     private async Task ExecuteToLoginAsync()
     {
@@ -536,7 +536,7 @@ public class VMLoginAccordlibre : PageViewModel
         if (this.Navigation.NavigationStack.Count > 1 && this.Navigation.NavigationStack[this.Navigation.NavigationStack.Count - 2].ToString().Contains("Login.Login"))
             await this.Navigation.PopAsync();
         else
-            await this.Navigation.PushAsync((Microsoft.Maui.Controls.Page) new Views.Login.Login(this.NumericId.ToString()));
+            await this.Navigation.PushAsync(new Views.Login.Login(this.NumericId.ToString()));
     }
 
     /// <summary>
@@ -615,8 +615,8 @@ public class VMLoginAccordlibre : PageViewModel
                             "Cancel"
                           }
                         });
-                        App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.ACTIVATION_TOUCH_ID_LOGIN_POPUP_EVENT, GestureAction.Navigate, (object) "id");
-                        App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendViewTag(ATInternetTags.ACTIVATION_TOUCH_ID_LOGIN_POPUP_EVENT, (object) "id");
+                        App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.ACTIVATION_TOUCH_ID_LOGIN_POPUP_EVENT, GestureAction.Navigate, "id");
+                        App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendViewTag(ATInternetTags.ACTIVATION_TOUCH_ID_LOGIN_POPUP_EVENT, "id");
                         this.mFingerprintUsedForLogin = false;
                         this.IsFingerprintLoginVisible = true;
                     }
@@ -714,10 +714,10 @@ public class VMLoginAccordlibre : PageViewModel
                     loginFailWording = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("GenericError", "GenericError_Label_NotCompletedForSafety");
                 }
                 headerWording = App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetTranslation("Login", "Login_Title_MobileConfirmation");
-                await this.Navigation.PushAsync((Microsoft.Maui.Controls.Page)new Views.Common.GenericError(new Microsoft.Maui.Controls.Command((Action)(async () =>
+                await this.Navigation.PushAsync(new Views.Common.GenericError(new Microsoft.Maui.Controls.Command(async () =>
                 {
                     await this.Navigation.PopToRootAsync();
-                })), loginFailWording, headerWording, failureTag, null));
+                }), loginFailWording, headerWording, failureTag, null));
             }
         }
 
@@ -792,13 +792,13 @@ public class VMLoginAccordlibre : PageViewModel
     {
         this.Translations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("LoginAccordlibre");
         this.GlobalTranslations = await App.CurrentApp.Handler.MauiContext.Services.GetService<ITranslationService>().GetPageTranslationsDictionaryAsync("Global");
-        this.VMRatingsEntry.PlaceholderText = this.Translations.FirstOrDefault<KeyValuePair<string, string>>((Func<KeyValuePair<string, string>, bool>) (t => t.Key == "LoginAccordlibre_Placeholder_Code")).Value;
+        this.VMRatingsEntry.PlaceholderText = this.Translations.FirstOrDefault<KeyValuePair<string, string>>(t => t.Key == "LoginAccordlibre_Placeholder_Code").Value;
         this.VMIdentifierFieldEntry = new VMCustomEntryFieldV2()
         {
             Text = this.NumericId,
-            Title = this.Translations.FirstOrDefault<KeyValuePair<string, string>>((Func<KeyValuePair<string, string>, bool>) (t => t.Key == "LoginAccordlibre_Placeholder_Id")).Value,
-            EntryChangedCommand = (ICommand) new Command((Action) (() => this.HandleButtonEnabling())),
-            IconTappedCommand = (ICommand) new Command((Action) (async () => await this.ExecuteToLoginAsync())),
+            Title = this.Translations.FirstOrDefault<KeyValuePair<string, string>>(t => t.Key == "LoginAccordlibre_Placeholder_Id").Value,
+            EntryChangedCommand = new Command(() => this.HandleButtonEnabling()),
+            IconTappedCommand = new Command(async () => await this.ExecuteToLoginAsync()),
             ShowButton = true
         };
     }
