@@ -57,12 +57,11 @@ public static class EncryptionHelper
             var decipher = new Pkcs1Encoding(new RsaEngine());
             // false initialises the engine for decryption.
             decipher.Init(false, privParameters);
-            var e = Convert.FromBase64String(cypherText);
+            var cipherBytes = Convert.FromBase64String(cypherText);
             // Throws when the padding or the key does not match; the catch then turns that into an
             // empty string.
-            var e1 = decipher.ProcessBlock(e, 0, e.Length);
-            string myString = Encoding.UTF8.GetString(e1);
-            return myString;
+            var pinBytes = decipher.ProcessBlock(cipherBytes, 0, cipherBytes.Length);
+            return Encoding.UTF8.GetString(pinBytes);
         }
         catch (Exception ex)
         {
