@@ -51,7 +51,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
 
     private void SetCommands()
     {
-      this.DeletePermissionsCommand = (ICommand) new Command((Action) (async () => await this.ExecuteConfirmation()));
+      this.DeletePermissionsCommand = new Command(async () => await this.ExecuteConfirmation());
     }
 
     private void SetEventHandlers(Page page)
@@ -71,14 +71,14 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Security
       // The details template takes the merchant name as argument {0}, e.g. "Revoke access for
       // {0}?" with AccessName "Shop" gives "Revoke access for Shop?".
       string details = string.Format(this.Translations["AccountAccessDetails_Confirmation_Popup_Details"], (object) this.AccessName);
-      await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.mNavigation, new VMConfirmDialog(title, details, okText, cancelText, new Command((Action) (async () => await this.ExecuteDeletePermissions())), "", 260.0, 16.0, "8a000000", ""));
+      await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.mNavigation, new VMConfirmDialog(title, details, okText, cancelText, new Command(async () => await this.ExecuteDeletePermissions()), "", 260.0, 16.0, "8a000000", ""));
     }
 
     private async Task ExecuteDeletePermissions()
     {
       // Throws if the grant has no link with Rel "revoke", because FirstOrDefault gives null and
       // Href is then read from it; a null Links list also throws.
-      string revokeUrl = Enumerable.FirstOrDefault<Link>((IEnumerable<Link>) this.mGrant.Links, (Func<Link, bool>) (l => l.Rel == "revoke")).Href;
+      string revokeUrl = Enumerable.FirstOrDefault<Link>(this.mGrant.Links, l => l.Rel == "revoke").Href;
       DeleteGrantResponse response = await App.CurrentApp.Handler.MauiContext.Services.GetService<IAccountAccessService>().DeleteGrantAsync(new DeleteGrantRequest()
       {
         DeleteURL = revokeUrl

@@ -61,11 +61,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Antiphisin
 
     private void SetCommands()
     {
-      this.DeleteCommand = (ICommand) new Command((Action) (async () => await this.ExecuteDelete()));
+      this.DeleteCommand = new Command(async () => await this.ExecuteDelete());
       // Edit and Add share one flow; the current Memo, possibly empty or null, is passed to the
       // first update step.
-      this.EditCommand = (ICommand) new Command((Action) (async () => await this.NavigateToUpdateStep1()));
-      this.AddMemo = (ICommand) new Command((Action) (async () => await this.NavigateToUpdateStep1()));
+      this.EditCommand = new Command(async () => await this.NavigateToUpdateStep1());
+      this.AddMemo = new Command(async () => await this.NavigateToUpdateStep1());
     }
 
     private async Task NavigateToUpdateStep1()
@@ -128,10 +128,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.Services.Antiphisin
         ["ACTION"] = "Navigate",
         ["BUTTON"] = "supprimer"
       });
-      App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.MON_PROFIL_SÉCURITÉ_MÉMO_ANTI_PHISING_MODIFICATION_EVENT, GestureAction.Navigate, (object) "supprimer");
+      App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.MON_PROFIL_SÉCURITÉ_MÉMO_ANTI_PHISING_MODIFICATION_EVENT, GestureAction.Navigate, "supprimer");
       // The dialog only opens the confirmation; the delete request is sent from its OK command,
       // and Cancel leaves everything unchanged.
-      await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog(this.Translations["ProfileAntiphishingMemo_Label_DeleteTitle"], this.Translations["ProfileAntiphishingMemo_Label_DeleteInfo"], this.GlobalTranslations["OKButton"], this.GlobalTranslations["CancelButton"], new Command((Action) (async () => await this.ExecuteConfirmDeteleAsync())), "", 260.0, 16.0, "8a000000", ""));
+      await App.CurrentApp.Handler.MauiContext.Services.GetService<INativePages>().ConfirmDialogPopup(this.Navigation, new VMConfirmDialog(this.Translations["ProfileAntiphishingMemo_Label_DeleteTitle"], this.Translations["ProfileAntiphishingMemo_Label_DeleteInfo"], this.GlobalTranslations["OKButton"], this.GlobalTranslations["CancelButton"], new Command(async () => await this.ExecuteConfirmDeteleAsync()), "", 260.0, 16.0, "8a000000", ""));
     }
 
     private async Task ExecuteConfirmDeteleAsync()
