@@ -155,34 +155,6 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot
             {
                 HasNoStatements = true;
             }
-
-            var items = new ObservableCollection<VMVoucher>();
-
-            var tempCashback1 = new VMVoucher
-            {
-                Amount = 5.ToString("N0", currentCulture) + " €",
-                IsExpiryHighlighted = (new DateTime(2020, 7, 13) - DateTime.Today).TotalDays <= 15
-            };
-
-            var tempCashback2 = new VMVoucher
-            {
-                Amount = 12.ToString("N0", currentCulture) + " €",
-                IsExpiryHighlighted = (new DateTime(2020, 8, 13) - DateTime.Today).TotalDays <= 15
-            };
-
-            var tempCashback3 = new VMVoucher
-            {
-                Amount = 5.ToString("N0", currentCulture) + " €",
-                IsExpiryHighlighted = (new DateTime(2020, 9, 13) - DateTime.Today).TotalDays <= 15,
-                IsLastItem = true
-            };
-
-            items.Add(tempCashback1);
-            items.Add(tempCashback2);
-            items.Add(tempCashback3);
-            Statements = new ObservableCollection<VMVoucher>(items);
-
-            HasNoStatements = false;
         }
         #endregion
 
