@@ -176,6 +176,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Account.Jackpot
 
             Link voucherLink = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract.Cashback.Links.Where(l => l.Rel == "vouchers").FirstOrDefault();
 
+            if (voucherLink == null)
+            {
+                await HideLoaderAsync();
+                return;
+            }
+
             var jackpotService = App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>();
             var request = new GetInactiveCashBacksRequest
             {
