@@ -543,12 +543,10 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocument
             await ShowLoaderAsync();
             IContractualDocumentsService documentsService = ((Element)App.CurrentApp).Handler.MauiContext.Services.GetService<IContractualDocumentsService>();
 
-            // The download runs outside the try block, so a failure in this call does not reach
-            // the error page below.
-            byte[] pdfData = (await documentsService.GetSingleContractDocument(new GetSingleContractDocumentRequest { FileName = doc.DocumentName, Guid = doc.DocumentGuid })).PdfContent;
-
             try
             {
+                byte[] pdfData = (await documentsService.GetSingleContractDocument(new GetSingleContractDocumentRequest { FileName = doc.DocumentName, Guid = doc.DocumentGuid })).PdfContent;
+
                 // The display name becomes the file name. Spaces turn into underscores and slashes
                 // are removed, so "Fee statement 1/2" becomes "Fee_statement_12.pdf". Documents
                 // with the same name overwrite the same cached file.
@@ -567,8 +565,8 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Profile.ContractualDocument
             }
             catch (Exception)
             {
-                // Write or launch failures push a generic error page whose command pops it off the
-                // stack again. The loader is hidden afterwards in this path too.
+                // Download, write or launch failures push a generic error page whose command pops it
+                // off the stack again. The loader is hidden afterwards in this path too.
                 await _navigation.PushAsync(
                     new GenericError(
                         new Command(async () => await Navigation.PopAsync())));
