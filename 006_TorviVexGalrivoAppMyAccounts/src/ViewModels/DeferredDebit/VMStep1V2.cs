@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using TorviVex.Galrivo.App.MyAccounts.Extensions;
+using TorviVex.Galrivo.App.MyAccounts.Helpers;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Common;
 using TorviVex.Galrivo.App.MyAccounts.Views.Common;
 using Microsoft.Maui.Controls;
@@ -29,7 +30,7 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
         #region ////// PRIVATE FIELDS //////
         /// <summary>
         /// Price string exactly as the step-0 service returned it. It stays null if that call
-        /// fails, and is then passed on unchanged to the next screen and the explanation sheet.
+        /// fails, which shows the error popup instead.
         /// </summary>
         private string mPrice;
         private Dictionary<string, string> _translations;
@@ -94,6 +95,12 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.DeferredDebit
 				// The disclaimer template takes the raw price as {0}. For example "{0} € par mois"
 				// with "4.50" gives "4.50 € par mois".
 				FramedDisclaimer = String.Format(translation["DeferredDebitStep1V2_Label_FramedDisclaimer"], mPrice).ToFormattedString();
+			}
+			else
+			{
+				// Without the price the service is not offered as free: the error popup's OK leaves
+				// the flow.
+				await step0Res.ProcessUnsuccessfulResponseAsync(Navigation);
 			}
 			// This is assigned last, so bindings see the new translations only after the price
 			// fields have been set.
