@@ -175,9 +175,13 @@ public class VMCashbackJackpot : PageViewModel
         await ShowLoaderAsync();
         Analytics.TrackEvent(GetType().FullName, new Dictionary<string, string> { { "ACTION", "Navigate" }, { "BUTTON", "bons-consommes" } });
         App.CurrentApp.Handler.MauiContext.Services.GetService<IATInternetTracker>().SendEventTag(ATInternetTags.CASHBACK_LISTE_BON_ACTIFS_EVENT, GestureAction.Navigate, "bons-consommes");
-        // Unlike the initial load, this path reads CurrentContract.Cashback without null checks
-        // and relies on the "vouchers" link being present.
-        var voucherListLink = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract.Cashback.Links.Where(l => l.Rel == "vouchers").FirstOrDefault();
+        // As the initial load, without a cashback or its "vouchers" link no request is made.
+        var voucherListLink = App.CurrentApp.Handler.MauiContext.Services.GetService<ISessionService>().CurrentContract?.Cashback?.Links.Where(l => l.Rel == "vouchers").FirstOrDefault();
+        if (voucherListLink == null)
+        {
+            await HideLoaderAsync();
+            return;
+        }
         var res = await App.CurrentApp.Handler.MauiContext.Services.GetService<IContractsService>().GetInactiveCashBacksAsync(new GetInactiveCashBacksRequest { Href = voucherListLink.Href, Guid = voucherListLink.Guid });
         await ResponseHelper.ProcessResponseAsync(res, Navigation);
         // On failure the loader is hidden and the user stays on this page.
