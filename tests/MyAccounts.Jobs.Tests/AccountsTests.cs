@@ -1,5 +1,11 @@
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json;
 using AndroidHost;
+using Microsoft.Extensions.DependencyInjection;
 using TorviVex.Galrivo.App.MyAccounts.Droid.Views.Shared.Popups;
+using TorviVex.Galrivo.App.MyAccounts.Model.Common;
+using TorviVex.Galrivo.App.MyAccounts.Services.Data;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn;
 using TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn.MiniCardsTemplates;
 using TorviVex.Galrivo.App.MyAccounts.Views.Account.AccountDetail;
@@ -36,5 +42,28 @@ public class AccountsTests(StartedApp app)
         Assert.Contains("Crédit renouvelable Accord libre", detail);
         // (its amounts and monthly payment move with the money and services tests)
         Assert.Contains("Mensualité en cours depuis le 01/12/2026", detail);
+    }
+
+    [Fact]
+    public async Task A_dashboard_that_could_not_load_hides_its_loader_and_keeps_the_menu()
+    {
+        await OnDashboard(app);
+        await app.Do("tap Menu");
+
+        // The bank ends the app's session behind it: the dashboard's next call fails.
+        using var bank = new HttpClient { BaseAddress = new Uri(new ConfigurationService().Configuration.APIs.BasePath + "/") };
+        bank.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", app.Application.Services.GetRequiredService<ISessionService>().Token.Token);
+        await bank.PostAsJsonAsync("mob/logout", new { }, JsonSerializerOptions.Default);
+        await app.Do("tap Accueil");
+        Assert.IsType<ConfirmDialog>(Screen.Current());
+
+        // Signed in again for the tests after; the error's OK leaves the dashboard as it could load.
+        await bank.PostAsJsonAsync("mob/login/oauth", new { Username = StartedApp.Identifier, Password = StartedApp.Code }, JsonSerializerOptions.Default);
+        await app.Do("tap popup_button_ok");
+        var dashboard = Assert.IsType<Dashboard>(Screen.Current());
+        Assert.False(((VMDashboard)dashboard.BindingContext).IsLoadingVisible);
+        Assert.False(dashboard.IsBusy);
+        await app.Do("tap Menu");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Master.ConnectedMenu>(Screen.Current());
     }
 }

@@ -304,11 +304,16 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
             // responses.
             await ResponseHelper.ProcessResponseAsync(dashboardResponse, Navigation);
 
-            // A missing or failed dashboard response hides the contracts section and stops here.
-            // The sections, menu, popups and fade-ins below are then not run.
+            // A missing or failed dashboard response hides the contracts section, hides the loader,
+            // fades the header and scroll view in and stops here. The sections, menu and popups
+            // below are then not run.
             if (dashboardResponse == null || dashboardResponse.Header == null || !dashboardResponse.Header.IsSuccess)
             {
                 IsContractsSectionVisible = false;
+                await HideLoaderAsync();
+                IsLoadingVisible = false;
+                await _customerNameHeader.FadeTo(1, 1000);
+                await _scrollViewMain.FadeTo(1, 1000, Easing.CubicIn);
                 return;
             }
 
