@@ -54,6 +54,22 @@ public class ProfileTests(StartedApp app)
     }
 
     [Fact]
+    public async Task A_landline_number_of_another_country_is_saved_with_its_country_code()
+    {
+        var contact = await Profile("Coordonnées");
+        Assert.Contains(StringOperations.MaskPhoneNumber("0320123456"), contact);
+
+        // The country code is picked from the picker's list, as a finger picks it.
+        await app.Do("tap Label Landline");
+        Screen.OnUiThread(() => Screen.Visible(Screen.Current()).OfType<Picker>().Single().SelectedItem = "+49");
+        await app.Do("type EntryField 301234567", "tap Button New Phone Validate");
+        Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Profile.Contacts.ChangePhone.Step2>(Screen.Current());
+
+        contact = await Profile("Coordonnées");
+        Assert.Contains(StringOperations.MaskPhoneNumber("+49301234567"), contact);
+    }
+
+    [Fact]
     public async Task Changing_the_access_code_lets_the_customer_sign_in_with_the_new_code()
     {
         await Profile("Sécurité");

@@ -290,10 +290,11 @@ public class VMStep1 : PageViewModel
                 {"BUTTON" ,"valider" }
             });
 
-            // "0" is prepended only when Is0Visible is true, that is for every code except "+39"
-            // and "Autre". For example, "612345678" becomes "0612345678". Masked characters are
+            // "+33" prepends the "0" shown on screen, so "612345678" becomes "0612345678". Another
+            // code, or the area code typed with "Autre" (its "+" added if left out), is prepended
+            // instead, so "+32" with "471234567" becomes "+32471234567". Masked characters are
             // restored before the request is built.
-            string fullPhoneNumber = ((Is0Visible ? "0" : "") + ReplaceMaskedNumber(mPhoneOriginal, ChosenPhoneNumber?.RemoveWhiteSpace()));
+            string fullPhoneNumber = ((ChosenPhoneCode == "+33" ? "0" : ChosenPhoneCode == "Autre" ? (ChosenAreaCode.StartsWith("+") ? ChosenAreaCode : "+" + ChosenAreaCode) : ChosenPhoneCode) + ReplaceMaskedNumber(mPhoneOriginal, ChosenPhoneNumber?.RemoveWhiteSpace()));
 
             if (mIsLandline)
             {
