@@ -45,7 +45,7 @@ public class AccountsTests(StartedApp app)
     }
 
     [Fact]
-    public async Task A_dashboard_that_could_not_load_hides_its_loader_and_keeps_the_menu()
+    public async Task A_dashboard_that_could_not_load_hides_its_loader_keeps_the_menu_and_shows_its_sections_once_loaded()
     {
         await OnDashboard(app);
         await app.Do("tap Menu");
@@ -65,5 +65,8 @@ public class AccountsTests(StartedApp app)
         Assert.False(dashboard.IsBusy);
         await app.Do("tap Menu");
         Assert.IsType<TorviVex.Galrivo.App.MyAccounts.Views.Master.ConnectedMenu>(Screen.Current());
+
+        // Back on the dashboard once the bank answers again, its sections are shown again.
+        Assert.Contains("Dernières opérations", await app.Do("tap Accueil"));
     }
 }

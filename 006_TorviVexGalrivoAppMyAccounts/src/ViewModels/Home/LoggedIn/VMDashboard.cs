@@ -344,9 +344,11 @@ namespace TorviVex.Galrivo.App.MyAccounts.ViewModels.Home.LoggedIn
             _useNeedMoneyV2 = dashboardResponse.UseINeedMoneyV2;
 
             // With no contracts, the partner or no-product layout is shown. The loader flag is set
-            // here because that layout has no cards to wait for.
+            // here because that layout has no cards to wait for. With contracts, the contracts
+            // section is shown again, as a failed load before may have hidden it.
             if (dashboardResponse.DashboardContracts.Count() > 0)
             {
+                IsContractsSectionVisible = true;
                 SetPageTagging(ATInternetTags.DASHBOARD);
 
                 foreach (DashboardContract dashboardCardResponse in dashboardResponse.DashboardContracts)
